@@ -1,0 +1,85 @@
+using Microsoft.VisualBasic;
+using System;
+using System.Text;
+using Microsoft.VisualBasic.CompilerServices;
+namespace System.Data.MySqlClient
+{
+	/// <summary>
+	/// Wraps raw column bytes. The array is kept by reference, so later changes by the caller show
+	/// through Bytes() and ToString().
+	/// </summary>
+	public class MySqlBlob
+	{
+		private byte[] byteArray;
+		public MySqlBlob(byte[] ByteArray)
+		{
+			byteArray = ByteArray;
+		}
+		public override string ToString()
+		{
+			return GetDescription();
+		}
+		public byte[] Bytes()
+		{
+			return byteArray;
+		}
+		public string GetDataString()
+		{
+			string bytesAsASCIIString = Encoding.ASCII.GetString(byteArray);
+			return bytesAsASCIIString;
+		}
+		/// <summary>
+		/// Gives a short preview: the total length plus at most the first 10 bytes as hex. For a
+		/// 25-byte array that is "BLOB(25 bytes) : " followed by 10 dash-separated hex pairs and "
+		/// ...". An empty array gives an empty hex part.
+		/// </summary>
+		private string GetDescription()
+		{
+			if (byteArray == null)
+				return "";
+			checked
+			{
+				int start = Information.LBound(byteArray, 1);
+				int count = Information.UBound(byteArray, 1) + 1;
+				if (count > 10)
+					count = 10;
+				string dataNotNull = "BLOB(" + Conversions.ToString(byteArray.Length) + " bytes) : " + BitConverter.ToString(byteArray, start, count) + " ...";
+				return dataNotNull;
+			}
+		}
+		/// <summary>
+		/// A null argument or one of another type ends in an exception that is caught, so the
+		/// result is false instead of a throw.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			try
+			{
+				bool result;
+				if (this == obj)
+				{
+					result = true;
+					return result;
+				}
+				MySqlBlob objBlob = (MySqlBlob)obj;
+				checked
+				{
+					if (byteArray.Length != objBlob.Bytes().Length)
+					{
+						result = false;
+						return result;
+					}
+				}
+				// Blobs of equal length are compared by their ASCII decoding, not byte by byte.
+				return Operators.CompareString(GetDataString(), objBlob.GetDataString(), false) == 0;
+			}
+			catch (Exception exception)
+			{
+				ProjectData.SetProjectError(exception);
+				bool result = false;
+				ProjectData.ClearProjectError();
+				return result;
+			}
+		}
+	}
+}
