@@ -6,7 +6,7 @@ using System.Threading;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 using System.Data.SqlClient;
-using T3.CLASES;
+using TELMELIX.CLASES;
 using TELMELIX.Report;
 
 namespace TELMELIX

@@ -6,11 +6,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using TELMELIX.Clases;
 using System.Linq;
-using T3.CLASES;
+using TELMELIX.CLASES;
 using System.Threading;
 using System.Transactions;
 using TELMELIX.Report;
-using T3.CONTROLES;
+using TELMELIX.CONTROLES;
 
 
 namespace TELMELIX

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Media;
 using System.Windows.Forms;
-using T3.CLASES;
+using TELMELIX.CLASES;
 
 namespace TELMELIX
 {

@@ -5,17 +5,11 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
 using System.Globalization;
-using T3.CONTROLES;
-using T3.CLASES;
-using Program = T3.PROGRAM.Program;
-using T3.CLASES_FISCAL;
-using ZedGraph;
-using T3.Entidades_del_dominio;
-using T3.Infraestructura;
-using ColorProgressBar;
+using TELMELIX.CONTROLES;
+using TELMELIX.CLASES;
+using Program = TELMELIX.Program;
 using clslibraryconssa;
 
-using WebCam_Capture;
 
 namespace TELMELIX
 {

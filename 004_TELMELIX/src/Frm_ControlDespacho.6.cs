@@ -10,7 +10,6 @@ using TELMELIX;
 using System.Data.SqlClient;
 using System.Threading;
 using System.Security.Cryptography;
-using Oracle.ManagedDataAccess.Client;
 using System.IO;
 namespace TELMELIX
 {

@@ -2,10 +2,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using ColorProgressBar;
 using System.Security.Cryptography;
-using Lybrary.Operations;
-using ZedGraph;
 namespace TELMELIX
 {
     public partial class Frm_ControlDespacho : Form

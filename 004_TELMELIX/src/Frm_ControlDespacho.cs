@@ -4,14 +4,8 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
 // ARCHIVOS DEL SISTEMA
-using T3.Conexion;
-using T3.CargarPrecarga;
-using T3.ToolBar;
 using clslibraryconssa;
-using T3.CLASES;
-using ColorProgressBar;
-using WebCam_Capture;
-using T3.CargaPattrol;
+using TELMELIX.CLASES;
 
 namespace TELMELIX
 {

@@ -2,8 +2,8 @@
 
 using System;
 using System.Windows.Forms;
-using T3.CLASES;
-using T3.CONTROLES;
+using TELMELIX.CLASES;
+using TELMELIX.CONTROLES;
 
 #endregion
 

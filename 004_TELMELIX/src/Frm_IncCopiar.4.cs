@@ -5,11 +5,9 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
-using clLibNumericoLetras;
 using System.Web.UI.WebControls;
 using System.Data.Linq;
 using TELMELIX.DataContext;
-using T3.Metodos;
 #endregion
 
 namespace TELMELIX

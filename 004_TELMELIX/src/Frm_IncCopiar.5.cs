@@ -3,7 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using TELMELIX.DataContext;
-using T3.CLASES;
+using TELMELIX.CLASES;
 using System.Data.Linq;
 using System.Data.SqlClient;
 

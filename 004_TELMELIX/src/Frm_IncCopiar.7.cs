@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Data.Linq.SqlClient;
 using TELMELIX.DataContext;
-using T3.CLASES;
+using TELMELIX.CLASES;
 using System.Transactions;
 
 namespace TELMELIX

@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
-using Oracle.ManagedDataAccess.Client;
 using TELMELIX.Controles;
 using TELMELIX.CLASES;
 

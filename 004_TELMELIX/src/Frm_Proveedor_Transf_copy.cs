@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using T3.CLASES;
+using TELMELIX.CLASES;
 
 
 namespace TELMELIX

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Transactions;
 using CrystalDecisions.CrystalReports.Engine;
-using ColorProgressBar;
 using clslibraryconssa;
 using System.Data.SqlClient;
 using System.Web;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using clslibraryconssa;
-using T3.CLASES;
+using TELMELIX.CLASES;
 using TELMELIX.Clases;
 
 namespace TELMELIX

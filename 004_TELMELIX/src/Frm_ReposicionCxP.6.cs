@@ -3,10 +3,8 @@ using System.Data;
 using System.Windows.Forms;
 using System.Linq;
 using CrystalDecisions.CrystalReports.Engine;
-using ColorProgressBar;
-using T3.CLASES;
-using T3.CONTROLES;
-using T3.ZONAEXCEPCIONAL;
+using TELMELIX.CLASES;
+using TELMELIX.CONTROLES;
 
 namespace TELMELIX
 {

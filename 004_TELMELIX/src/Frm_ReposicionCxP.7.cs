@@ -3,8 +3,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Threading;
 using System.Windows.Forms;
-using T3.CONTROLES;
-using T3.CLASES;
+using TELMELIX.CONTROLES;
+using TELMELIX.CLASES;
 
 namespace TELMELIX
 {

@@ -2,9 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using clslibraryconssa;
-using T3.CLASES;
+using TELMELIX.CLASES;
 using TELMELIX.DataContext;
-using LibNumLetras;
 using System.Linq;
 
 namespace TELMELIX

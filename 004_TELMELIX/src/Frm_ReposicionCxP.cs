@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Data.Linq;
 using System.Linq;
 using TELMELIX.DataContext;
-using T3.CLASES;
+using TELMELIX.CLASES;
 using System.Transactions;
 
 namespace TELMELIX

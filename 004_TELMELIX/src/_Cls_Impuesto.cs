@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using clslibreriasc;
 
 namespace TELMELIX
 {

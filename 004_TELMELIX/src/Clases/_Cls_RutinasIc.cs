@@ -1,8 +1,6 @@
 using System;
 using System.Data;
-using T3.Catalogos;
 using System.Windows.Forms;
-using ColorProgressBar;
 using System.IO.Ports;
 
 namespace TELMELIX.Clases

@@ -1,0 +1,18 @@
+-- 004_TELMELIX: what a first start needs. User ADMIN, password "admin" (TUSER.cpassw holds the
+-- MD5 of the password's UTF-16 bytes, in upper-case hex), in group ADMIN, working in company S01.
+INSERT INTO TCOMPANY (ccompany, cname, cabreviado, crif, caddressl, cphone1, cemail, cpatente, cversiont3, cpausacambio, cdelete)
+VALUES ('S01', 'COMPAÑÍA DEMOSTRACIÓN', 'DEMO', 'J-00000000-0', 'CARACAS', '0212-0000000', 'demo@example.com', 'P-0001', '1.0', 0, 0);
+GO
+INSERT INTO TGROUPCOMPANYD (cgroupcomp, ccompany) VALUES (1, 'S01');
+GO
+INSERT INTO TGROUP (cgroup, cname, cdelete) VALUES ('ADMIN', 'ADMINISTRADORES', 0);
+GO
+INSERT INTO TUSER (cuser, cname, cgroup, cpassw, cvendedor, cfirma, cdelete)
+VALUES ('ADMIN', 'ADMINISTRADOR', 'ADMIN', '19A2854144B63A8F7617A6F225019B12', NULL, 1, 0);
+GO
+-- The pending-work tiles the group sees on the home screen.
+INSERT INTO TTABS (cgroup, ctabs) VALUES ('ADMIN', 0);
+INSERT INTO TTABS (cgroup, ctabs) VALUES ('ADMIN', 1);
+INSERT INTO TTABS (cgroup, ctabs) VALUES ('ADMIN', 2);
+INSERT INTO TTABS (cgroup, ctabs) VALUES ('ADMIN', 3);
+GO

@@ -1,0 +1,109 @@
+namespace TELMELIX
+{
+    partial class Frm_Padre
+    {
+        private System.ComponentModel.IContainer components = null;
+        public System.Windows.Forms.MenuStrip menuStrip1;
+        public System.Windows.Forms.StatusBar statusBar1;
+        public TELMELIX.CONTROLES._Ctrl_Buscar _Ctrl_Buscar1;
+        private System.Windows.Forms.StatusBarPanel statusBarPanel1;
+        private System.Windows.Forms.StatusBarPanel statusBarPanel2;
+        private System.Windows.Forms.StatusBarPanel statusBarPanel3;
+        private System.Windows.Forms.StatusBarPanel statusBarPanel4;
+        private System.Windows.Forms.StatusBarPanel statusBarPanel5;
+        private System.Windows.Forms.StatusBarPanel statusBarPanel6;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Sistema;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Salir;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.Mnu_Sistema = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Salir = new System.Windows.Forms.ToolStripMenuItem();
+            this._Ctrl_Buscar1 = new TELMELIX.CONTROLES._Ctrl_Buscar();
+            this.statusBar1 = new System.Windows.Forms.StatusBar();
+            this.statusBarPanel1 = new System.Windows.Forms.StatusBarPanel();
+            this.statusBarPanel2 = new System.Windows.Forms.StatusBarPanel();
+            this.statusBarPanel3 = new System.Windows.Forms.StatusBarPanel();
+            this.statusBarPanel4 = new System.Windows.Forms.StatusBarPanel();
+            this.statusBarPanel5 = new System.Windows.Forms.StatusBarPanel();
+            this.statusBarPanel6 = new System.Windows.Forms.StatusBarPanel();
+            this.menuStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // menuStrip1
+            // 
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Sistema});
+            this.menuStrip1.Name = "menuStrip1";
+            // 
+            // Mnu_Sistema
+            // 
+            this.Mnu_Sistema.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Salir});
+            this.Mnu_Sistema.Name = "Mnu_Sistema";
+            this.Mnu_Sistema.Text = "Sistema";
+            // 
+            // Mnu_Salir
+            // 
+            this.Mnu_Salir.Name = "Mnu_Salir";
+            this.Mnu_Salir.Text = "Salir";
+            this.Mnu_Salir.Click += new System.EventHandler(this.Mnu_Salir_Click);
+            // 
+            // _Ctrl_Buscar1
+            // 
+            this._Ctrl_Buscar1.Dock = System.Windows.Forms.DockStyle.Top;
+            this._Ctrl_Buscar1.Name = "_Ctrl_Buscar1";
+            // 
+            // statusBar1
+            // 
+            this.statusBar1.Name = "statusBar1";
+            this.statusBar1.Panels.AddRange(new System.Windows.Forms.StatusBarPanel[] {
+            this.statusBarPanel1,
+            this.statusBarPanel2,
+            this.statusBarPanel3,
+            this.statusBarPanel4,
+            this.statusBarPanel5,
+            this.statusBarPanel6});
+            this.statusBar1.ShowPanels = true;
+            this.statusBarPanel1.Name = "statusBarPanel1";
+            this.statusBarPanel1.AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Spring;
+            this.statusBarPanel2.Name = "statusBarPanel2";
+            this.statusBarPanel2.AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Contents;
+            this.statusBarPanel3.Name = "statusBarPanel3";
+            this.statusBarPanel3.AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Contents;
+            this.statusBarPanel4.Name = "statusBarPanel4";
+            this.statusBarPanel4.AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Contents;
+            this.statusBarPanel5.Name = "statusBarPanel5";
+            this.statusBarPanel5.AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Contents;
+            this.statusBarPanel6.Name = "statusBarPanel6";
+            this.statusBarPanel6.AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Contents;
+            // 
+            // Frm_Padre
+            // 
+            this.ClientSize = new System.Drawing.Size(1024, 700);
+            this.Controls.Add(this._Ctrl_Buscar1);
+            this.Controls.Add(this.statusBar1);
+            this.Controls.Add(this.menuStrip1);
+            this.IsMdiContainer = true;
+            this.MainMenuStrip = this.menuStrip1;
+            this.Name = "Frm_Padre";
+            this.Text = "TELMELIX";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.Load += new System.EventHandler(this.Frm_Padre_Load);
+            this.menuStrip1.ResumeLayout(false);
+            this.menuStrip1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}
