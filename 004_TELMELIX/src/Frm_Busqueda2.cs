@@ -1,0 +1,120 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+namespace TELMELIX
+{
+    /// <summary>
+    /// Diálogo de búsqueda por código: cada código tiene su consulta (_Mtd_Consulta), a la que se
+    /// agrega el filtro del llamador. Al aceptar, escribe la columna _Int_Col1 de la fila elegida en
+    /// la primera caja (y en su Tag la columna siguiente, la descripción) y la columna _Int_Col2 en
+    /// la segunda caja. _Str_FrmResult queda con el valor elegido ("" si se canceló) y
+    /// _Str_RutasPrefacturas con las tres primeras columnas de las filas seleccionadas.
+    /// </summary>
+    public partial class Frm_Busqueda2 : Form
+    {
+        public enum _TituloBusqueda
+        {
+            BusquedaPlanCuenta = 1,
+            BusquedaRetencionISLR = 2,
+            BusquedaRetencionIVA = 3,
+            BusquedaRetencionPatente = 4
+        }
+
+        public string[,] _Str_RutasPrefacturas;
+        public string _Str_FrmResult = "";
+
+        private readonly int _Int_Codigo;
+        private readonly TextBox _Txt_Valor1;
+        private readonly TextBox _Txt_Valor2;
+        private readonly int _Int_Col1;
+        private readonly int _Int_Col2;
+        private readonly string _Str_Filtro;
+
+        public Frm_Busqueda2(int _P_Int_Codigo, TextBox _P_Txt_Valor, int _P_Int_Col, string _P_Str_Filtro)
+            : this(_P_Int_Codigo, _P_Txt_Valor, null, _P_Int_Col, -1, _P_Str_Filtro, false)
+        {
+        }
+
+        public Frm_Busqueda2(int _P_Int_Codigo, TextBox _P_Txt_Valor1, TextBox _P_Txt_Valor2, int _P_Int_Col1, int _P_Int_Col2, string _P_Str_Filtro, bool _P_Bol_Multiple)
+        {
+            InitializeComponent();
+            _Int_Codigo = _P_Int_Codigo;
+            _Txt_Valor1 = _P_Txt_Valor1;
+            _Txt_Valor2 = _P_Txt_Valor2;
+            _Int_Col1 = _P_Int_Col1;
+            _Int_Col2 = _P_Int_Col2;
+            _Str_Filtro = _P_Str_Filtro ?? "";
+            _Dg_Grid.MultiSelect = _P_Bol_Multiple;
+            string _Str_Titulo;
+            string _Str_Sql = _Mtd_Consulta(_Int_Codigo, _Str_Filtro, out _Str_Titulo);
+            Text = _Str_Titulo;
+            _Dg_Grid.DataSource = Program._MyClsCnn._mtd_conexion._Mtd_RetornarDataset(_Str_Sql).Tables[0];
+        }
+
+        /// <summary>
+        /// La consulta y el título de cada código de búsqueda, con el filtro del llamador.
+        /// </summary>
+        private string _Mtd_Consulta(int _P_Int_Codigo, string _P_Str_Filtro, out string _P_Str_Titulo)
+        {
+            switch (_P_Int_Codigo)
+            {
+                default:
+                    throw new ArgumentException("Código de búsqueda desconocido: " + _P_Int_Codigo);
+            }
+        }
+
+        private void _Txt_Buscar_TextChanged(object sender, EventArgs e)
+        {
+            DataTable _Dt = _Dg_Grid.DataSource as DataTable;
+            if (_Dt == null)
+                return;
+            string _Str_Texto = _Txt_Buscar.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("*", "[*]");
+            string _Str_Filtro = "";
+            if (_Str_Texto.Length > 0)
+            {
+                foreach (DataColumn _Col in _Dt.Columns)
+                {
+                    _Str_Filtro += (_Str_Filtro.Length > 0 ? " OR " : "") + "CONVERT([" + _Col.ColumnName + "], 'System.String') LIKE '%" + _Str_Texto + "%'";
+                }
+            }
+            _Dt.DefaultView.RowFilter = _Str_Filtro;
+        }
+
+        private void _Mtd_Aceptar()
+        {
+            if (_Dg_Grid.CurrentRow == null)
+                return;
+            DataGridViewRow _Row = _Dg_Grid.CurrentRow;
+            _Str_FrmResult = Convert.ToString(_Row.Cells[_Int_Col1].Value).Trim();
+            _Txt_Valor1.Text = _Str_FrmResult;
+            if (_Int_Col1 + 1 < _Dg_Grid.ColumnCount)
+                _Txt_Valor1.Tag = Convert.ToString(_Row.Cells[_Int_Col1 + 1].Value).Trim();
+            if (_Txt_Valor2 != null && _Int_Col2 >= 0)
+                _Txt_Valor2.Text = Convert.ToString(_Row.Cells[_Int_Col2].Value).Trim();
+            _Str_RutasPrefacturas = new string[_Dg_Grid.SelectedRows.Count, 3];
+            for (int _Int_Fila = 0; _Int_Fila < _Dg_Grid.SelectedRows.Count; _Int_Fila++)
+            {
+                for (int _Int_Col = 0; _Int_Col < 3 && _Int_Col < _Dg_Grid.ColumnCount; _Int_Col++)
+                    _Str_RutasPrefacturas[_Int_Fila, _Int_Col] = Convert.ToString(_Dg_Grid.SelectedRows[_Int_Fila].Cells[_Int_Col].Value).Trim();
+            }
+            DialogResult = DialogResult.OK;
+        }
+
+        private void _Bt_Aceptar_Click(object sender, EventArgs e)
+        {
+            _Mtd_Aceptar();
+        }
+
+        private void _Dg_Grid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0)
+                _Mtd_Aceptar();
+        }
+
+        private void _Bt_Cancelar_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+        }
+    }
+}
