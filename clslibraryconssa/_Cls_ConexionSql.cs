@@ -1,6 +1,7 @@
 using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
+using clslibraryconssa.ClaseBD.Resultado;
 
 namespace clslibraryconssa.ClaseBD
 {
@@ -30,13 +31,13 @@ namespace clslibraryconssa.ClaseBD
         }
 
         /// <summary>Runs a statement that returns no rows.</summary>
-        public void _Mtd_EjecutarSentencia(string _P_Str_Sql)
+        public _Cls_Resultado _Mtd_EjecutarSentencia(string _P_Str_Sql)
         {
             using (SqlConnection _Cnn = new SqlConnection(_g_Str_Stringconex))
             using (SqlCommand _Cmd = new SqlCommand(_P_Str_Sql, _Cnn))
             {
                 _Cnn.Open();
-                _Cmd.ExecuteNonQuery();
+                return new _Cls_Resultado(_Cmd.ExecuteNonQuery());
             }
         }
     }
@@ -44,4 +45,14 @@ namespace clslibraryconssa.ClaseBD
 
 namespace clslibraryconssa.ClaseBD.Resultado
 {
+    /// <summary>What a statement run through the connection class did.</summary>
+    public class _Cls_Resultado
+    {
+        public readonly int _Int_FilasAfectadas;
+
+        public _Cls_Resultado(int _P_Int_FilasAfectadas)
+        {
+            _Int_FilasAfectadas = _P_Int_FilasAfectadas;
+        }
+    }
 }

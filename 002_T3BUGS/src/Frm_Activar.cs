@@ -172,7 +172,7 @@ namespace T3BUGS
             _Er_Error.Dispose();
             if (_Txt_Email.Text.Trim().Length > 0 & _Cls_VariosMetodos._Mtd_ValidaMail(_Txt_Email.Text.Trim().ToUpper()))
             {
-                if (_Frm_Bugs._Mtd_ActualizarEmail(_Txt_Email.Text))
+                if (_Frm_Bugs._Mtd_ActualizarEmail(_Txt_Email.Text.Trim().ToUpper()))
                 {
                     Cursor = Cursors.WaitCursor;
                     //Mando a guardar los datos del reporte
