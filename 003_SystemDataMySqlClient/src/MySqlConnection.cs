@@ -248,7 +248,7 @@ namespace System.Data.MySqlClient
                 if (errorNumber != 0)
                 {
                     IntPtr message = LibMySql.mysql_error(handle);
-                    result = LibMySql.PtrToString(message) + " (" + errorNumber.ToString() + ")";
+                    result = LibMySql.ReadAnsiString(message) + " (" + errorNumber.ToString() + ")";
                 }
             }
             catch (Exception ex)
