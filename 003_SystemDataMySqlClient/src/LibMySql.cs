@@ -68,140 +68,138 @@ namespace System.Data.MySqlClient {
         [System.Runtime.InteropServices.DllImport("kernel32", EntryPoint = "RtlMoveMemory", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
         internal static extern void CopyMemory(ref byte lpDestination, ref int lpSource, int lLength);
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_close", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern void mysql_close(int lMYSQL);
+        internal static extern void mysql_close(System.IntPtr lMYSQL);
         /// <summary>
         /// Passing 0 makes the library allocate a new connection object. A return of 0 means
         /// allocation failed, and a nonzero handle is released with mysql_close.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_init", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern int mysql_init(int lMYSQL);
+        internal static extern System.IntPtr mysql_init(System.IntPtr lMYSQL);
 
 
         /// <summary>
         /// Returns the same handle on success and 0 on failure, with the reason in mysql_errno and
-        /// mysql_error. VBByRefStr passes each string as an ANSI buffer that native code may
-        /// change.
+        /// mysql_error. Each string goes as NUL-terminated text (UTF-8 on Mono), and null as NULL.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_real_connect", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern int mysql_real_connect(int lMYSQL, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref string sHostName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref string sUserName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref string sPassword, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref string sDbName, int lPortNum, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref string sSocketName, int lFlags);
+        internal static extern System.IntPtr mysql_real_connect(System.IntPtr lMYSQL, string sHostName, string sUserName, string sPassword, string sDbName, int lPortNum, string sSocketName, System.UIntPtr lFlags);
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_options", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern int mysql_options(int lMYSQL, int iOption, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref string sArguments);
+        internal static extern int mysql_options(System.IntPtr lMYSQL, int iOption, ref uint lArgument);
         /// <summary>
-        /// This overload uses the same entry point for options whose argument is not a string, or
+        /// This overload uses the same entry point for options given by any other pointer, or
         /// passes no argument as IntPtr.Zero.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_options", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern int mysql_options(int lMYSQL, int iOption, System.IntPtr sArguments);
+        internal static extern int mysql_options(System.IntPtr lMYSQL, int iOption, System.IntPtr sArguments);
         /// <summary>
         /// Each list function returns a result handle to be freed with mysql_free_result, or 0 on
         /// error.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_list_dbs", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern int mysql_list_dbs(int lMYSQL, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref string wild);
+        internal static extern System.IntPtr mysql_list_dbs(System.IntPtr lMYSQL, string wild);
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_list_tables", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern int mysql_list_tables(int lMYSQL, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref string wild);
+        internal static extern System.IntPtr mysql_list_tables(System.IntPtr lMYSQL, string wild);
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_list_fields", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern int mysql_list_fields(int lMYSQL, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref string sTable, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref string wild);
+        internal static extern System.IntPtr mysql_list_fields(System.IntPtr lMYSQL, string sTable, string wild);
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_errno", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern int mysql_errno(int lMYSQL);
+        internal static extern int mysql_errno(System.IntPtr lMYSQL);
         /// <summary>
         /// The text belongs to the client library, so read it with ReadAnsiString and never free
         /// it. It describes only the last call on this connection.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_error", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern System.IntPtr mysql_error(int lMYSQL);
+        internal static extern System.IntPtr mysql_error(System.IntPtr lMYSQL);
         /// <summary>
         /// Gives one length per column of the row last fetched. Values may contain NUL bytes, so
         /// these lengths, not the terminator, give the true size.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_fetch_lengths", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern System.IntPtr mysql_fetch_lengths(int lMYSQL_RES);
+        internal static extern System.IntPtr mysql_fetch_lengths(System.IntPtr lMYSQL_RES);
         /// <summary>
         /// Buffers all rows on the client. It returns 0 both on error and for a statement without a
         /// result set, and mysql_field_count is 0 only in the second case.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_store_result", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern int mysql_store_result(int lMYSQL);
+        internal static extern System.IntPtr mysql_store_result(System.IntPtr lMYSQL);
         /// <summary>
         /// Reads the query only up to its first NUL byte. mysql_real_query takes an explicit
         /// length, so it also accepts binary data.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_query", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern int mysql_query(int lMYSQL, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref string sQueryString);
+        internal static extern int mysql_query(System.IntPtr lMYSQL, string sQueryString);
         /// <summary>
-        /// QueryLength counts bytes of the ANSI text, which equals the string length for
-        /// single-byte code pages.
+        /// QueryLength counts bytes of the encoded text, not characters.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_real_query", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern int mysql_real_query(int lMYSQL, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref string sQueryString, int QueryLength);
+        internal static extern int mysql_real_query(System.IntPtr lMYSQL, string sQueryString, System.UIntPtr QueryLength);
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_select_db", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern int mysql_select_db(int lMYSQL, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref string sDbName);
+        internal static extern int mysql_select_db(System.IntPtr lMYSQL, string sDbName);
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_escape_string", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern uint mysql_escape_string(int lMYSQL, char[] toString, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref string from, int length);
+        internal static extern uint mysql_escape_string(System.IntPtr lMYSQL, char[] toString, string from, int length);
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_affected_rows", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern int mysql_affected_rows(int lMYSQL_RES);
+        internal static extern int mysql_affected_rows(System.IntPtr lMYSQL_RES);
         /// <summary>
         /// lFieldNum runs from 0 to mysql_num_fields - 1. The returned field belongs to the result
         /// and is invalid once the result is freed.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_fetch_field_direct", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern System.IntPtr mysql_fetch_field_direct(int lMYSQL_RES, int lFieldNum);
+        internal static extern System.IntPtr mysql_fetch_field_direct(System.IntPtr lMYSQL_RES, int lFieldNum);
         /// <summary>
         /// Has an effect only with a debug build of the client library.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_debug", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern void mysql_debug([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref string LFilename);
+        internal static extern void mysql_debug(string LFilename);
         /// <summary>
         /// Each call advances one row. A return of 0 means no more rows or an error, which
         /// mysql_errno tells apart, and a NULL column shows as a zero pointer in the array.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_fetch_row", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern System.IntPtr mysql_fetch_row(int lMYSQL_RES);
+        internal static extern System.IntPtr mysql_fetch_row(System.IntPtr lMYSQL_RES);
 
 
         /// <summary>
         /// Takes the connection, not a result, and gives the column count of its latest query.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_field_count", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern int mysql_field_count(int lMYSQL);
+        internal static extern int mysql_field_count(System.IntPtr lMYSQL);
         /// <summary>
         /// Every handle from a store, use or list call is freed exactly once. Row, field and length
         /// pointers read from it are invalid afterwards.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_free_result", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern void mysql_free_result(int lMYSQL_RES);
+        internal static extern void mysql_free_result(System.IntPtr lMYSQL_RES);
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_num_fields", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern int mysql_num_fields(int lMYSQL_RES);
+        internal static extern int mysql_num_fields(System.IntPtr lMYSQL_RES);
         /// <summary>
         /// After mysql_use_result, this count is correct only once every row has been fetched.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_num_rows", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern int mysql_num_rows(int lMYSQL_RES);
+        internal static extern int mysql_num_rows(System.IntPtr lMYSQL_RES);
         /// <summary>
         /// Streams rows from the server, so all rows must be fetched before the connection runs
         /// another query.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_use_result", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern int mysql_use_result(int lMYSQL);
+        internal static extern System.IntPtr mysql_use_result(System.IntPtr lMYSQL);
         /// <summary>
         /// A second name for the same native entry point as mysql_use_result; both behave
         /// identically.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_use_result", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern int MySqlUseResult(int lMYSQL);
+        internal static extern System.IntPtr MySqlUseResult(System.IntPtr lMYSQL);
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_fetch_fields", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern System.IntPtr mysql_fetch_fields(int lMYSQL_RES);
+        internal static extern System.IntPtr mysql_fetch_fields(System.IntPtr lMYSQL_RES);
         /// <summary>
         /// Returns the next field on each call and 0 once all fields have been returned.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_fetch_field", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern System.IntPtr mysql_fetch_field(int lMYSQL_RES);
+        internal static extern System.IntPtr mysql_fetch_field(System.IntPtr lMYSQL_RES);
         /// <summary>
         /// Gives the id generated by the last AUTO_INCREMENT statement on this connection, or 0 if
         /// none.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("libmySQL", EntryPoint = "mysql_insert_id", CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
-        internal static extern long mysql_insert_id(int lMYSQL);
+        internal static extern long mysql_insert_id(System.IntPtr lMYSQL);
         /// <summary>
         /// Copies a NUL-terminated ANSI string out of native memory. A zero pointer yields null
         /// rather than an empty string, so callers can tell missing text from "".

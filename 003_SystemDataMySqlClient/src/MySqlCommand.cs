@@ -96,12 +96,12 @@ namespace System.Data.MySqlClient
 					throw new Exception("Connection Not Open");
 				}
 				// The query length passed to the native call is the string's character count.
-				i = LibMySql.mysql_real_query(mConn.Connection, ref qry, qry.Length);
+				i = LibMySql.mysql_real_query(mConn.Connection, qry, (UIntPtr)qry.Length);
 				TraceLog.LogMessage("NQ: " + Convert.ToString(i), 1);
 				// A statement that returned rows yields a result set; it is freed and 0 is
 				// reported instead of a row count.
-				int Result = LibMySql.mysql_use_result(mConn.Connection);
-				if ((Result != 0)) {
+				IntPtr Result = LibMySql.mysql_use_result(mConn.Connection);
+				if ((Result != IntPtr.Zero)) {
 					LibMySql.mysql_free_result(Result);
 					return 0;
 				}
@@ -149,8 +149,8 @@ namespace System.Data.MySqlClient
 				// receives one finished statement.
 				string cmd = StatementBuilder.ReplaceParameters(mCommand, mParameters);
 				TraceLog.LogMessage("RDR: " + cmd, 1);
-				int lngResult = LibMySql.mysql_query(mConn.Connection, ref cmd);
-				int Result;
+				int lngResult = LibMySql.mysql_query(mConn.Connection, cmd);
+				IntPtr Result;
 				// The result is read unbuffered, so the reader streams rows and the connection
 				// stays busy until the reader is done.
 				Result = LibMySql.mysql_use_result(mConn.Connection);

@@ -6,12 +6,12 @@ using Microsoft.VisualBasic.CompilerServices;
 namespace System.Data.MySqlClient
 {
     /// <summary>
-    /// Wraps a native client handle, kept as an int, and reads every setting from the connection
+    /// Wraps a native client handle, kept as an IntPtr, and reads every setting from the connection
     /// string on demand.
     /// </summary>
     public class MySqlConnection : Component, IDbConnection, ICloneable
     {
-        private int handle;
+        private IntPtr handle;
         private string connectionString;
         private ConnectionState state;
         private int connectionTimeout;
@@ -99,7 +99,7 @@ namespace System.Data.MySqlClient
         {
             // The native return code is not checked, so databaseName is updated even when the
             // switch fails.
-            LibMySql.mysql_select_db(handle, ref name);
+            LibMySql.mysql_select_db(handle, name);
             databaseName = name;
             TraceLog.LogMessage("ChangeDatabase: " + name, 1);
         }
@@ -113,8 +113,8 @@ namespace System.Data.MySqlClient
         {
             // Each Open allocates a fresh handle without closing a previous one, so calling Open
             // twice leaves the first session open.
-            handle = LibMySql.mysql_init(0);
-            bool initFailed = handle == 0;
+            handle = LibMySql.mysql_init(IntPtr.Zero);
+            bool initFailed = handle == IntPtr.Zero;
             // An empty connection string is rejected only after the handle has been allocated.
             if (initFailed || string.IsNullOrEmpty(connectionString))
             {
@@ -136,7 +136,8 @@ namespace System.Data.MySqlClient
                 // connectionTimeout, which is never read from the string.
                 timeout = "30";
             }
-            LibMySql.mysql_options(handle, 0, ref timeout);
+            uint seconds = Conversions.ToUInteger(timeout);
+            LibMySql.mysql_options(handle, 0, ref seconds);
 
             string host = GetParameter("Host");
             string userName = GetParameter("UserName");
@@ -147,8 +148,8 @@ namespace System.Data.MySqlClient
             int port = Conversions.ToInteger(GetParameter("Port"));
             // Null means no socket path is passed to the native connect call.
             string unixSocket = null;
-            int result = LibMySql.mysql_real_connect(handle, ref host, ref userName, ref password, ref database, port, ref unixSocket, 0);
-            if (result == 0)
+            IntPtr result = LibMySql.mysql_real_connect(handle, host, userName, password, database, port, unixSocket, UIntPtr.Zero);
+            if (result == IntPtr.Zero)
             {
                 TraceLog.LogMessage("OpenFailed: " + LastError(), 1);
                 throw new Exception("Unable to connect to Host: " + LastError());
@@ -198,7 +199,7 @@ namespace System.Data.MySqlClient
             get { return databaseName; }
         }
 
-        internal int Connection
+        internal IntPtr Connection
         {
             get { return handle; }
         }
@@ -266,7 +267,7 @@ namespace System.Data.MySqlClient
                 LibMySql.mysql_close(handle);
                 // Zeroing the handle lets a repeated Close or Dispose pass 0 instead of a handle
                 // already freed.
-                handle = 0;
+                handle = IntPtr.Zero;
                 state = ConnectionState.Closed;
             }
             catch (Exception ex)

@@ -9,7 +9,7 @@ namespace System.Data.MySqlClient
 {
 	public partial class MySqlDataReader : IDataReader, IEnumerable
 	{
-		private int iResults;
+		private IntPtr iResults;
 		private MySqlConnection connection;
 		/// <summary>
 		/// Columns is a VB Collection, so it is 1-based: column ordinal i lives at columns[i + 1]
@@ -31,18 +31,18 @@ namespace System.Data.MySqlClient
 		/// A zero iResult means the command produced no result set; the reader then reports closed
 		/// and Read returns false.
 		/// </summary>
-		internal MySqlDataReader(int iResult, MySqlConnection oConnection)
+		internal MySqlDataReader(IntPtr iResult, MySqlConnection oConnection)
 		{
 			Initialize(iResult, oConnection);
 		}
 
-		internal void Initialize(int iResult, MySqlConnection oConnection)
+		internal void Initialize(IntPtr iResult, MySqlConnection oConnection)
 		{
 			this.iResults = iResult;
 			this.connection = oConnection;
 			// With a result handle, row count and field count come from the result and the column
 			// converters are built before any Read.
-			if (iResults != 0) {
+			if (iResults != IntPtr.Zero) {
 				ra = LibMySql.mysql_num_rows(iResults);
 				this.fc = LibMySql.mysql_num_fields(iResults);
 				LibMySql.mysql_use_result(oConnection.Connection);
@@ -89,7 +89,7 @@ namespace System.Data.MySqlClient
 		public bool IsClosed {
 			// Closed is tracked only by the result handle; freeResult zeroes it, so Close and
 			// Dispose both make this true.
-			get { return iResults == 0; }
+			get { return iResults == IntPtr.Zero; }
 		}
 
 		public bool Read()
@@ -101,7 +101,7 @@ namespace System.Data.MySqlClient
 		{
 			bool bOK = true;
 
-			if (iResults == 0) {
+			if (iResults == IntPtr.Zero) {
 				return false;
 			}
 
@@ -124,14 +124,14 @@ namespace System.Data.MySqlClient
 			//go through the fields of the row one by one
 			for (fieldIndex = 0; fieldIndex <= this.fc - 1; fieldIndex++) {
 				FieldValueConverter net_mysqlreader = (FieldValueConverter)columns[fieldIndex + 1];
-				// Offsets of fieldIndex * 4 assume 4-byte pointers and 4-byte lengths per field;
-				// the native row is an array of one char pointer per field.
-				IntPtr ptr = Marshal.ReadIntPtr(this.row, fieldIndex * 4);
+				// The native row is an array of one char pointer per field, and the lengths are
+				// unsigned longs, both IntPtr.Size wide.
+				IntPtr ptr = Marshal.ReadIntPtr(this.row, fieldIndex * IntPtr.Size);
 				// Only columns flagged both binary and blob are copied as raw bytes using the
 				// native length, so embedded zero bytes survive; all other columns are read as
 				// ANSI text up to the first zero byte.
 				if (net_mysqlreader.IsBinary == bOK & net_mysqlreader.IsBlob) {
-					int num_length = Marshal.ReadInt32(lengths, fieldIndex * 4);
+					int num_length = (int)Marshal.ReadIntPtr(lengths, fieldIndex * IntPtr.Size).ToInt64();
 					byte[] blob_ptr;
 					if (num_length > 0) {
 						int x = num_length;
@@ -159,12 +159,12 @@ namespace System.Data.MySqlClient
 		private void freeResult()
 		{
 			try {
-				if (this.iResults != 0) {
+				if (this.iResults != IntPtr.Zero) {
 				LibMySql.mysql_free_result(this.iResults);
 			}
 			} catch (Exception) {
 			}
-			this.iResults = 0;
+			this.iResults = IntPtr.Zero;
 		}
 
 		public int GetValues(object[] values)

@@ -23,7 +23,7 @@ namespace System.Data.MySqlClient
 		private static MySqlDataReader ListDatabasesInternal(MySqlConnection pconn, string sWildcard = null)
 		{
 			
-			var lngResult = LibMySql.mysql_list_dbs(pconn.Connection, ref sWildcard);
+			var lngResult = LibMySql.mysql_list_dbs(pconn.Connection, sWildcard);
 			return new MySqlDataReader(lngResult, pconn);
 		}
 		
@@ -83,7 +83,7 @@ namespace System.Data.MySqlClient
 			// Changes the connection's current database as a side effect that lasts beyond this
 			// call.
 			pconn.ChangeDatabase(pDatabase);
-			var lngResult = LibMySql.mysql_list_tables(pconn.Connection, ref sWildcard);
+			var lngResult = LibMySql.mysql_list_tables(pconn.Connection, sWildcard);
 			return new MySqlDataReader(lngResult, pconn);
 		}
 		
@@ -103,8 +103,8 @@ namespace System.Data.MySqlClient
 				{
 					result += " LIKE '" + EscapeLiteral(sWildcard) + "'";
 				}
-				LibMySql.mysql_query(oConnection.Connection, ref result);
-				int lngResult;
+				LibMySql.mysql_query(oConnection.Connection, result);
+				IntPtr lngResult;
 				// mysql_use_result streams rows, so the reader must be read or closed before the
 				// connection runs another query.
 				lngResult = LibMySql.mysql_use_result(oConnection.Connection);
@@ -123,7 +123,7 @@ namespace System.Data.MySqlClient
 			{
 				result += " LIKE '" + EscapeLiteral(sWildcard) + "'";
 			}
-			LibMySql.mysql_query(pconn.Connection, ref result);
+			LibMySql.mysql_query(pconn.Connection, result);
 			var lngResult = LibMySql.mysql_use_result(pconn.Connection);
 			return new MySqlDataReader(lngResult, pconn);
 		}
@@ -158,7 +158,7 @@ namespace System.Data.MySqlClient
 		{
 			oConnection.ChangeDatabase(sDatabase);
 			var result = "SHOW TABLE STATUS FROM `" + EscapeName(sDatabase) + "`";
-			LibMySql.mysql_query(oConnection.Connection, ref result);
+			LibMySql.mysql_query(oConnection.Connection, result);
 			var lngResult = LibMySql.mysql_use_result(oConnection.Connection);
 			return new MySqlDataReader(lngResult, oConnection);
 		}
