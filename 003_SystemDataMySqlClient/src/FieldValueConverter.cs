@@ -131,6 +131,8 @@ namespace System.Data.MySqlClient
 				case MySqlDataType.TinyInt:
 					return Convert.ToSByte(GetCharValue(RuntimeHelpers.GetObjectValue(objValue)));
 				case MySqlDataType.Bit:
+					// BIT comes as its raw byte, so b'1' reads as "\u0001" and b'0' as "".
+					return GetCharValue(objValue) == "" ? (byte)0 : Convert.ToByte(GetCharValue(objValue)[0]);
 				case MySqlDataType.Bool:
 					return Convert.ToByte(GetCharValue(RuntimeHelpers.GetObjectValue(objValue)));
 				case MySqlDataType.SmallInt:
@@ -205,12 +207,11 @@ namespace System.Data.MySqlClient
 						ProjectData.ClearProjectError();
 						return ret;
 					}
-				// Timestamps are expected in the compact 14-digit form yyyyMMddHHmmss, with no
-				// separators.
+				// Timestamps come as yyyy-MM-dd HH:mm:ss, like DATETIME, since MySQL 4.1.
 				case MySqlDataType.Timestamp:
 					try
 					{
-						object ret = DateTime.ParseExact(GetCharValue(RuntimeHelpers.GetObjectValue(objValue)), "yyyyMMddHHmmss", new Globalization.DateTimeFormatInfo());
+						object ret = DateTime.ParseExact(GetCharValue(RuntimeHelpers.GetObjectValue(objValue)), "yyyy-MM-dd HH:mm:ss", new Globalization.DateTimeFormatInfo());
 						return ret;
 					}
 					catch (Exception exception3)
@@ -295,6 +296,7 @@ namespace System.Data.MySqlClient
 				switch (Convert.ToInt32(columnInfo.Length))
 				{
 					case 0:
+					case 246:
 						{
 							return new MySqlType(MySqlDataType.Decimal);
 						}
@@ -384,6 +386,10 @@ namespace System.Data.MySqlClient
 								return new MySqlType(MySqlDataType.MediumText);
 							}
 						}
+					case 245:
+						{
+							return new MySqlType(MySqlDataType.LongText);
+						}
 					case 251:
 						{
 							if (IsBinary)
@@ -406,6 +412,11 @@ namespace System.Data.MySqlClient
 								return new MySqlType(MySqlDataType.MediumText);
 							}
 						}
+					case 16:
+						{
+							return new MySqlType(MySqlDataType.Bit);
+						}
+					case 15:
 					case 253:
 						{
 							return new MySqlType(MySqlDataType.VarChar);

@@ -95,8 +95,9 @@ namespace System.Data.MySqlClient
 				if ((mConn.State != ConnectionState.Open)) {
 					throw new Exception("Connection Not Open");
 				}
-				// The query length passed to the native call is the string's character count.
-				i = LibMySql.mysql_real_query(mConn.Connection, qry, (UIntPtr)qry.Length);
+				// The query length passed to the native call counts the bytes of the text as
+				// marshalled (UTF-8 on Mono), not its characters.
+				i = LibMySql.mysql_real_query(mConn.Connection, qry, (UIntPtr)System.Text.Encoding.UTF8.GetByteCount(qry));
 				TraceLog.LogMessage("NQ: " + Convert.ToString(i), 1);
 				// A statement that returned rows yields a result set; it is freed and 0 is
 				// reported instead of a row count.
@@ -119,9 +120,9 @@ namespace System.Data.MySqlClient
 
 			} catch (System.Exception e) {
 				TraceLog.LogException("NQ: " + mConn.LastError(), e);
-				// Every failure is rewrapped with the connection's last error as message and the
-				// original as inner exception.
-				throw new Exception(mConn.LastError(), e);
+				// Every failure is rewrapped with the connection's last error (else the failure's
+				// own message) as message and the original as inner exception.
+				throw new Exception(mConn.LastError() ?? e.Message, e);
 			}
 		}
 
@@ -150,6 +151,9 @@ namespace System.Data.MySqlClient
 				string cmd = StatementBuilder.ReplaceParameters(mCommand, mParameters);
 				TraceLog.LogMessage("RDR: " + cmd, 1);
 				int lngResult = LibMySql.mysql_query(mConn.Connection, cmd);
+				if (lngResult != 0) {
+					throw new Exception(mConn.LastError());
+				}
 				IntPtr Result;
 				// The result is read unbuffered, so the reader streams rows and the connection
 				// stays busy until the reader is done.
@@ -163,7 +167,7 @@ namespace System.Data.MySqlClient
 				return rs;
 			} catch (Exception e) {
 				TraceLog.LogMessage("RDR: Failed(" + e.Message + ")", 1);
-				throw new Exception(mConn.LastError(), e);
+				throw new Exception(mConn.LastError() ?? e.Message, e);
 			}
 		}
 

@@ -28,6 +28,7 @@ namespace System.Data.MySqlClient
 		public MySqlCommandBuilder(MySqlDataAdapter Adapter)
 		{
 			this.Adapter = Adapter;
+			Adapter.RowUpdating += DataAdapter_RowUpdating;
 		}
 
 		/// <summary>
@@ -97,7 +98,8 @@ namespace System.Data.MySqlClient
 				case System.Data.StatementType.Update:
 				case System.Data.StatementType.Delete:
 					// Insert, update and delete all build parameters here; when no column differs
-					// the row is marked SkipCurrentRow so no empty statement is run.
+					// (for a delete: no key column identifies the row) the row is marked
+					// SkipCurrentRow so no empty statement is run.
 					if (!BuildParameterList(row, e.StatementType, ((MySqlParameterCollection)e.Command.Parameters))) {
 						e.Status = UpdateStatus.SkipCurrentRow;
 					}
@@ -135,10 +137,10 @@ namespace System.Data.MySqlClient
 				if (eStatementType == System.Data.StatementType.Update || eStatementType == System.Data.StatementType.Delete)
 					val1 = oDataRow[iCol, System.Data.DataRowVersion.Original];
 				// Only changed values become "@" parameters; for Insert the original value is
-				// null, which IsValueEqual counts as unequal, so every non auto-increment column
-				// is sent.
+				// null, which IsValueEqual counts as unequal, so every column is sent, the
+				// auto-increment one with the value the DataTable gave it.
 				if (!IsValueEqual(val2, val1)) {
-					if ((eStatementType == System.Data.StatementType.Insert || eStatementType == System.Data.StatementType.Update) && !oSchema.Columns[iCol].AutoIncrement) {
+					if ((eStatementType == System.Data.StatementType.Insert || eStatementType == System.Data.StatementType.Update)) {
 						MySqlParameter par = new MySqlParameter();
 						par.ParameterName = "@" + ColumnName;
 						par.SourceColumn = ColumnName;
@@ -160,6 +162,7 @@ namespace System.Data.MySqlClient
 						key.SourceVersion = System.Data.DataRowVersion.Original;
 						key.TableName = oSchema.TableName;
 						Parameters.Add(key);
+						any |= eStatementType == System.Data.StatementType.Delete;
 					}
 				}
 				iCol += 1;

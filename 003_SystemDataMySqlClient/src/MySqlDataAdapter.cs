@@ -157,14 +157,15 @@ namespace System.Data.MySqlClient
             return tableMappings;
         }
 
-        private void UpdateModifiedRows(DataTable table)
+        private int UpdateModifiedRows(DataTable table)
         {
+            int sent = 0;
             // Empty filter and sort select every row whose current version differs from its
             // original; rows are handled in table order.
             DataRow[] rows = table.Select("", "", DataViewRowState.ModifiedCurrent);
             foreach (DataRow row in rows)
             {
-                MySqlRowUpdatingEventArgs args = new MySqlRowUpdatingEventArgs(row, updateCommand, StatementType.Update, null);
+                MySqlRowUpdatingEventArgs args = new MySqlRowUpdatingEventArgs(row, updateCommand, StatementType.Update, new DataTableMapping(table.TableName, table.TableName));
                 if (rowUpdating != null)
                 {
                     rowUpdating(this, args);
@@ -182,25 +183,29 @@ namespace System.Data.MySqlClient
                         // modified rows never checks it.
                         throw new Exception("Cannot update rows - UpdateCommand not set");
                     }
-                    // Row values are not bound into the command's parameters here and the row
-                    // state is never accepted, so a second Update sends the same rows again.
-                    updateCommand.ExecuteNonQuery();
+                    // Row values are not bound into the command's parameters here: a RowUpdating
+                    // handler such as MySqlCommandBuilder writes them into the command. A row
+                    // sent is accepted, so a second Update does not send it again.
+                    sent += updateCommand.ExecuteNonQuery();
+                    row.AcceptChanges();
                     if (rowUpdated != null)
                     {
-                        rowUpdated(this, new MySqlRowUpdatedEventArgs(row, updateCommand, StatementType.Update, null));
+                        rowUpdated(this, new MySqlRowUpdatedEventArgs(row, updateCommand, StatementType.Update, args.TableMapping));
                     }
                 }
             }
+            return sent;
         }
 
-        private void DeleteRows(DataTable table)
+        private int DeleteRows(DataTable table)
         {
+            int sent = 0;
             // Deleted rows are matched by row state; their current values can no longer be read,
             // only the original version.
             DataRow[] rows = table.Select("", "", DataViewRowState.Deleted);
             foreach (DataRow row in rows)
             {
-                MySqlRowUpdatingEventArgs args = new MySqlRowUpdatingEventArgs(row, deleteCommand, StatementType.Delete, null);
+                MySqlRowUpdatingEventArgs args = new MySqlRowUpdatingEventArgs(row, deleteCommand, StatementType.Delete, new DataTableMapping(table.TableName, table.TableName));
                 if (rowUpdating != null)
                 {
                     rowUpdating(this, args);
@@ -212,21 +217,24 @@ namespace System.Data.MySqlClient
                     {
                         throw new Exception("Cannot delete rows - DeleteCommand not set");
                     }
-                    deleteCommand.ExecuteNonQuery();
+                    sent += deleteCommand.ExecuteNonQuery();
+                    row.AcceptChanges();
                     if (rowUpdated != null)
                     {
-                        rowUpdated(this, new MySqlRowUpdatedEventArgs(row, deleteCommand, StatementType.Delete, null));
+                        rowUpdated(this, new MySqlRowUpdatedEventArgs(row, deleteCommand, StatementType.Delete, args.TableMapping));
                     }
                 }
             }
+            return sent;
         }
 
-        private void InsertRows(DataTable table)
+        private int InsertRows(DataTable table)
         {
+            int sent = 0;
             DataRow[] rows = table.Select("", "", DataViewRowState.Added);
             foreach (DataRow row in rows)
             {
-                MySqlRowUpdatingEventArgs args = new MySqlRowUpdatingEventArgs(row, insertCommand, StatementType.Insert, null);
+                MySqlRowUpdatingEventArgs args = new MySqlRowUpdatingEventArgs(row, insertCommand, StatementType.Insert, new DataTableMapping(table.TableName, table.TableName));
                 if (rowUpdating != null)
                 {
                     rowUpdating(this, args);
@@ -238,13 +246,15 @@ namespace System.Data.MySqlClient
                     {
                         throw new Exception("Cannot insert rows - InsertCommand not set");
                     }
-                    insertCommand.ExecuteNonQuery();
+                    sent += insertCommand.ExecuteNonQuery();
+                    row.AcceptChanges();
                     if (rowUpdated != null)
                     {
-                        rowUpdated(this, new MySqlRowUpdatedEventArgs(row, insertCommand, StatementType.Insert, null));
+                        rowUpdated(this, new MySqlRowUpdatedEventArgs(row, insertCommand, StatementType.Insert, args.TableMapping));
                     }
                 }
             }
+            return sent;
         }
 
         /// <summary>
@@ -256,11 +266,11 @@ namespace System.Data.MySqlClient
             int result = 0;
             foreach (DataTable table in dataSet.Tables)
             {
-                UpdateModifiedRows(table);
-                DeleteRows(table);
-                InsertRows(table);
+                result += UpdateModifiedRows(table);
+                result += DeleteRows(table);
+                result += InsertRows(table);
             }
-            // Always returns 0 whatever number of rows was sent.
+            // The number of rows the server reported changed.
             return result;
         }
 
@@ -268,7 +278,7 @@ namespace System.Data.MySqlClient
         [Editor(typeof(TableMappingsEditor), typeof(UITypeEditor))]
         public new ITableMappingCollection TableMappings
         {
-            get { return null; }
+            get { return base.TableMappings; }
         }
     }
 }

@@ -58,7 +58,7 @@ namespace System.Data.MySqlClient
 				case System.Data.MySqlClient.MySqlDataType.BigInt:
 					return System.Type.GetType("System.Int64");
 				case System.Data.MySqlClient.MySqlDataType.Double:
-					return System.Type.GetType("System.Int32");
+					return System.Type.GetType("System.Double");
 				case System.Data.MySqlClient.MySqlDataType.Float:
 					return System.Type.GetType("System.Double");
 				case System.Data.MySqlClient.MySqlDataType.Decimal:

@@ -97,17 +97,10 @@ namespace System.Data.MySqlClient
 			
 			
 				oConnection.ChangeDatabase(sDatabase);
-				// LIMIT 1 keeps the result small since only the column metadata is used.
-				var result = "SELECT * FROM `" + EscapeName(sDatabase) + "`.`" + EscapeName(sTable) + "` LIMIT 1";
-				if (sWildcard != null)
-				{
-					result += " LIKE '" + EscapeLiteral(sWildcard) + "'";
-				}
-				LibMySql.mysql_query(oConnection.Connection, result);
+				// mysql_list_fields gives the metadata (with defaults) of the fields whose names
+				// match the wildcard, or of all fields when it is null, and no rows.
 				IntPtr lngResult;
-				// mysql_use_result streams rows, so the reader must be read or closed before the
-				// connection runs another query.
-				lngResult = LibMySql.mysql_use_result(oConnection.Connection);
+				lngResult = LibMySql.mysql_list_fields(oConnection.Connection, sTable, sWildcard);
 				MySqlDataReader tmpDataReader = new MySqlDataReader(lngResult, oConnection);
 				DataTable objTable = tmpDataReader.GetSchemaTable();
 				tmpDataReader.Close();

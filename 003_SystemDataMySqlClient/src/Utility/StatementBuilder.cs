@@ -164,10 +164,10 @@ namespace System.Data.MySqlClient.Utility
                     TraceLog.LogMessage("NextChars: " + Mid(SQL_Command, 5, 1), 6);
                 }
 
-                //check if the next element is a parameter
-                if (sPair == "=@" && !inQuotes)
+                //check if the next element is a parameter: an @ after =, spaces allowed between
+                if (sChar == "@" && SQL_Command.Substring(0, Start).TrimEnd().EndsWith("=") && !inQuotes)
                 {
-                    string strParam = GetParam(SQL_Command, Start);
+                    string strParam = GetParam(SQL_Command, Start - 1);
                     param = (MySqlParameter)(lParams[strParam]);
                     if (param == null)
                     {
@@ -177,10 +177,10 @@ namespace System.Data.MySqlClient.Utility
 
                     //now, get the data passed to the parameter
                     //and append the result to the resting part of the base SQL
-                    sResult += SQL_Command.Substring(prevPos, Start - prevPos) + "=" + GetString(param.Value);
+                    sResult += SQL_Command.Substring(prevPos, Start - prevPos) + GetString(param.Value);
 
                     //continue after the parameter name
-                    Start = Start + Strings.Len(strParam) + 1;
+                    Start = Start + Strings.Len(strParam);
                     prevPos = Start;
                 }
             }
@@ -203,11 +203,7 @@ namespace System.Data.MySqlClient.Utility
             string Mom_Return;
             try
             {
-                int pos = SQL_Command.IndexOf(",", Start);
-                if (pos == -1)
-                {
-                    pos = SQL_Command.IndexOf(" ", Start);
-                }
+                int pos = SQL_Command.IndexOfAny(new char[] { ',', ' ', ')', '\r', '\n', '\t' }, Start + 1);
                 if (pos == -1)
                 {
                     pos = Strings.Len(SQL_Command);
@@ -299,7 +295,7 @@ namespace System.Data.MySqlClient.Utility
                                 TraceLog.LogMessage("Date", 5);
                             }
                             else
-                                if (Value.GetType().Equals(System.Type.GetType("MySqlClient.MySqlBlob")))
+                                if (Value.GetType().Equals(typeof(MySqlBlob)))
                                 {
                                     char[] ch;
                                     MySqlBlob oBlob = (MySqlBlob)Value;
@@ -309,7 +305,7 @@ namespace System.Data.MySqlClient.Utility
                                     if (bt != null)
                                     {
                                         ch = HexStringToChar(bt);
-                                        ret_str = "'" + new string(ch, 0, Information.UBound(ch) + 1) + "'";
+                                        ret_str = "X'" + new string(ch, 0, Information.UBound(ch) + 1) + "'";
                                     }
                                     TraceLog.LogMessage("Blob", 5);
                                 }
@@ -399,7 +395,8 @@ namespace System.Data.MySqlClient.Utility
             return new string(copy, 0, pos);
         }
 
-        //escapes the bytes of a blob so they can be placed inside a quoted literal
+        //writes the bytes of a blob as hex digits, two a byte, for an X'...' literal: raw bytes
+        //above 127 would not survive the query text's UTF-8 marshalling
         private static char[] HexStringToChar(byte[] bytes)
         {
             char[] copy = new char[bytes.Length * 2 + 1];
@@ -413,20 +410,9 @@ namespace System.Data.MySqlClient.Utility
             {
                 byte val = bytes[i];
 
-                if (val == 0)
-                {
-                    copy[pos] = '\\';
-                    pos++;
-                    copy[pos] = '\0';
-                    pos++;
-                    continue;
-                }
-                if (val == 92 || val == 34 || val == 39)
-                {
-                    copy[pos] = '\\';
-                    pos++;
-                }
-                copy[pos] = Strings.Chr(val);
+                copy[pos] = "0123456789ABCDEF"[val / 16];
+                pos++;
+                copy[pos] = "0123456789ABCDEF"[val % 16];
                 pos++;
             }
 
