@@ -204,6 +204,7 @@ namespace System.Data.MySqlClient
 		#endregion
 
 		#region " Properties "
+		[Editor(typeof(CommandEditorTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
 		public string CommandText {
 			get { return mCommand; }
 			set { mCommand = value; }

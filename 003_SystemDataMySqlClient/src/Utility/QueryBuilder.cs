@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -441,6 +442,37 @@ internal class QueryBuilder : System.Windows.Forms.UserControl
         }
     }
 
+    /// <summary>
+    /// The SELECT the grid describes: the fields with Output ticked (with their alias) in the
+    /// select list, or * when none is, every table of the grid in FROM, each Criteria after its
+    /// field in WHERE and each Sort (ASC or DESC) in ORDER BY. Empty while the grid is empty.
+    /// </summary>
+    public string SqlText
+    {
+        get
+        {
+            List<string> fields = new List<string>(), tables = new List<string>(), criteria = new List<string>(), sort = new List<string>();
+            foreach (DataRow row in this.QueryTable.Rows)
+            {
+                string table = StatementBuilder.QuotePrefix + Convert.ToString(row["TableName"]) + StatementBuilder.QuoteSuffix;
+                string column = table + "." + StatementBuilder.QuotePrefix + Convert.ToString(row["Field"]) + StatementBuilder.QuoteSuffix;
+                if (!tables.Contains(table))
+                    tables.Add(table);
+                if (true.Equals(row["Output"]))
+                    fields.Add(Convert.ToString(row["Alias"]) == "" ? column : column + " AS " + StatementBuilder.QuotePrefix + Convert.ToString(row["Alias"]) + StatementBuilder.QuoteSuffix);
+                if (Convert.ToString(row["Criteria"]) != "")
+                    criteria.Add(column + " " + Convert.ToString(row["Criteria"]));
+                if (Convert.ToString(row["Sort"]) != "")
+                    sort.Add(column + " " + Convert.ToString(row["Sort"]));
+            }
+            if (tables.Count == 0)
+                return "";
+            return "SELECT " + (fields.Count == 0 ? "*" : string.Join(", ", fields)) + " FROM " + string.Join(", ", tables)
+                + (criteria.Count == 0 ? "" : " WHERE " + string.Join(" AND ", criteria))
+                + (sort.Count == 0 ? "" : " ORDER BY " + string.Join(", ", sort));
+        }
+    }
+
     protected override void OnLoad(System.EventArgs e)
     {
         // Removes the designer-placed TableDialog so that the panel holds only the boxes added
@@ -481,13 +513,13 @@ internal class QueryBuilder : System.Windows.Forms.UserControl
             {
                 DataRowCollection rowCollection = this.QueryDataSet.Tables[0].Rows;
                 // Values follow the column order set up in InitializeComponent: Field, Alias,
-                // TableName, Output, Sort, Criteria. Output starts false, and the other text
-                // columns start empty.
+                // TableName, Output, Sort, Criteria. Output starts ticked, so a ticked field is
+                // selected, and the other text columns start empty.
                 rowCollection.Add(new object[] {
 					selection.NodeText,
 					"",
 					selection.Caption,
-					false,
+					true,
 					"",
 					"" });
             }
