@@ -1,0 +1,200 @@
+using System;
+using System.Data;
+using System.Data.MySqlClient;
+using System.Linq;
+using Xunit;
+
+namespace Program.Tests {
+    // 003's jobs against the MariaDB that `.ci/mariadb start` runs; MYSQL_TEST_CS points elsewhere.
+    public class MySqlTests {
+        internal static readonly string ConnectionString = Environment.GetEnvironmentVariable("MYSQL_TEST_CS")
+            ?? "Host=127.0.0.1;Port=3307;UserName=program;Password=program;Database=programtest";
+
+        internal static MySqlConnection Open() {
+            var conn = new MySqlConnection(ConnectionString);
+            conn.Open();
+            return conn;
+        }
+
+        internal static int Exec(MySqlConnection conn, string sql) {
+            return new MySqlCommand(sql, conn).ExecuteNonQuery();
+        }
+
+        internal static void CreateTable(MySqlConnection conn, string name, string columns) {
+            Exec(conn, "DROP TABLE IF EXISTS " + name);
+            Exec(conn, "CREATE TABLE " + name + " (" + columns + ")");
+        }
+
+        static MySqlParameter Param(string name, object value) {
+            return new MySqlParameter(name, name.TrimStart('@'), DataRowVersion.Current, "", value);
+        }
+
+        [Fact]
+        public void OpenConnectsToTheDatabaseOfTheString() {
+            var conn = Open();
+            Assert.Equal(ConnectionState.Open, conn.State);
+            using (var reader = new MySqlCommand("SELECT DATABASE()", conn).ExecuteReader()) {
+                Assert.True(reader.Read());
+                Assert.Equal(reader.GetString(0), conn.Database);
+            }
+            conn.Close();
+            Assert.Equal(ConnectionState.Closed, conn.State);
+        }
+
+        [Fact]
+        public void WrongPasswordRaisesTheServersRefusal() {
+            var conn = new MySqlConnection(ConnectionString.Replace("Password=", "Password=wrong"));
+            var e = Assert.Throws<Exception>(() => conn.Open());
+            Assert.Contains("Access denied", e.Message);
+        }
+
+        [Fact]
+        public void NonQueryWithParametersStoresTheValuesAsUtf8() {
+            using (var conn = Open()) {
+                CreateTable(conn, "t_nonquery", "id INT PRIMARY KEY, nm VARCHAR(30), price DECIMAL(8,2)");
+                var insert = new MySqlCommand("INSERT INTO t_nonquery SET id = @id, nm = @nm, price=@price", conn);
+                insert.Parameters.Add(Param("@id", 1));
+                insert.Parameters.Add(Param("@nm", "ñandú 'x'"));
+                insert.Parameters.Add(Param("@price", 2.5m));
+                Assert.Equal(1, insert.ExecuteNonQuery());
+                Exec(conn, "INSERT INTO t_nonquery SET id=2, nm='b'");
+
+                var update = new MySqlCommand("UPDATE t_nonquery SET nm = 'ñ' WHERE id = @id", conn);
+                update.Parameters.Add(Param("@id", 2));
+                Assert.Equal(1, update.ExecuteNonQuery());
+
+                using (var reader = new MySqlCommand("SELECT HEX(nm), price FROM t_nonquery ORDER BY id", conn).ExecuteReader()) {
+                    Assert.True(reader.Read());
+                    Assert.Equal("C3B1616E64C3BA20277827", reader.GetString(0));
+                    Assert.Equal(2.5m, reader.GetDecimal(1));
+                    Assert.True(reader.Read());
+                    Assert.Equal("C3B1", reader.GetString(0));
+                }
+            }
+        }
+
+        [Fact]
+        public void ReaderGivesTypedValuesByOrdinalAndName() {
+            using (var conn = Open()) {
+                CreateTable(conn, "t_reader", "id INT PRIMARY KEY, nm VARCHAR(30), price DECIMAL(8,2), weight DOUBLE, "
+                    + "flag BIT(1), stamp TIMESTAMP NULL, note TEXT");
+                Exec(conn, "INSERT INTO t_reader VALUES (7, 'grúa', 12.75, 3.25, b'1', '2024-05-06 07:08:09', NULL)");
+                using (var reader = new MySqlCommand("SELECT * FROM t_reader", conn).ExecuteReader()) {
+                    Assert.Equal(7, reader.FieldCount);
+                    Assert.True(reader.Read());
+                    Assert.Equal(7, reader.GetValue(0));
+                    Assert.Equal("grúa", reader["nm"]);
+                    Assert.Equal(12.75m, reader.GetValue(2));
+                    Assert.Equal(3.25, reader.GetValue(3));
+                    Assert.Equal((byte)1, reader.GetValue(4));
+                    Assert.Equal(new DateTime(2024, 5, 6, 7, 8, 9), reader.GetValue(5));
+                    Assert.Null(reader.GetValue(6));
+                    Assert.Equal("weight", reader.GetName(3));
+                    Assert.False(reader.Read());
+                }
+            }
+        }
+
+        [Fact]
+        public void FillLoadsTheRowsWithTheirTypes() {
+            using (var conn = Open()) {
+                CreateTable(conn, "t_fill", "id INT PRIMARY KEY, nm VARCHAR(30), weight DOUBLE, price DECIMAL(8,2)");
+                Exec(conn, "INSERT INTO t_fill VALUES (1, 'uno', 3.25, 1.10), (2, 'dos', 0.5, 2.20)");
+                var adapter = new MySqlDataAdapter { SelectCommand = new MySqlCommand("SELECT * FROM t_fill ORDER BY id", conn) };
+                var data = new DataSet();
+                adapter.Fill(data, "t_fill");
+                DataTable table = data.Tables["t_fill"];
+                Assert.Equal(2, table.Rows.Count);
+                Assert.Equal(3.25, table.Rows[0]["weight"]);
+                Assert.Equal(2.20m, table.Rows[1]["price"]);
+                Assert.Equal("dos", table.Rows[1]["nm"]);
+            }
+        }
+
+        [Fact]
+        public void UpdateSendsInsertsUpdatesAndDeletesThroughTheCommandBuilder() {
+            using (var conn = Open()) {
+                CreateTable(conn, "t_update", "id INT AUTO_INCREMENT PRIMARY KEY, nm VARCHAR(30), qty INT");
+                Exec(conn, "INSERT INTO t_update (nm, qty) VALUES ('a', 1), ('b', 2), ('c', 3)");
+                var adapter = new MySqlDataAdapter();
+                adapter.SelectCommand = new MySqlCommand("SELECT id, nm, qty FROM t_update", conn);
+                adapter.MissingSchemaAction = MissingSchemaAction.AddWithKey;
+                new MySqlCommandBuilder(adapter);
+                var data = new DataSet();
+                adapter.Fill(data, "t_update");
+                DataTable table = data.Tables["t_update"];
+                table.Rows[0]["nm"] = "á";
+                table.Rows[0]["qty"] = 10;
+                table.Rows[1].Delete();
+                table.Rows.Add(null, "d", 4);
+
+                Assert.Equal(3, adapter.Update(data));
+                Assert.False(data.HasChanges());
+                Assert.Equal(0, adapter.Update(data));
+
+                var back = new DataSet();
+                adapter.Fill(back, "t_update");
+                Assert.Equal(new[] { "1 á 10", "3 c 3", "4 d 4" },
+                    back.Tables[0].Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)).OrderBy(s => s));
+            }
+        }
+
+        [Fact]
+        public void UtilitiesListDatabasesTablesAndFieldsAndCopyATable() {
+            using (var conn = Open()) {
+                Exec(conn, "DROP TABLE IF EXISTS t_util_copy");
+                CreateTable(conn, "t_util", "id INT PRIMARY KEY, nm VARCHAR(30), price DECIMAL(8,2)");
+                Exec(conn, "INSERT INTO t_util VALUES (1, 'x', 1.5)");
+
+                Assert.Contains(conn.Database, Names(MySqlUtilities.ListDatabases(conn)));
+                Assert.Contains("t_util", Names(MySqlUtilities.ListTables(conn, conn.Database, "t_u%") as MySqlDataReader));
+                Assert.Equal(new[] { "id", "nm", "price" }, Names(MySqlUtilities.ListFields(conn, conn.Database, "t_util")));
+                DataTable schema = MySqlUtilities.ListFieldsEx(conn, conn.Database, "t_util", "%i%");
+                Assert.Equal(new[] { "id:Int32", "price:Decimal" },
+                    schema.Rows.Cast<DataRow>().Select(r => r["ColumnName"] + ":" + ((Type)r["DataType"]).Name));
+
+                Assert.True(MySqlUtilities.CreateTableCopy(conn, conn.Database, "t_util", "t_util_copy", true));
+                using (var reader = new MySqlCommand("SELECT nm, price FROM t_util_copy", conn).ExecuteReader()) {
+                    Assert.True(reader.Read());
+                    Assert.Equal("x", reader.GetString(0));
+                    Assert.Equal(1.5m, reader.GetDecimal(1));
+                }
+            }
+        }
+
+        static string[] Names(MySqlDataReader reader) {
+            var names = new System.Collections.Generic.List<string>();
+            while (reader.Read())
+                names.Add(reader.GetString(0));
+            reader.Close();
+            return names.ToArray();
+        }
+
+        [Fact]
+        public void BlobParameterComesBackByteForByte() {
+            using (var conn = Open()) {
+                CreateTable(conn, "t_blob", "id INT PRIMARY KEY, data BLOB");
+                byte[] bytes = Enumerable.Range(0, 256).Select(i => (byte)i).Concat(new byte[] { 39, 92, 0 }).ToArray();
+                var insert = new MySqlCommand("INSERT INTO t_blob SET id=1, data=@data", conn);
+                insert.Parameters.Add(Param("@data", new MySqlBlob(bytes)));
+                Assert.Equal(1, insert.ExecuteNonQuery());
+                using (var reader = new MySqlCommand("SELECT data, LENGTH(data) FROM t_blob", conn).ExecuteReader()) {
+                    Assert.True(reader.Read());
+                    Assert.Equal("259", reader.GetString(1));
+                    // The reader's array has one zero byte more than the data (MySqlDataReader.Read).
+                    Assert.Equal(bytes, ((MySqlBlob)reader.GetValue(0)).Bytes().Take(bytes.Length));
+                }
+            }
+        }
+
+        [Fact]
+        public void FailingStatementsRaiseTheServersMessage() {
+            using (var conn = Open()) {
+                var e = Assert.Throws<Exception>(() => new MySqlCommand("SELEC nonsense", conn).ExecuteReader());
+                Assert.Contains("error in your SQL syntax", e.Message);
+                e = Assert.Throws<Exception>(() => Exec(conn, "INSERT INTO no_such_table SET a=1"));
+                Assert.Contains("no_such_table' doesn't exist", e.Message);
+            }
+        }
+    }
+}
