@@ -140,7 +140,7 @@ namespace System.Data.MySqlClient
 				// null, which IsValueEqual counts as unequal, so every column is sent, the
 				// auto-increment one with the value the DataTable gave it.
 				if (!IsValueEqual(val2, val1)) {
-					if ((eStatementType == System.Data.StatementType.Insert || eStatementType == System.Data.StatementType.Update)) {
+					if (eStatementType == System.Data.StatementType.Insert || eStatementType == System.Data.StatementType.Update) {
 						MySqlParameter par = new MySqlParameter();
 						par.ParameterName = "@" + ColumnName;
 						par.SourceColumn = ColumnName;
