@@ -23,7 +23,7 @@ namespace System.Data.MySqlClient
 		private static MySqlDataReader ListDatabasesInternal(MySqlConnection pconn, string sWildcard = null)
 		{
 			
-			var lngResult = LibMySql.mysql_list_dbs(pconn.Connection, ref sWildcard);
+			var lngResult = LibMySql.mysql_list_dbs(pconn.Connection, sWildcard);
 			return new MySqlDataReader(lngResult, pconn);
 		}
 		
@@ -83,7 +83,7 @@ namespace System.Data.MySqlClient
 			// Changes the connection's current database as a side effect that lasts beyond this
 			// call.
 			pconn.ChangeDatabase(pDatabase);
-			var lngResult = LibMySql.mysql_list_tables(pconn.Connection, ref sWildcard);
+			var lngResult = LibMySql.mysql_list_tables(pconn.Connection, sWildcard);
 			return new MySqlDataReader(lngResult, pconn);
 		}
 		
@@ -97,17 +97,10 @@ namespace System.Data.MySqlClient
 			
 			
 				oConnection.ChangeDatabase(sDatabase);
-				// LIMIT 1 keeps the result small since only the column metadata is used.
-				var result = "SELECT * FROM `" + EscapeName(sDatabase) + "`.`" + EscapeName(sTable) + "` LIMIT 1";
-				if (sWildcard != null)
-				{
-					result += " LIKE '" + EscapeLiteral(sWildcard) + "'";
-				}
-				LibMySql.mysql_query(oConnection.Connection, ref result);
-				int lngResult;
-				// mysql_use_result streams rows, so the reader must be read or closed before the
-				// connection runs another query.
-				lngResult = LibMySql.mysql_use_result(oConnection.Connection);
+				// mysql_list_fields gives the metadata (with defaults) of the fields whose names
+				// match the wildcard, or of all fields when it is null, and no rows.
+				IntPtr lngResult;
+				lngResult = LibMySql.mysql_list_fields(oConnection.Connection, sTable, sWildcard);
 				MySqlDataReader tmpDataReader = new MySqlDataReader(lngResult, oConnection);
 				DataTable objTable = tmpDataReader.GetSchemaTable();
 				tmpDataReader.Close();
@@ -123,7 +116,7 @@ namespace System.Data.MySqlClient
 			{
 				result += " LIKE '" + EscapeLiteral(sWildcard) + "'";
 			}
-			LibMySql.mysql_query(pconn.Connection, ref result);
+			LibMySql.mysql_query(pconn.Connection, result);
 			var lngResult = LibMySql.mysql_use_result(pconn.Connection);
 			return new MySqlDataReader(lngResult, pconn);
 		}
@@ -158,7 +151,7 @@ namespace System.Data.MySqlClient
 		{
 			oConnection.ChangeDatabase(sDatabase);
 			var result = "SHOW TABLE STATUS FROM `" + EscapeName(sDatabase) + "`";
-			LibMySql.mysql_query(oConnection.Connection, ref result);
+			LibMySql.mysql_query(oConnection.Connection, result);
 			var lngResult = LibMySql.mysql_use_result(oConnection.Connection);
 			return new MySqlDataReader(lngResult, oConnection);
 		}
