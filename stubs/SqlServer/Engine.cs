@@ -95,6 +95,12 @@ public partial class Session
         }
     }
 
+    /// <summary>Stops the statement that runs (an attention from the client).</summary>
+    public void Interrupt()
+    {
+        foreach (var e in conns.Values.ToList()) raw.sqlite3_interrupt(e.Conn.Handle);
+    }
+
     public void Close()
     {
         foreach (var e in conns.Values) e.Conn.Dispose();
@@ -427,7 +433,7 @@ public partial class Session
     /// <summary>Runs one SQLite statement with the variables bound.</summary>
     public Result Run(string sql, Vars v)
     {
-        if (Log) Console.Error.WriteLine($"[{Db}] {sql}");
+        if (Log) Console.Error.WriteLine($"{DateTime.Now:HH:mm:ss.fff} [{Db}] {sql}");
         var conn = Conn;
         var db = conn.Handle;
         PendingError = null;

@@ -313,8 +313,7 @@ public partial class Session
             var pv = new Vars();
             if (pos.Count > 1 && pos[1] is string decl) foreach (var p in Declared(decl)) pv[p.Name] = (p.Type, null);
             foreach (var kv in named) if (pv.TryGetValue(kv.Key, out var e)) pv[kv.Key] = (e.Type, Values.Convert(e.Type, kv.Value, 0, null));
-            ProcDepth++;
-            try { Batch(Convert.ToString(pos[0]), pv); } finally { ProcDepth--; }
+            InProc(() => Batch(Convert.ToString(pos[0]), pv));
             Sink?.Done(0xE0, 0);
             return;
         }
@@ -337,14 +336,21 @@ public partial class Session
         return Parts(t, 0, t.Count).Select(p => ParamAt(t, p.Item1, p.Item2, decl)).ToList();
     }
 
+    /// <summary>Runs a procedure body or sp_executesql text: SET NOCOUNT inside it ends with it.</summary>
+    public void InProc(Action a)
+    {
+        bool noCount = NoCount;
+        ProcDepth++;
+        try { a(); }
+        finally { ProcDepth--; NoCount = noCount; }
+    }
+
     public Vars CallProc(Module m, List<object> pos, Dictionary<string, object> named)
     {
         if (pos.Count > m.Params.Count) throw new SqlError(8144, $"Procedure or function {m.Name} has too many arguments specified.");
         var pv = Bind(m, pos, named);
         var toks = Lexer.Tokenize(m.Body);
-        ProcDepth++;
-        try { RunTokens(toks, 0, toks.Count, pv, new Ctx { Src = m.Body }); }
-        finally { ProcDepth--; }
+        InProc(() => RunTokens(toks, 0, toks.Count, pv, new Ctx { Src = m.Body }));
         Sink?.Done(0xE0, 0);
         return pv;
     }

@@ -13,6 +13,7 @@ public class Rewriter
     readonly Catalog cat;
     readonly Func<string, SqlType> varType;
     readonly List<(string Alias, string Table)> scope = new();
+    readonly Dictionary<string, List<Node>> derived = new(StringComparer.OrdinalIgnoreCase);
     readonly HashSet<Tok> keep = new();
     public List<Item> Items;
 
@@ -76,16 +77,18 @@ public class Rewriter
             while (j < s.Count)
             {
                 string table = null;
+                Node sub = null;
                 if (IsNameOrWord(s[j]) && !IsKeyword(s[j]))
                 {
                     table = s[j].T.Text; j++;
                     while (j + 1 < s.Count && s[j].Kind == K.Dot && IsNameOrWord(s[j + 1])) { table = s[j + 1].T.Text; j += 2; }
                 }
-                else if (s[j].IsParen) j++;
+                else if (s[j].IsParen) sub = s[j++];
                 else break;
                 string alias = table;
                 if (j < s.Count && s[j].Is("AS")) j++;
                 if (j < s.Count && IsName(s[j]) && !(j + 1 < s.Count && s[j + 1].IsParen)) alias = s[j++].T.Text;
+                if (sub != null && alias != null) derived[alias] = sub.Kids;
                 if (table != null) scope.Add((alias, table));
                 if (alias != table && table != null) scope.Add((table, table));
                 if (!list || j >= s.Count || s[j].Kind != K.Comma) break;
@@ -96,6 +99,9 @@ public class Rewriter
 
     SqlType Column(string qual, string col)
     {
+        if (qual != null && derived.TryGetValue(qual, out var q))
+            foreach (var (name, e) in FirstItems(q))
+                if (string.Equals(name, col, StringComparison.OrdinalIgnoreCase)) return TypeOf(e);
         foreach (var (a, t) in scope)
             if (qual == null || string.Equals(a, qual, StringComparison.OrdinalIgnoreCase))
             {
@@ -285,8 +291,8 @@ public class Rewriter
 
     SqlType SubqueryType(List<Node> q)
     {
-        var items = FirstItems(q, out _);
-        return items.Count > 0 ? TypeOf(items[0]) : null;
+        var items = FirstItems(q);
+        return items.Count > 0 ? TypeOf(items[0].Expr) : null;
     }
 
     SqlType FunctionType(string f, List<Node> args)
@@ -431,8 +437,8 @@ public class Rewriter
         }
         else if (i < s.Count && s[i].Is("SELECT"))
         {
-            var items = FirstItems(s.GetRange(i, s.Count - i), out _);
-            for (int k = 0; k < items.Count && k < cols.Count; k++) Coerce(items[k], cat.Col(table, cols[k]));
+            var items = FirstItems(s.GetRange(i, s.Count - i));
+            for (int k = 0; k < items.Count && k < cols.Count; k++) Coerce(items[k].Expr, cat.Col(table, cols[k]));
         }
     }
 
@@ -462,10 +468,9 @@ public class Rewriter
     // ---- SELECT list ----
 
     /// <summary>The expressions of the first SELECT list (without aliases); `end` is the index after the list.</summary>
-    List<List<Node>> FirstItems(List<Node> s, out int end)
+    static List<(string Name, List<Node> Expr)> FirstItems(List<Node> s)
     {
-        var r = new List<List<Node>>();
-        end = 0;
+        var r = new List<(string, List<Node>)>();
         int i = s.FindIndex(n => n.Is("SELECT"));
         if (i < 0) return r;
         i++;
@@ -478,12 +483,12 @@ public class Rewriter
             {
                 var item = s.GetRange(st, i - st);
                 int a = AliasAt(item);
-                r.Add(a < 0 ? item : item.GetRange(0, a));
+                var e = a < 0 ? item : item.GetRange(0, a);
+                r.Add((a >= 0 ? item[^1].T.Text : e.Count > 0 && e.All(x => IsNameOrWord(x) || x.Kind == K.Dot) ? e[^1].T.Text : null, e));
                 st = i + 1;
                 if (i == s.Count || s[i].Kind != K.Comma) break;
             }
         }
-        end = i;
         return r;
     }
 

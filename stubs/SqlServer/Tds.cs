@@ -79,13 +79,37 @@ public class Tds : ISink
 
     // ---- Loop ----
 
-    public void Run()
+    readonly System.Collections.Concurrent.BlockingCollection<(byte Type, byte Status, byte[] Data)?> inbox = new();
+    readonly object attnLock = new();
+    bool busy, attention;
+    int answered;
+
+    /// <summary>Reads messages on its own thread, so that an attention can interrupt the statement that runs.</summary>
+    void Reader()
     {
         try
         {
             while (true)
             {
                 var m = ReadMessage();
+                if (m != null && m.Value.Type == 6 && Environment.GetEnvironmentVariable("SQLSTANDIN_LOG") == "1") Console.Error.WriteLine("attention " + DateTime.Now.ToString("HH:mm:ss.fff"));
+                if (m != null && m.Value.Type == 6)
+                    lock (attnLock) if (busy) { attention = true; session?.Interrupt(); }
+                inbox.Add(m);
+                if (m == null) return;
+            }
+        }
+        catch (Exception) { inbox.Add(null); }
+    }
+
+    public void Run()
+    {
+        new System.Threading.Thread(Reader) { IsBackground = true }.Start();
+        try
+        {
+            while (true)
+            {
+                var m = inbox.Take();
                 if (m == null) return;
                 var (type, status, data) = m.Value;
                 if (session != null && (status & 0x18) != 0) { session.Reset(); EnvChange(18, new byte[0], new byte[0]); }
@@ -96,7 +120,7 @@ public class Tds : ISink
                     case 1: Request(() => session.Batch(Encoding.Unicode.GetString(data, SkipHeaders(data), data.Length - SkipHeaders(data)))); break;
                     case 3: Request(() => Rpc(data)); break;
                     case 14: Request(() => Transaction(data)); break;
-                    case 6: Done(0xFD, 0x20, 0, 0); Flush(); break;
+                    case 6: if (answered > 0) answered--; else { Done(0xFD, 0x20, 0, 0); Flush(); } break;
                     default: throw new IOException($"unexpected TDS packet type {type}");
                 }
             }
@@ -111,9 +135,15 @@ public class Tds : ISink
     {
         rpc = false;
         ushort status = 0;
+        lock (attnLock) { busy = true; attention = false; }
         try { a(); }
         catch (SqlError e) { Error(e.Number, e.Message); status = 2; }
         catch (Exception e) when (e is not IOException) { Error(50000, e.Message); status = 2; }
+        lock (attnLock)
+        {
+            busy = false;
+            if (attention) { buf.SetLength(0); Done(0xFD, 0x20, 0, 0); Flush(); answered++; return; }
+        }
         if (!rpc || status != 0) Done(rpc ? (byte)0xFE : (byte)0xFD, status, 0, 0);
         Flush();
     }
@@ -387,7 +417,7 @@ public class Tds : ISink
                         var dt = decl.FirstOrDefault(x => x.Name.Equals(n, StringComparison.OrdinalIgnoreCase))?.Type ?? args[i].Type;
                         vars[n] = (dt, args[i].Value);
                     }
-                    session.Batch(args[0].Value as string ?? "", vars);
+                    session.InProc(() => session.Batch(args[0].Value as string ?? "", vars));
                 }
                 else
                 {
