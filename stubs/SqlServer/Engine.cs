@@ -497,11 +497,7 @@ public partial class Session
         "ROWCOUNT" => RowCount,
         "ERROR" => 0L,
         "TRANCOUNT" => txnConn != null ? 1L : 0L,
-        "SPID" => 52L,
         "VERSION" => "Microsoft SQL Server 2019 (stand-in on SQLite)",
-        "SERVERNAME" => "STANDIN",
-        "LANGUAGE" => "us_english",
-        "DATEFIRST" => 7L,
         _ => throw new SqlError(137, $"Must declare the scalar variable \"@@{name}\".")
     };
 

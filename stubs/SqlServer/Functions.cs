@@ -132,10 +132,8 @@ public static class Functions
         F("charindex", a => a[0] == null || a[1] == null ? null : (object)(long)(S(a[1]).IndexOf(S(a[0]), Math.Clamp((int)(a.Length > 2 ? L(a[2]) : 1) - 1, 0, S(a[1]).Length), StringComparison.OrdinalIgnoreCase) + 1));
         F("replicate", a => Null(a) ? null : string.Concat(Enumerable.Repeat(S(a[0]), (int)Math.Max(0, L(a[1])))));
         F("space", a => a[0] == null ? null : new string(' ', (int)Math.Max(0, L(a[0]))));
-        F("reverse", a => a[0] == null ? null : new string(S(a[0]).Reverse().ToArray()));
         F("upper", a => S(a[0])?.ToUpperInvariant());
         F("lower", a => S(a[0])?.ToLowerInvariant());
-        F("ascii", a => string.IsNullOrEmpty(S(a[0])) ? null : (object)(long)S(a[0])[0]);
         F("str", a =>
         {
             if (a[0] == null) return null;
@@ -155,14 +153,8 @@ public static class Functions
         });
         F("ceiling", a => a[0] is long ? a[0] : a[0] == null ? null : (object)Math.Ceiling(D(a[0])));
         F("floor", a => a[0] is long ? a[0] : a[0] == null ? null : (object)Math.Floor(D(a[0])));
-        F("power", a => Null(a) ? null : a[0] is long && a[1] is long && L(a[1]) >= 0 ? (object)(long)Math.Pow(L(a[0]), L(a[1])) : Math.Pow(D(a[0]), D(a[1])));
-        F("sqrt", a => a[0] == null ? null : (object)Math.Sqrt(D(a[0])));
-        F("square", a => a[0] == null ? null : (object)(D(a[0]) * D(a[0])));
         F("db_name", a => s.Db);
         F("suser_sname", a => "sa");
-        F("user_name", a => "dbo");
-        F("host_name", a => "localhost");
-        F("app_name", a => "");
         F("object_id", a =>
         {
             string n = S(a[0]) ?? "";

@@ -45,7 +45,7 @@ public partial class Session
                     srv.Get(db);
                     return;
                 }
-            case "TABLE": if (verb == "ALTER") AlterTable(t, j, end); else CreateTable(t, j, end); return;
+            case "TABLE": if (verb == "ALTER") break; CreateTable(t, j, end); return;
             case "VIEW": CreateView(t, j, end, verb == "ALTER"); return;
             case "PROCEDURE": case "FUNCTION": CreateModule(t, j, end, src, what == "FUNCTION" ? "FN" : "P", verb == "ALTER"); return;
             case "INDEX":
@@ -176,45 +176,6 @@ public partial class Session
         Run($"CREATE {(temp ? "TEMP " : "")}TABLE {Q(name)} ({string.Join(", ", defs.Select(c => c.Sql).Concat(tail))})", new Vars());
         if (id != null && id.Seed != 1 && !temp) Run($"INSERT INTO sqlite_sequence (name, seq) VALUES ('{name.Replace("'", "''")}', {id.Seed - 1})", new Vars());
         Cat.SetObject(Conn, name, defs.Select(c => (c.Name, c.Type)).ToList());
-    }
-
-    void AlterTable(List<Tok> t, int j, int end)
-    {
-        string name = Name(t, j, end, out j);
-        var nodes = Node.Tree(t, j, end);
-        if (nodes.Count > 1 && nodes[0].Is("WITH", "CHECK", "NOCHECK")) return; // constraints: not enforced here
-        if (nodes.Count >= 3 && nodes[0].Is("DROP") && nodes[1].Is("COLUMN"))
-        {
-            foreach (var part in Rewriter.Split(nodes.Skip(2).ToList()))
-            {
-                string col = part[0].T.Text;
-                Run($"ALTER TABLE {Q(name)} DROP COLUMN {Q(col)}", new Vars());
-                var cols = Cat.Columns(name);
-                Cat.SetObject(Conn, name, cols.Where(c => !c.Col.Equals(col, StringComparison.OrdinalIgnoreCase)).ToList());
-            }
-            return;
-        }
-        if (nodes.Count >= 2 && nodes[0].Is("ADD"))
-        {
-            foreach (var part in Rewriter.Split(nodes.Skip(1).ToList()))
-            {
-                if (part.Count == 0) continue;
-                if (part[0].Is("CONSTRAINT", "PRIMARY", "FOREIGN", "CHECK", "UNIQUE"))
-                {
-                    if (part.Any(n => n.Is("DEFAULT"))) throw new SqlError(50000, "ALTER TABLE … ADD DEFAULT is not supported by the SQL Server stand-in: put DEFAULT in the column definition.");
-                    continue;
-                }
-                var def = part[0].Is("COLUMN") ? part.Skip(1).ToList() : part;
-                var c = Column(def);
-                if (c.Identity) throw new SqlError(50000, "Adding an IDENTITY column is not supported by the SQL Server stand-in.");
-                Run($"ALTER TABLE {Q(name)} ADD COLUMN {c.Sql}", new Vars());
-                var cols = Cat.Columns(name) ?? new();
-                cols.Add((c.Name, c.Type));
-                Cat.SetObject(Conn, name, cols);
-            }
-            return;
-        }
-        throw new SqlError(50000, "This ALTER TABLE is not supported by the SQL Server stand-in.");
     }
 
     void CreateView(List<Tok> t, int j, int end, bool replace)

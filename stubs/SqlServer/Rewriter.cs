@@ -516,7 +516,7 @@ public class Rewriter
             var it = new Item();
             var e = s.GetRange(st, k - st);
             if (e.Count >= 2 && e[0].Kids == null && e[0].T.Kind == K.Var && e[1].Kids == null && e[1].T.IsOp("="))
-            { it.Assign = true; it.Var = e[0].T.Text; e = e.GetRange(2, e.Count - 2); }
+            { it.Assign = true; it.Var = e[0].T.Text; s.RemoveRange(st, 2); k -= 2; e = s.GetRange(st, k - st); }
             else if (e.Count >= 3 && IsName(e[0]) && e[1].Kids == null && e[1].T.IsOp("="))
             {   // T-SQL `alias = expr` becomes `expr AS alias`
                 var alias = e[0];

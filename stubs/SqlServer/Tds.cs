@@ -92,7 +92,6 @@ public class Tds : ISink
             while (true)
             {
                 var m = ReadMessage();
-                if (m != null && m.Value.Type == 6 && Environment.GetEnvironmentVariable("SQLSTANDIN_LOG") == "1") Console.Error.WriteLine("attention " + DateTime.Now.ToString("HH:mm:ss.fff"));
                 if (m != null && m.Value.Type == 6)
                     lock (attnLock) if (busy) { attention = true; session?.Interrupt(); }
                 inbox.Add(m);
@@ -437,26 +436,10 @@ public class Tds : ISink
 
     static DateTime Days(byte[] d, int p) => DateTime.MinValue.AddDays(d[p] | d[p + 1] << 8 | d[p + 2] << 16);
 
-    static TimeSpan Time(byte[] d, int p, int n, int scale)
-    {
-        long v = 0;
-        for (int i = n - 1; i >= 0; i--) v = v << 8 | d[p + i];
-        for (int i = scale; i < 7; i++) v *= 10;
-        return TimeSpan.FromTicks(v);
-    }
-
     /// <summary>Reads a parameter's TYPE_INFO and value; returns its SQL Server type and the SQLite value to bind.</summary>
     static (SqlType, object) Param(byte[] d, ref int p)
     {
         byte type = d[p++];
-        int fixedLen = type switch { 0x30 or 0x32 => 1, 0x34 => 2, 0x38 or 0x3B or 0x3A or 0x7A => 4, 0x7F or 0x3E or 0x3C or 0x3D => 8, 0x1F => 0, _ => -1 };
-        if (fixedLen >= 0)
-        {
-            var t = type switch { 0x30 => "tinyint", 0x32 => "bit", 0x34 => "smallint", 0x38 => "int", 0x7F => "bigint", 0x3B => "real", 0x3E => "float", 0x3C => "money", 0x7A => "smallmoney", 0x3D => "datetime", 0x3A => "smalldatetime", _ => "int" };
-            var tf = new SqlType(t);
-            int at = p; p += fixedLen;
-            return fixedLen == 0 ? (SqlType.Int, null) : (tf, Fixed(tf, d, at, fixedLen));
-        }
         switch (type)
         {
             case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F: case 0x24:
@@ -471,6 +454,7 @@ public class Tds : ISink
                     int at = p; p += len;
                     if (len == 0) return (t, null);
                     if (type == 0x24) return (t, new Guid(d.AsSpan(at, 16)).ToString("D").ToUpperInvariant());
+                    if (type == 0x68) return (t, d[at] != 0 ? 1L : 0L);
                     var ft = type == 0x26 ? new SqlType(len switch { 1 => "tinyint", 2 => "smallint", 4 => "int", _ => "bigint" }) : type == 0x6D ? new SqlType(len == 4 ? "real" : "float")
                         : type == 0x6E ? new SqlType(len == 4 ? "smallmoney" : "money") : type == 0x6F ? new SqlType(len == 4 ? "smalldatetime" : "datetime") : t;
                     return (t, Fixed(ft, d, at, len));
@@ -494,22 +478,17 @@ public class Tds : ISink
                     p += len;
                     return (new SqlType("date"), r);
                 }
-            case 0x29: case 0x2A: case 0x2B:
+            case 0x2A:
                 {
                     int scale = d[p++], len = d[p++];
                     if (len == 0) return (SqlType.DateTime, null);
-                    int tl = scale <= 2 ? 3 : scale <= 4 ? 4 : 5;
-                    var time = Time(d, p, tl, scale);
-                    object r;
-                    if (type == 0x29) r = new DateTime(time.Ticks).ToString("HH:mm:ss.fffffff", Values.Inv);
-                    else
-                    {
-                        var dt = Days(d, p + tl) + time;
-                        if (type == 0x2B) dt = dt.AddMinutes((short)(d[p + tl + 3] | d[p + tl + 4] << 8));
-                        r = Values.Iso(dt);
-                    }
+                    int tl = len - 3;
+                    long v = 0;
+                    for (int i = tl - 1; i >= 0; i--) v = v << 8 | d[p + i];
+                    for (int i = scale; i < 7; i++) v *= 10;
+                    var r = Values.Iso(Days(d, p + tl).AddTicks(v));
                     p += len;
-                    return (type == 0x29 ? new SqlType("varchar", 16) : SqlType.DateTime, r);
+                    return (SqlType.DateTime, r);
                 }
             case 0xA7: case 0xAF: case 0xE7: case 0xEF: case 0xA5: case 0xAD:
                 {
@@ -561,7 +540,6 @@ public class Tds : ISink
         switch (t.Name)
         {
             case "tinyint": return (long)d[p];
-            case "bit": return d[p] != 0 ? 1L : 0L;
             case "smallint": return (long)BitConverter.ToInt16(d, p);
             case "int": return (long)BitConverter.ToInt32(d, p);
             case "bigint": return BitConverter.ToInt64(d, p);
