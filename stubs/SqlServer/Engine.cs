@@ -416,11 +416,7 @@ public partial class Session
             if (t == null && !aligned && r.Origin[c].Table == null) t = rw.TypeOf(new List<Node> { new Node(new Tok(K.Quoted, r.Names[c])) });
             var vals = r.Data.Select(row => row[c]).Where(x => x != null).ToList();
             if (t == null) t = vals.Count > 0 ? Values.TypeOf(vals[0]) ?? SqlType.NVarChar : SqlType.Int;
-            if (t.IsInt && t.Name != "bit")
-            {
-                if (vals.Any(x => x is double d && d != Math.Floor(d))) t = SqlType.Float;
-                else if (t.Name != "bigint" && vals.Any(x => x is long l && (l > int.MaxValue || l < int.MinValue))) t = SqlType.BigInt;
-            }
+            if (t.Name is "int" or "smallint" or "tinyint" && vals.Any(x => x is long l && (l > int.MaxValue || l < int.MinValue))) t = SqlType.BigInt;
             if (t.IsText && vals.Any(x => x is byte[])) t = SqlType.VarBinary;
             string name = aligned ? items[c].Alias ?? (items[c].Column ? r.Names[c] : "") : r.Names[c];
             cols.Add((name, t));
