@@ -44,7 +44,7 @@ public class Server
     }
 }
 
-class Ctx { public bool Function; public bool Returned; public object Return; public string Src; }
+class Ctx { public bool Returned; public object Return; public string Src; }
 
 public partial class Session
 {
@@ -56,6 +56,7 @@ public partial class Session
     public long RowCount, TxnId;
     static long nextTxn;
     SqliteConnection txnConn;
+    int nested;
     public int ProcDepth;
     public SqlError PendingError;
     public bool SkipExisting;
@@ -108,9 +109,9 @@ public partial class Session
     }
 
     /// <summary>A new request on a pooled connection: back to the login database.</summary>
-    public void Reset()
+    public void Reset(bool keepTransaction)
     {
-        if (txnConn != null) { Raw(txnConn, "ROLLBACK"); txnConn = null; TxnId = 0; }
+        if (txnConn != null && !keepTransaction) { Raw(txnConn, "ROLLBACK"); txnConn = null; nested = 0; }
         Db = LoginDb; NoCount = false;
     }
 
@@ -492,7 +493,7 @@ public partial class Session
     {
         "ROWCOUNT" => RowCount,
         "ERROR" => 0L,
-        "TRANCOUNT" => txnConn != null ? 1L : 0L,
+        "TRANCOUNT" => txnConn != null ? 1L + nested : 0L,
         "VERSION" => "Microsoft SQL Server 2019 (stand-in on SQLite)",
         _ => throw new SqlError(137, $"Must declare the scalar variable \"@@{name}\".")
     };
@@ -531,7 +532,7 @@ public partial class Session
 
     public void Begin()
     {
-        if (txnConn != null) return;
+        if (txnConn != null) { nested++; return; }
         txnConn = Conn;
         Raw(txnConn, "BEGIN");
         TxnId = System.Threading.Interlocked.Increment(ref nextTxn);
@@ -541,6 +542,7 @@ public partial class Session
     public void Commit()
     {
         if (txnConn == null) throw new SqlError(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION.");
+        if (nested > 0) { nested--; return; }
         Raw(txnConn, "COMMIT");
         txnConn = null;
         Sink?.Transaction(9, TxnId);
@@ -551,6 +553,7 @@ public partial class Session
         if (txnConn == null) throw new SqlError(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.");
         Raw(txnConn, "ROLLBACK");
         txnConn = null;
+        nested = 0;
         Sink?.Transaction(10, TxnId);
     }
 

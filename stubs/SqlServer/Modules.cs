@@ -340,7 +340,7 @@ public partial class Session
         c.CreateFunction(m.Name.ToLowerInvariant(), (object[] args) => Functions.Guard(this, () =>
         {
             var pv = Bind(m, args.Select(a => a is DBNull ? null : a).ToList(), null);
-            var ctx = new Ctx { Function = true, Src = m.Body };
+            var ctx = new Ctx { Src = m.Body };
             var toks = Lexer.Tokenize(m.Body);
             var sink = Sink;
             Sink = null;

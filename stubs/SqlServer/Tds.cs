@@ -111,7 +111,7 @@ public class Tds : ISink
                 var m = inbox.Take();
                 if (m == null) return;
                 var (type, status, data) = m.Value;
-                if (session != null && (status & 0x18) != 0) { session.Reset(); EnvChange(18, new byte[0], new byte[0]); }
+                if (session != null && (status & 0x18) != 0) { session.Reset((status & 0x10) != 0); EnvChange(18, new byte[0], new byte[0]); }
                 switch (type)
                 {
                     case 18: Prelogin(); break;
@@ -569,7 +569,6 @@ public class Tds : ISink
                     if (p < d.Length && (d[p] & 1) != 0) session.Begin();
                     break;
                 }
-            case 0: B(0xD1); break;
             default: throw new SqlError(50000, $"Transaction request {req} is not supported by the SQL Server stand-in.");
         }
     }
