@@ -60,90 +60,90 @@ namespace T3BUGS.CONTROLES
             // 
             this._Lbl_Usuario.Location = new System.Drawing.Point(6, 11);
             this._Lbl_Usuario.Name = "_Lbl_Usuario";
-            this._Lbl_Usuario.Size = new System.Drawing.Size(90, 18);
+            this._Lbl_Usuario.Size = new System.Drawing.Size(85, 18);
             this._Lbl_Usuario.Text = "Usuario:";
-            this._Txt_Usuario.Location = new System.Drawing.Point(98, 8);
+            this._Txt_Usuario.Location = new System.Drawing.Point(93, 8);
             this._Txt_Usuario.Name = "_Txt_Usuario";
-            this._Txt_Usuario.Size = new System.Drawing.Size(140, 20);
+            this._Txt_Usuario.Size = new System.Drawing.Size(130, 20);
             this._Txt_Usuario.TabIndex = 0;
             // 
             // _Txt_Nombre
             // 
             this._Lbl_Nombre.Location = new System.Drawing.Point(6, 41);
             this._Lbl_Nombre.Name = "_Lbl_Nombre";
-            this._Lbl_Nombre.Size = new System.Drawing.Size(90, 18);
+            this._Lbl_Nombre.Size = new System.Drawing.Size(85, 18);
             this._Lbl_Nombre.Text = "Nombre:";
-            this._Txt_Nombre.Location = new System.Drawing.Point(98, 38);
+            this._Txt_Nombre.Location = new System.Drawing.Point(93, 38);
             this._Txt_Nombre.Name = "_Txt_Nombre";
-            this._Txt_Nombre.Size = new System.Drawing.Size(140, 20);
+            this._Txt_Nombre.Size = new System.Drawing.Size(130, 20);
             this._Txt_Nombre.TabIndex = 1;
             // 
             // _Txt_Cargo
             // 
             this._Lbl_Cargo.Location = new System.Drawing.Point(6, 71);
             this._Lbl_Cargo.Name = "_Lbl_Cargo";
-            this._Lbl_Cargo.Size = new System.Drawing.Size(90, 18);
+            this._Lbl_Cargo.Size = new System.Drawing.Size(85, 18);
             this._Lbl_Cargo.Text = "Cargo:";
-            this._Txt_Cargo.Location = new System.Drawing.Point(98, 68);
+            this._Txt_Cargo.Location = new System.Drawing.Point(93, 68);
             this._Txt_Cargo.Name = "_Txt_Cargo";
-            this._Txt_Cargo.Size = new System.Drawing.Size(140, 20);
+            this._Txt_Cargo.Size = new System.Drawing.Size(130, 20);
             this._Txt_Cargo.TabIndex = 2;
             // 
             // _Txt_Email
             // 
-            this._Lbl_Email.Location = new System.Drawing.Point(246, 11);
+            this._Lbl_Email.Location = new System.Drawing.Point(231, 11);
             this._Lbl_Email.Name = "_Lbl_Email";
-            this._Lbl_Email.Size = new System.Drawing.Size(90, 18);
+            this._Lbl_Email.Size = new System.Drawing.Size(85, 18);
             this._Lbl_Email.Text = "E-mail:";
-            this._Txt_Email.Location = new System.Drawing.Point(338, 8);
+            this._Txt_Email.Location = new System.Drawing.Point(318, 8);
             this._Txt_Email.Name = "_Txt_Email";
-            this._Txt_Email.Size = new System.Drawing.Size(140, 20);
+            this._Txt_Email.Size = new System.Drawing.Size(130, 20);
             this._Txt_Email.TabIndex = 3;
             // 
             // _Txt_ClaveTemporal
             // 
-            this._Lbl_ClaveTemporal.Location = new System.Drawing.Point(246, 41);
+            this._Lbl_ClaveTemporal.Location = new System.Drawing.Point(231, 41);
             this._Lbl_ClaveTemporal.Name = "_Lbl_ClaveTemporal";
-            this._Lbl_ClaveTemporal.Size = new System.Drawing.Size(90, 18);
+            this._Lbl_ClaveTemporal.Size = new System.Drawing.Size(85, 18);
             this._Lbl_ClaveTemporal.Text = "Clave temporal:";
-            this._Txt_ClaveTemporal.Location = new System.Drawing.Point(338, 38);
+            this._Txt_ClaveTemporal.Location = new System.Drawing.Point(318, 38);
             this._Txt_ClaveTemporal.Name = "_Txt_ClaveTemporal";
-            this._Txt_ClaveTemporal.Size = new System.Drawing.Size(140, 20);
+            this._Txt_ClaveTemporal.Size = new System.Drawing.Size(130, 20);
             this._Txt_ClaveTemporal.TabIndex = 4;
             // 
             // _Cmb_Accion
             // 
-            this._Lbl_Accion.Location = new System.Drawing.Point(486, 11);
+            this._Lbl_Accion.Location = new System.Drawing.Point(456, 11);
             this._Lbl_Accion.Name = "_Lbl_Accion";
-            this._Lbl_Accion.Size = new System.Drawing.Size(90, 18);
+            this._Lbl_Accion.Size = new System.Drawing.Size(85, 18);
             this._Lbl_Accion.Text = "Acción:";
-            this._Cmb_Accion.Location = new System.Drawing.Point(578, 8);
+            this._Cmb_Accion.Location = new System.Drawing.Point(543, 8);
             this._Cmb_Accion.Name = "_Cmb_Accion";
-            this._Cmb_Accion.Size = new System.Drawing.Size(140, 20);
+            this._Cmb_Accion.Size = new System.Drawing.Size(130, 20);
             this._Cmb_Accion.TabIndex = 5;
             this._Cmb_Accion.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // _Cmb_Estatus
             // 
-            this._Lbl_Estatus.Location = new System.Drawing.Point(486, 41);
+            this._Lbl_Estatus.Location = new System.Drawing.Point(456, 41);
             this._Lbl_Estatus.Name = "_Lbl_Estatus";
-            this._Lbl_Estatus.Size = new System.Drawing.Size(90, 18);
+            this._Lbl_Estatus.Size = new System.Drawing.Size(85, 18);
             this._Lbl_Estatus.Text = "Estatus:";
-            this._Cmb_Estatus.Location = new System.Drawing.Point(578, 38);
+            this._Cmb_Estatus.Location = new System.Drawing.Point(543, 38);
             this._Cmb_Estatus.Name = "_Cmb_Estatus";
-            this._Cmb_Estatus.Size = new System.Drawing.Size(140, 20);
+            this._Cmb_Estatus.Size = new System.Drawing.Size(130, 20);
             this._Cmb_Estatus.TabIndex = 6;
             this._Cmb_Estatus.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // _Cmb_TipoReseteo
             // 
-            this._Lbl_TipoReseteo.Location = new System.Drawing.Point(486, 71);
+            this._Lbl_TipoReseteo.Location = new System.Drawing.Point(456, 71);
             this._Lbl_TipoReseteo.Name = "_Lbl_TipoReseteo";
-            this._Lbl_TipoReseteo.Size = new System.Drawing.Size(90, 18);
+            this._Lbl_TipoReseteo.Size = new System.Drawing.Size(85, 18);
             this._Lbl_TipoReseteo.Text = "Reseteo:";
-            this._Cmb_TipoReseteo.Location = new System.Drawing.Point(578, 68);
+            this._Cmb_TipoReseteo.Location = new System.Drawing.Point(543, 68);
             this._Cmb_TipoReseteo.Name = "_Cmb_TipoReseteo";
-            this._Cmb_TipoReseteo.Size = new System.Drawing.Size(140, 20);
+            this._Cmb_TipoReseteo.Size = new System.Drawing.Size(130, 20);
             this._Cmb_TipoReseteo.TabIndex = 7;
             this._Cmb_TipoReseteo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 

@@ -54,8 +54,8 @@ namespace T3BUGS.CONTROLES
             {
                 _Ctrl_Activar _Ctrl_Siguiente = new _Ctrl_Activar();
                 _Ctrl_Siguiente.Dock = DockStyle.Top;
+                // Added last, it docks above the items already marked, which keep their order.
                 Parent.Controls.Add(_Ctrl_Siguiente);
-                _Ctrl_Siguiente.BringToFront();
                 _Ctrl_Siguiente.Focus();
             }
         }
