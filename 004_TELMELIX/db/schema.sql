@@ -89,6 +89,32 @@ CREATE TABLE TGROUPPROC (
     PRIMARY KEY (cgroup, cproceso)
 );
 GO
+CREATE TABLE TGRUPPROD (
+    ccodgrupop VarChar(10) NOT NULL,
+    cproveedor VarChar(10) NOT NULL,
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (ccodgrupop, cproveedor)
+);
+GO
+CREATE TABLE TGRUPPROM (
+    ccodgrupop VarChar(10) NOT NULL PRIMARY KEY,
+    cname VarChar(100),
+    cdelete TinyInt NOT NULL DEFAULT 0
+);
+GO
+CREATE TABLE TMARCAS (
+    cmarca VarChar(10) NOT NULL,
+    cproveedor VarChar(10) NOT NULL,
+    ccodgrupop VarChar(10) NOT NULL,
+    PRIMARY KEY (cmarca, cproveedor, ccodgrupop)
+);
+GO
+CREATE TABLE TMARCASM (
+    cmarca VarChar(10) NOT NULL PRIMARY KEY,
+    cname VarChar(100),
+    cdelete TinyInt NOT NULL DEFAULT 0
+);
+GO
 CREATE TABLE TMENUGROUP (
     cgroup VarChar(10) NOT NULL,
     c_menuId VarChar(100) NOT NULL,
@@ -108,6 +134,35 @@ CREATE TABLE TPRECARGAM (
     cimprimeprecarga TinyInt NOT NULL DEFAULT 0,
     cverificascanpalm TinyInt NOT NULL DEFAULT 0,
     PRIMARY KEY (cgroupcomp, cprecarga)
+);
+GO
+CREATE TABLE TPRODUCTO (
+    cproveedor NVarChar(5) NOT NULL,
+    cproducto NVarChar(20) NOT NULL,
+    ccodfabrica NVarChar(20),
+    cactivate TinyInt,
+    cnamefc VarChar(255),
+    PRIMARY KEY (cproveedor, cproducto)
+);
+GO
+-- The lots of a product: each with its maximum retail price (PMV) and its net and gross cost.
+CREATE TABLE TPRODUCTOD (
+    cproducto NVarChar(20) NOT NULL,
+    cidproductod Int NOT NULL,
+    cprecioventamax Decimal(18,2) NOT NULL,
+    ccostoneto Decimal(18,2) NOT NULL,
+    ccostobruto Decimal(18,2) NOT NULL,
+    PRIMARY KEY (cproducto, cidproductod)
+);
+GO
+CREATE TABLE TPROVEEDOR (
+    cproveedor VarChar(10) NOT NULL,
+    c_rif VarChar(20) NOT NULL,
+    c_nomb_fiscal VarChar(255),
+    c_nomb_abreviado VarChar(50),
+    ccompany VarChar(10) NOT NULL,
+    cconcesionado TinyInt,
+    PRIMARY KEY (cproveedor, c_rif, ccompany)
 );
 GO
 CREATE TABLE TREPOSICIONESM (
@@ -148,10 +203,30 @@ CREATE TABLE TREPOSICIONESM (
     PRIMARY KEY (cgroupcomp, ccompany, cidreposiciones)
 );
 GO
+CREATE TABLE TSUBGRUPOD (
+    ccodsubgrup VarChar(10) NOT NULL,
+    ccodgrupop VarChar(10) NOT NULL,
+    cproveedor VarChar(10) NOT NULL,
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (ccodsubgrup, ccodgrupop, cproveedor)
+);
+GO
+CREATE TABLE TSUBGRUPOM (
+    ccodsubgrup VarChar(10) NOT NULL PRIMARY KEY,
+    cname VarChar(100),
+    cdelete TinyInt NOT NULL DEFAULT 0
+);
+GO
 CREATE TABLE TTABS (
     cgroup VarChar(10) NOT NULL,
     ctabs Int NOT NULL,
     PRIMARY KEY (cgroup, ctabs)
+);
+GO
+CREATE TABLE TTMOVIMIENTO (
+    ctmovimiento VarChar(10) NOT NULL PRIMARY KEY,
+    cname VarChar(100),
+    cdelete TinyInt NOT NULL DEFAULT 0
 );
 GO
 CREATE TABLE TUSER (
@@ -170,6 +245,53 @@ CREATE TABLE TUSERCOMP (
     PRIMARY KEY (cuser, ccompany)
 );
 GO
+-- The inventory movements of each company, one row per movement of a product: existence and
+-- costs before, in and after the movement.
+CREATE TABLE VST_MOVIMIENTOINVENTARIO (
+    ccompany VarChar(10) NOT NULL,
+    cmovinvtario Int NOT NULL,
+    cdatemov DateTime,
+    ctmovimiento VarChar(10),
+    cname VarChar(100),
+    cnumdocu VarChar(20),
+    cproducto NVarChar(20),
+    produc_descrip VarChar(255),
+    cpresentaciondescrip VarChar(100),
+    ccodfabrica NVarChar(20),
+    cidproductod Int,
+    cprecioventamax Decimal(18,2),
+    cproveedor VarChar(10),
+    c_nomb_comer VarChar(255),
+    cconcesionado TinyInt,
+    cgrupo VarChar(10),
+    GrupoDes VarChar(100),
+    csubgrupo VarChar(10),
+    cmarca VarChar(10),
+    cexisant_u1 Decimal(18,0),
+    cexisant_u2 Decimal(18,0),
+    ccostbrutomovant Decimal(18,2),
+    ccostnetomovant Decimal(18,2),
+    cexismov_u1 Decimal(18,0),
+    cexismov_u2 Decimal(18,0),
+    ccostbrutomov Decimal(18,2),
+    ccostnetomov Decimal(18,2),
+    cexisdes_u1 Decimal(18,0),
+    cexisdes_u2 Decimal(18,0),
+    ccostbrutomovdes Decimal(18,2),
+    ccostnetomovdes Decimal(18,2),
+    PRIMARY KEY (ccompany, cmovinvtario)
+);
+GO
+
+-- The movements of lots only.
+CREATE VIEW VST_MOVIMIENTOINVENTARIO_LOTES AS
+SELECT ccompany, cmovinvtario, cdatemov, ctmovimiento, cname, cnumdocu, cproducto, produc_descrip,
+    cpresentaciondescrip, cidproductod, cprecioventamax, cproveedor, c_nomb_comer, cconcesionado, cgrupo,
+    GrupoDes, cexisant_u1, cexisant_u2, ccostbrutomovant, ccostnetomovant, cexismov_u1, cexismov_u2,
+    ccostbrutomov, ccostnetomov, cexisdes_u1, cexisdes_u2, ccostbrutomovdes, ccostnetomovdes
+FROM VST_MOVIMIENTOINVENTARIO
+WHERE cidproductod IS NOT NULL
+GO
 
 -- A money amount as text, with the Venezuelan separators: 1234567.5 -> '1.234.567,50'.
 CREATE FUNCTION dbo.Fnc_Formatear (@monto Decimal(18,2))
@@ -177,5 +299,24 @@ RETURNS VarChar(30)
 AS
 BEGIN
     RETURN REPLACE(REPLACE(REPLACE(CONVERT(VarChar(30), CONVERT(Money, @monto), 1), ',', '#'), '.', ','), '#', '.')
+END
+GO
+
+-- Creates the next lot of a product (the product's highest lot number plus one) with its maximum
+-- retail price and net and gross cost, and returns it.
+CREATE PROCEDURE PA_CREARLOTE
+    @cproducto NVarChar(20),
+    @cprecioventamax Decimal(18,2),
+    @ccostoneto Decimal(18,2),
+    @ccostobruto Decimal(18,2)
+AS
+BEGIN
+    SET NOCOUNT ON
+    DECLARE @cidproductod Int
+    SELECT @cidproductod = ISNULL(MAX(cidproductod), 0) + 1 FROM TPRODUCTOD WHERE cproducto = @cproducto
+    INSERT INTO TPRODUCTOD (cproducto, cidproductod, cprecioventamax, ccostoneto, ccostobruto)
+    VALUES (@cproducto, @cidproductod, @cprecioventamax, @ccostoneto, @ccostobruto)
+    SELECT cproducto, cidproductod, cprecioventamax, ccostoneto, ccostobruto FROM TPRODUCTOD
+    WHERE cproducto = @cproducto AND cidproductod = @cidproductod
 END
 GO

@@ -14,6 +14,8 @@ namespace TELMELIX
         private System.Windows.Forms.StatusBarPanel statusBarPanel6;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Sistema;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Salir;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Inventario;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_CreaNuevoLote;
 
         protected override void Dispose(bool disposing)
         {
@@ -29,6 +31,8 @@ namespace TELMELIX
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.Mnu_Sistema = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Salir = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Inventario = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_CreaNuevoLote = new System.Windows.Forms.ToolStripMenuItem();
             this._Ctrl_Buscar1 = new TELMELIX.CONTROLES._Ctrl_Buscar();
             this.statusBar1 = new System.Windows.Forms.StatusBar();
             this.statusBarPanel1 = new System.Windows.Forms.StatusBarPanel();
@@ -43,7 +47,8 @@ namespace TELMELIX
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.Mnu_Sistema});
+            this.Mnu_Sistema,
+            this.Mnu_Inventario});
             this.menuStrip1.Name = "menuStrip1";
             // 
             // Mnu_Sistema
@@ -58,6 +63,19 @@ namespace TELMELIX
             this.Mnu_Salir.Name = "Mnu_Salir";
             this.Mnu_Salir.Text = "Salir";
             this.Mnu_Salir.Click += new System.EventHandler(this.Mnu_Salir_Click);
+            // 
+            // Mnu_Inventario
+            // 
+            this.Mnu_Inventario.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Frm_CreaNuevoLote});
+            this.Mnu_Inventario.Name = "Mnu_Inventario";
+            this.Mnu_Inventario.Text = "Inventario";
+            // 
+            // Mnu_Frm_CreaNuevoLote
+            // 
+            this.Mnu_Frm_CreaNuevoLote.Name = "Mnu_Frm_CreaNuevoLote";
+            this.Mnu_Frm_CreaNuevoLote.Text = "Crear nuevo lote de producto";
+            this.Mnu_Frm_CreaNuevoLote.Click += new System.EventHandler(this.Mnu_Frm_CreaNuevoLote_Click);
             // 
             // _Ctrl_Buscar1
             // 

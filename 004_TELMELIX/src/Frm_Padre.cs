@@ -92,5 +92,14 @@ namespace TELMELIX
         {
             Close();
         }
+
+        #region Inventario
+
+        private void Mnu_Frm_CreaNuevoLote_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_CreaNuevoLote());
+        }
+
+        #endregion
     }
 }

@@ -1,0 +1,16 @@
+using System.Drawing;
+
+namespace TELMELIX.Properties
+{
+    /// <summary>
+    /// Las imágenes de los botones que nombran los formularios. No viene ningún archivo de imagen:
+    /// cada una es null, como la de un recurso vacío, y el botón muestra solo su texto.
+    /// </summary>
+    internal partial class Resources
+    {
+        internal static Bitmap excel1
+        {
+            get { return null; }
+        }
+    }
+}
