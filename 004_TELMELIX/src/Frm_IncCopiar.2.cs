@@ -46,9 +46,9 @@ namespace TELMELIX
         private bool _Mtd_Existe(int _P_Int_GrupoInc)
         {
             if (_Int_SwInc == 0)//marcas
-                return (from Campos in Program._Dat_Tablas.TINCMARCAFOCO where Campos.cgroupcomp == Convert.ToInt32(_Frm_Padre._Str_GroupComp) && Convert.ToString(_Cmb_CompPara.SelectedValue).Trim() == Campos.ccompany && Campos.cidgrupincentivar == _P_Int_GrupoInc select Campos.cidgrupincentivar).Count() > 0;
+                return (from Campos in Program._Dat_Tablas.TINCMARCAFOCO where Campos.cgroupcomp == Convert.ToInt32(Frm_Padre._Str_GroupComp) && Convert.ToString(_Cmb_CompPara.SelectedValue).Trim() == Campos.ccompany && Campos.cidgrupincentivar == _P_Int_GrupoInc select Campos.cidgrupincentivar).Count() > 0;
             else if (_Int_SwInc == 1)//distribución
-                return (from Campos in Program._Dat_Tablas.TINCDISTRIBU where Campos.cgroupcomp == Convert.ToInt32(_Frm_Padre._Str_GroupComp) && Convert.ToString(_Cmb_CompPara.SelectedValue).Trim() == Campos.ccompany && Campos.cidgrupincentivar == _P_Int_GrupoInc select Campos.cidgrupincentivar).Count() > 0;
+                return (from Campos in Program._Dat_Tablas.TINCDISTRIBU where Campos.cgroupcomp == Convert.ToInt32(Frm_Padre._Str_GroupComp) && Convert.ToString(_Cmb_CompPara.SelectedValue).Trim() == Campos.ccompany && Campos.cidgrupincentivar == _P_Int_GrupoInc select Campos.cidgrupincentivar).Count() > 0;
             else//SI
                 return (from Campos in Program._Dat_Tablas.TINCSIM where Convert.ToString(_Cmb_CompPara.SelectedValue).Trim() == Campos.ccompany && Campos.cidgrupincentivar == _P_Int_GrupoInc select Campos.cidgrupincentivar).Count() > 0;
         }
