@@ -18,6 +18,14 @@ CREATE TABLE TCAMBIOREFERENCIAL (
     PRIMARY KEY (cidmoneda, cfecha)
 );
 GO
+CREATE TABLE TCARGOSNOM (
+    cidcargonom VarChar(20) NOT NULL PRIMARY KEY,
+    cgercomer TinyInt,
+    cgerarea TinyInt,
+    cvendedor TinyInt,
+    cgventas TinyInt
+);
+GO
 CREATE TABLE TCOMPANY (
     ccompany VarChar(10) NOT NULL PRIMARY KEY,
     cname VarChar(100),
@@ -87,6 +95,137 @@ CREATE TABLE TGROUPPROC (
     PRIMARY KEY (cgroup, cproceso)
 );
 GO
+CREATE TABLE TGRUPOIV (
+    cgroupcomp Int NOT NULL,
+    ccompany NVarChar(10) NOT NULL,
+    cidgrupincentivar Int IDENTITY(1,1) NOT NULL,
+    cidcargonom VarChar(20) NOT NULL,
+    cgrupovta VarChar(10) NOT NULL,
+    cdescripcion VarChar(100),
+    PRIMARY KEY (cgroupcomp, ccompany, cidgrupincentivar, cidcargonom)
+);
+GO
+CREATE TABLE TGRUPPROVEE (
+    ccompany VarChar(10) NOT NULL,
+    cgrupovta VarChar(10) NOT NULL,
+    cproveedor VarChar(5) NOT NULL,
+    PRIMARY KEY (ccompany, cgrupovta, cproveedor)
+);
+GO
+CREATE TABLE TINCDISTRIBU (
+    cgroupcomp Int NOT NULL,
+    ccompany NVarChar(10) NOT NULL,
+    cidincdistribu Int NOT NULL,
+    cidgrupincentivar Int NOT NULL,
+    cporcpromedio Decimal(18,2),
+    cporcindividual Decimal(18,2),
+    cdateadd DateTime,
+    cuseradd NVarChar(20),
+    cdateupd DateTime,
+    cuserupd NVarChar(20),
+    cporcvolventas Decimal(18,2),
+    PRIMARY KEY (cgroupcomp, ccompany, cidincdistribu, cidgrupincentivar)
+);
+GO
+CREATE TABLE TINCDISTRIBUD (
+    cgroupcomp Int NOT NULL,
+    ccompany NVarChar(10) NOT NULL,
+    cidincdistribu Int NOT NULL,
+    cidincdistribud Int NOT NULL,
+    cproveedor VarChar(5) NOT NULL,
+    cgrupo VarChar(5) NOT NULL,
+    cano Decimal(4,0) NOT NULL,
+    cmes Decimal(2,0) NOT NULL,
+    ccomision Decimal(18,2),
+    cdateadd DateTime,
+    cuseradd NVarChar(20),
+    PRIMARY KEY (cgroupcomp, ccompany, cidincdistribu, cidincdistribud, cproveedor, cgrupo, cano, cmes)
+);
+GO
+CREATE TABLE TINCMARCAFOCO (
+    cgroupcomp Int NOT NULL,
+    ccompany NVarChar(10) NOT NULL,
+    cidincmarcafoco Int NOT NULL,
+    cidgrupincentivar Int NOT NULL,
+    casesorgerente VarChar(1),
+    ccomisiontotal Decimal(18,2),
+    ccondicionobjvtas1 VarChar(100),
+    ccondicionobjvtas2 VarChar(100),
+    ccondicionobjvtas3 VarChar(100),
+    ccomision1pag Decimal(18,2),
+    ccomision2pag Decimal(18,2),
+    ccomision3pag Decimal(18,2),
+    cdateadd DateTime,
+    cuseradd NVarChar(20),
+    cdateupd DateTime,
+    cuserupd NVarChar(20),
+    cporcvolventas Decimal(18,2),
+    PRIMARY KEY (cgroupcomp, ccompany, cidincmarcafoco, cidgrupincentivar)
+);
+GO
+CREATE TABLE TINCMARCAFOCOD (
+    cgroupcomp Int NOT NULL,
+    ccompany NVarChar(10) NOT NULL,
+    cidincmarcafoco Int NOT NULL,
+    cidincmarcafocod Int NOT NULL,
+    cano Decimal(4,0) NOT NULL,
+    cmes Decimal(2,0) NOT NULL,
+    ccanal VarChar(10) NOT NULL,
+    cestable VarChar(10) NOT NULL,
+    cproveedor VarChar(5),
+    cgrupo VarChar(5),
+    csubgrupo VarChar(10),
+    cproducto VarChar(20),
+    cmarca VarChar(10),
+    ctodos VarChar(1),
+    cporcactivamin Decimal(18,2),
+    cdateadd DateTime,
+    cuseradd NVarChar(20),
+    cconjunto Int,
+    cconjuntodesc VarChar(50),
+    PRIMARY KEY (cgroupcomp, ccompany, cidincmarcafoco, cidincmarcafocod, cano, cmes, ccanal, cestable)
+);
+GO
+CREATE TABLE TINCMARCAFOCODD (
+    cconjunto Int NOT NULL,
+    cproducto VarChar(20) NOT NULL,
+    PRIMARY KEY (cconjunto, cproducto)
+);
+GO
+CREATE TABLE TINCSID (
+    cidincsid Decimal(18,0) IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    cidincsim Decimal(18,0) NOT NULL,
+    cano Decimal(18,0) NOT NULL,
+    ccuarto TinyInt NOT NULL,
+    ctestable VarChar(10) NOT NULL,
+    cproducto VarChar(20) NOT NULL,
+    ccanal VarChar(10) NOT NULL,
+    cdateadd DateTime NOT NULL,
+    cuseradd VarChar(20) NOT NULL,
+    cdateupd DateTime,
+    cuserupd VarChar(20),
+    cdelete TinyInt NOT NULL,
+    cdatedel DateTime,
+    cuserdel VarChar(20)
+);
+GO
+CREATE TABLE TINCSIM (
+    cidincsim Decimal(18,0) IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ccompany VarChar(10) NOT NULL,
+    cidgrupincentivar Decimal(18,0) NOT NULL,
+    ccomisionmensual Decimal(18,2) NOT NULL,
+    ctipovendedor TinyInt NOT NULL,
+    cvvporcmin Decimal(18,2) NOT NULL,
+    csiporcmin Decimal(18,2) NOT NULL,
+    cdateadd DateTime NOT NULL,
+    cuseradd VarChar(20) NOT NULL,
+    cdateupd DateTime,
+    cuserupd VarChar(20),
+    cdelete TinyInt NOT NULL,
+    cdatedel DateTime,
+    cuserdel VarChar(20)
+);
+GO
 CREATE TABLE TMENUGROUP (
     cgroup VarChar(10) NOT NULL,
     c_menuId VarChar(100) NOT NULL,
@@ -106,6 +245,12 @@ CREATE TABLE TPRECARGAM (
     cimprimeprecarga TinyInt NOT NULL DEFAULT 0,
     cverificascanpalm TinyInt NOT NULL DEFAULT 0,
     PRIMARY KEY (cgroupcomp, cprecarga)
+);
+GO
+CREATE TABLE TPRODUCTO (
+    cproveedor NVarChar(5) NOT NULL,
+    cproducto NVarChar(20) NOT NULL,
+    PRIMARY KEY (cproveedor, cproducto)
 );
 GO
 CREATE TABLE TREPOSICIONESM (
@@ -167,6 +312,35 @@ CREATE TABLE TUSERCOMP (
     ccompany VarChar(10) NOT NULL,
     PRIMARY KEY (cuser, ccompany)
 );
+GO
+
+-- The detail lines of each incentive plan with the plan's company and incentive group. The
+-- descriptions come from tables the incentive copy does not use, so they stay empty here.
+CREATE VIEW VST_INC_DISTRIBU_D AS
+SELECT d.cgroupcomp, d.ccompany, m.cidgrupincentivar, d.cidincdistribu, d.cidincdistribud, d.cproveedor, d.cgrupo,
+       d.cano, d.cmes, CAST(NULL AS VarChar(30)) AS ccomision, CAST(NULL AS VarChar(100)) AS cname,
+       CAST(NULL AS VarChar(50)) AS c_nomb_abreviado, c.cvendedor, c.cgercomer, c.cgventas, c.cgerarea
+FROM TINCDISTRIBU m
+INNER JOIN TINCDISTRIBUD d ON d.cgroupcomp = m.cgroupcomp AND d.ccompany = m.ccompany AND d.cidincdistribu = m.cidincdistribu
+LEFT JOIN TGRUPOIV g ON g.cgroupcomp = m.cgroupcomp AND g.ccompany = m.ccompany AND g.cidgrupincentivar = m.cidgrupincentivar
+LEFT JOIN TCARGOSNOM c ON c.cidcargonom = g.cidcargonom
+GO
+CREATE VIEW VST_INC_MARCF_D AS
+SELECT m.cidgrupincentivar, d.cgroupcomp, d.ccompany, d.cidincmarcafoco, d.cidincmarcafocod, d.cano, d.cmes, d.ccanal,
+       d.cestable, d.cproveedor, d.cgrupo, d.csubgrupo, d.cproducto, d.ctodos, d.cporcactivamin,
+       CAST(NULL AS VarChar(255)) AS cdescripcion, CAST(NULL AS NVarChar(50)) AS cdesccanal,
+       CAST(NULL AS NVarChar(50)) AS cdesctestable, CAST(NULL AS VarChar(9)) AS cdesctelemento,
+       CAST(NULL AS VarChar(30)) AS ccodelemento
+FROM TINCMARCAFOCO m
+INNER JOIN TINCMARCAFOCOD d ON d.cgroupcomp = m.cgroupcomp AND d.ccompany = m.ccompany AND d.cidincmarcafoco = m.cidincmarcafoco
+GO
+CREATE VIEW VST_INC_SI_D AS
+SELECT d.cidincsid, d.cidincsim, d.cano, d.ccuarto, d.ctestable, d.cproducto, d.ccanal,
+       CAST(NULL AS VarChar(255)) AS cdescripcion, m.cidgrupincentivar, m.ccompany, p.cproveedor,
+       CAST(NULL AS NVarChar(50)) AS cdesccanal, CAST(NULL AS NVarChar(50)) AS cdesctestable
+FROM TINCSIM m
+INNER JOIN TINCSID d ON d.cidincsim = m.cidincsim
+INNER JOIN TPRODUCTO p ON p.cproducto = d.cproducto
 GO
 
 -- A money amount as text, with the Venezuelan separators: 1234567.5 -> '1.234.567,50'.
