@@ -14,6 +14,10 @@ namespace TELMELIX
         private System.Windows.Forms.StatusBarPanel statusBarPanel6;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Sistema;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Salir;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Incentivos;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_0;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_1;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_2;
 
         protected override void Dispose(bool disposing)
         {
@@ -29,6 +33,10 @@ namespace TELMELIX
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.Mnu_Sistema = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Salir = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Incentivos = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_IncCopiar_0 = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_IncCopiar_1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_IncCopiar_2 = new System.Windows.Forms.ToolStripMenuItem();
             this._Ctrl_Buscar1 = new TELMELIX.CONTROLES._Ctrl_Buscar();
             this.statusBar1 = new System.Windows.Forms.StatusBar();
             this.statusBarPanel1 = new System.Windows.Forms.StatusBarPanel();
@@ -43,7 +51,8 @@ namespace TELMELIX
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.Mnu_Sistema});
+            this.Mnu_Sistema,
+            this.Mnu_Incentivos});
             this.menuStrip1.Name = "menuStrip1";
             // 
             // Mnu_Sistema
@@ -58,6 +67,33 @@ namespace TELMELIX
             this.Mnu_Salir.Name = "Mnu_Salir";
             this.Mnu_Salir.Text = "Salir";
             this.Mnu_Salir.Click += new System.EventHandler(this.Mnu_Salir_Click);
+            // 
+            // Mnu_Incentivos
+            // 
+            this.Mnu_Incentivos.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Frm_IncCopiar_0,
+            this.Mnu_Frm_IncCopiar_1,
+            this.Mnu_Frm_IncCopiar_2});
+            this.Mnu_Incentivos.Name = "Mnu_Incentivos";
+            this.Mnu_Incentivos.Text = "Incentivos";
+            // 
+            // Mnu_Frm_IncCopiar_0
+            // 
+            this.Mnu_Frm_IncCopiar_0.Name = "Mnu_Frm_IncCopiar_0";
+            this.Mnu_Frm_IncCopiar_0.Text = "Copiar incentivo de marcas foco";
+            this.Mnu_Frm_IncCopiar_0.Click += new System.EventHandler(this.Mnu_Frm_IncCopiar_0_Click);
+            // 
+            // Mnu_Frm_IncCopiar_1
+            // 
+            this.Mnu_Frm_IncCopiar_1.Name = "Mnu_Frm_IncCopiar_1";
+            this.Mnu_Frm_IncCopiar_1.Text = "Copiar incentivo de distribución";
+            this.Mnu_Frm_IncCopiar_1.Click += new System.EventHandler(this.Mnu_Frm_IncCopiar_1_Click);
+            // 
+            // Mnu_Frm_IncCopiar_2
+            // 
+            this.Mnu_Frm_IncCopiar_2.Name = "Mnu_Frm_IncCopiar_2";
+            this.Mnu_Frm_IncCopiar_2.Text = "Copiar incentivo trimestral (SI)";
+            this.Mnu_Frm_IncCopiar_2.Click += new System.EventHandler(this.Mnu_Frm_IncCopiar_2_Click);
             // 
             // _Ctrl_Buscar1
             // 

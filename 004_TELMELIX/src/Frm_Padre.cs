@@ -69,5 +69,24 @@ namespace TELMELIX
         {
             Close();
         }
+
+        #region Incentivos
+
+        private void Mnu_Frm_IncCopiar_0_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_IncCopiar(0));
+        }
+
+        private void Mnu_Frm_IncCopiar_1_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_IncCopiar(1));
+        }
+
+        private void Mnu_Frm_IncCopiar_2_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_IncCopiar(2));
+        }
+
+        #endregion
     }
 }
