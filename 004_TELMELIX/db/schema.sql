@@ -1,6 +1,8 @@
 -- 004_TELMELIX: the schema of the main database (catalog TELMELIX), in T-SQL.
 -- Only the tables, views and columns the code uses. Tables first, ordered by name; then views,
 -- functions and procedures, each ordered by name.
+USE TELMELIX
+GO
 
 CREATE TABLE TCAJACXC (
     ccaja Int NOT NULL,

@@ -1,5 +1,7 @@
 -- 004_TELMELIX: what a first start needs. User ADMIN, password "admin" (TUSER.cpassw holds the
 -- MD5 of the password's UTF-16 bytes, in upper-case hex), in group ADMIN, working in company S01.
+USE TELMELIX
+GO
 INSERT INTO TCOMPANY (ccompany, cname, cabreviado, crif, caddressl, cphone1, cemail, cpatente, cversiont3, cpausacambio, cdelete)
 VALUES ('S01', 'COMPAÑÍA DEMOSTRACIÓN', 'DEMO', 'J-00000000-0', 'CARACAS', '0212-0000000', 'demo@example.com', 'P-0001', '1.0', 0, 0);
 GO

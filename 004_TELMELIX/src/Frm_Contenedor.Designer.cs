@@ -2,6 +2,18 @@ namespace TELMELIX
 {
     partial class Frm_Contenedor
     {
+        /// <summary>The reload button's icon: a round light of the given colour.</summary>
+        private static System.Drawing.Bitmap _Mtd_Icono(System.Drawing.Color _P_Color)
+        {
+            System.Drawing.Bitmap _Bmp = new System.Drawing.Bitmap(16, 16);
+            using (System.Drawing.Graphics _G = System.Drawing.Graphics.FromImage(_Bmp))
+            using (System.Drawing.SolidBrush _Brocha = new System.Drawing.SolidBrush(_P_Color))
+            {
+                _G.FillEllipse(_Brocha, 2, 2, 12, 12);
+            }
+            return _Bmp;
+        }
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -50,6 +62,8 @@ namespace TELMELIX
             // 
             this._LstImg_Main.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
             this._LstImg_Main.ImageSize = new System.Drawing.Size(16, 16);
+            this._LstImg_Main.Images.Add(_Mtd_Icono(System.Drawing.Color.Gray));
+            this._LstImg_Main.Images.Add(_Mtd_Icono(System.Drawing.Color.Green));
             // 
             // panel7: compañía y aviso de versión
             // 
