@@ -69,6 +69,74 @@ CREATE TABLE TCOMPROBANC (
     PRIMARY KEY (ccompany, cidcomprob)
 );
 GO
+CREATE TABLE TCOMPROBANISLRC (
+    ccompany VarChar(10) NOT NULL,
+    cidcomprobislr Int NOT NULL,
+    cproveedor VarChar(10),
+    cfechaemiislr DateTime,
+    ctotretenido Decimal(18,2),
+    cnumdocumafec VarChar(50),
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (ccompany, cidcomprobislr)
+);
+GO
+CREATE TABLE TCOMPROBANRETC (
+    ccompany VarChar(10) NOT NULL,
+    cidcomprobret Int NOT NULL,
+    cproveedor VarChar(10),
+    cfechaemiret DateTime,
+    cretenido Decimal(18,2),
+    cnumdocumafec VarChar(50),
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (ccompany, cidcomprobret)
+);
+GO
+CREATE TABLE TCOMPROBANRETPAT (
+    ccompany VarChar(10) NOT NULL,
+    cidcomprobret Int NOT NULL,
+    cproveedor VarChar(10),
+    cfechaemiret DateTime,
+    cretenido Decimal(18,2),
+    cnumdocumafec VarChar(50),
+    caprobado TinyInt NOT NULL DEFAULT 0,
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (ccompany, cidcomprobret)
+);
+GO
+-- cactivoreintegros, cactivoretpatente: 1 when the company works with refunds (withholdings
+-- discounted in reimbursements) and with municipal-tax withholdings.
+CREATE TABLE TCONFIGCXP (
+    ccompany NVarChar(10) NOT NULL,
+    ctipdocfact VarChar(4),
+    ctipdocretiva VarChar(10),
+    ctipdocretislr VarChar(10),
+    ctipodocretpat VarChar(10),
+    cfactormaxfacrepos Decimal(18,0),
+    cactivoreintegros TinyInt NOT NULL DEFAULT 0,
+    cactivoretpatente TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (ccompany)
+);
+GO
+CREATE TABLE TCOUNT (
+    ccompany NVarChar(10) NOT NULL,
+    ccount NVarChar(20) NOT NULL,
+    cname NVarChar(60),
+    cdelete SmallInt,
+    PRIMARY KEY (ccompany, ccount)
+);
+GO
+CREATE TABLE TFACTPPAGARM (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cproveedor VarChar(10) NOT NULL,
+    ctipodocument VarChar(10) NOT NULL,
+    cnumdocu VarChar(50) NOT NULL,
+    cordenpaghecha TinyInt NOT NULL DEFAULT 0,
+    cdateupd DateTime,
+    cuserupd NVarChar(20),
+    PRIMARY KEY (cgroupcomp, ccompany, cproveedor, ctipodocument, cnumdocu)
+);
+GO
 CREATE TABLE TGROUP (
     cgroup VarChar(10) NOT NULL PRIMARY KEY,
     cname VarChar(100),
@@ -106,6 +174,43 @@ CREATE TABLE TPRECARGAM (
     cimprimeprecarga TinyInt NOT NULL DEFAULT 0,
     cverificascanpalm TinyInt NOT NULL DEFAULT 0,
     PRIMARY KEY (cgroupcomp, cprecarga)
+);
+GO
+CREATE TABLE TPROVEEDOR (
+    cproveedor VarChar(10) NOT NULL,
+    c_rif VarChar(20) NOT NULL,
+    c_nomb_comer VarChar(255),
+    c_nomb_abreviado VarChar(50),
+    ccompany VarChar(10) NOT NULL,
+    cdelete TinyInt,
+    PRIMARY KEY (cproveedor, c_rif, ccompany)
+);
+GO
+CREATE TABLE TREPOSICIONESD (
+    cgroupcomp Int NOT NULL,
+    ccompany NVarChar(10) NOT NULL,
+    cidreposiciones Int NOT NULL,
+    ciddreposiciones Int NOT NULL,
+    cproveedor VarChar(10),
+    ctipodocument VarChar(10),
+    cnumdocu VarChar(50),
+    cglobal TinyInt,
+    ccatproveedor NVarChar(10),
+    cnumdocuctrl VarChar(20),
+    cfechaemision DateTime,
+    cconcepto VarChar(100),
+    cfactunolibcomp TinyInt,
+    ccuentaexep VarChar(50),
+    cmontototal Decimal(18,2),
+    cmontosi Decimal(18,2),
+    cmontoimp Decimal(18,2),
+    cimpuesto Decimal(18,2),
+    cmontoexento Decimal(18,2),
+    canticipogasto TinyInt,
+    cidordpagoanticipo Int,
+    ctipodocumentodetalle TinyInt NOT NULL DEFAULT 0,
+    cnumdocumafec VarChar(50),
+    PRIMARY KEY (cgroupcomp, ccompany, cidreposiciones, ciddreposiciones)
 );
 GO
 CREATE TABLE TREPOSICIONESM (
@@ -152,6 +257,12 @@ CREATE TABLE TTABS (
     PRIMARY KEY (cgroup, ctabs)
 );
 GO
+CREATE TABLE TUNITRIBUTUPD (
+    cbegindate DateTime NOT NULL PRIMARY KEY,
+    cfinisdate DateTime,
+    cvalor Decimal(18,2)
+);
+GO
 CREATE TABLE TUSER (
     cuser VarChar(20) NOT NULL PRIMARY KEY,
     cname VarChar(100),
@@ -168,6 +279,54 @@ CREATE TABLE TUSERCOMP (
     PRIMARY KEY (cuser, ccompany)
 );
 GO
+CREATE TABLE VST_CHEQUES_EMITIDOS (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cidemisioncheq Int NOT NULL,
+    cidordpago Int NOT NULL,
+    cfechaemision DateTime,
+    cbeneficiario NVarChar(255),
+    cconcepto NVarChar(255),
+    cname NVarChar(100),
+    cnumcheqtransac Int,
+    cmontototal Decimal(18,3),
+    canulado TinyInt,
+    antidescontado TinyInt,
+    PRIMARY KEY (cgroupcomp, ccompany, cidemisioncheq)
+);
+GO
+CREATE TABLE VST_REPOS_ANTI_COUNT (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cidordpago Int NOT NULL,
+    ccount NVarChar(20),
+    ctdocument NVarChar(10),
+    cnumdocu NVarChar(30)
+);
+GO
+CREATE TABLE VST_T3_BENEFICIARIOS (
+    cbeneficiario Int NOT NULL PRIMARY KEY,
+    crif VarChar(50),
+    cnombre VarChar(100),
+    capellido VarChar(100),
+    cdescripcion VarChar(100),
+    cnumcuenta VarChar(30),
+    ctipobeneficiarioid Int,
+    cnumcuentaaprob TinyInt,
+    cdelete TinyInt NOT NULL DEFAULT 0
+);
+GO
+
+-- The lines of the reimbursements (TREPOSICIONESD) with the supplier's names and the account's.
+CREATE VIEW VST_REPOSICIONES_DET AS
+SELECT D.cgroupcomp, D.ccompany, D.cidreposiciones, D.ciddreposiciones, P.c_nomb_comer, P.c_nomb_abreviado,
+    D.cnumdocu, D.cnumdocuctrl, D.cconcepto, D.cmontototal, D.ccuentaexep, C.cname, D.cfechaemision,
+    D.ctipodocument, D.canticipogasto, D.cmontosi, D.cmontoexento, D.cmontoimp, D.cidordpagoanticipo,
+    D.ctipodocumentodetalle, D.cnumdocumafec, D.cproveedor
+FROM TREPOSICIONESD AS D
+LEFT JOIN TPROVEEDOR AS P ON P.cproveedor = D.cproveedor AND P.ccompany = D.ccompany
+LEFT JOIN TCOUNT AS C ON C.ccount = D.ccuentaexep AND C.ccompany = D.ccompany
+GO
 
 -- A money amount as text, with the Venezuelan separators: 1234567.5 -> '1.234.567,50'.
 CREATE FUNCTION dbo.Fnc_Formatear (@monto Decimal(18,2))
@@ -176,4 +335,27 @@ AS
 BEGIN
     RETURN REPLACE(REPLACE(REPLACE(CONVERT(VarChar(30), CONVERT(Money, @monto), 1), ',', '#'), '.', ','), '#', '.')
 END
+GO
+
+-- The expense documents (canticipogasto 0) of the reimbursements with this number and supplier,
+-- with their amounts: the invoice a withholding line (cnumdocumafec, cproveedor) affects.
+-- ctipodocumento is 2 for an invoice (the company's TCONFIGCXP.ctipdocfact), else 1.
+CREATE PROCEDURE PRO_T3REPOSICIONESCXP_CONSULTA_X_NRO_DOCU
+    @cnumdocu VarChar(50),
+    @cproveedor VarChar(10)
+AS
+SELECT CASE WHEN D.ctipodocument = F.ctipdocfact THEN 2 ELSE 1 END AS ctipodocumento, D.cnumdocu,
+    D.cfechaemision AS cfecdocu, D.cmontoimp AS civa, D.cimpuesto, D.cmontosi, D.cmontototal
+FROM TREPOSICIONESD AS D
+LEFT JOIN TCONFIGCXP AS F ON F.ccompany = D.ccompany
+WHERE D.cnumdocu = @cnumdocu AND D.cproveedor = @cproveedor AND D.canticipogasto = 0
+GO
+-- Whether that invoice is in a reimbursement: its lines, without amounts.
+CREATE PROCEDURE PRO_T3REPOSICIONESCXP_CONSULTA_X_NRO_DOCU_AFEC
+    @cnumdocu VarChar(50),
+    @cproveedor VarChar(10)
+AS
+SELECT D.cgroupcomp, D.ccompany, D.cidreposiciones, D.ciddreposiciones, D.cnumdocu, D.cproveedor
+FROM TREPOSICIONESD AS D
+WHERE D.cnumdocu = @cnumdocu AND D.cproveedor = @cproveedor AND D.canticipogasto = 0
 GO

@@ -16,3 +16,7 @@ INSERT INTO TTABS (cgroup, ctabs) VALUES ('ADMIN', 1);
 INSERT INTO TTABS (cgroup, ctabs) VALUES ('ADMIN', 2);
 INSERT INTO TTABS (cgroup, ctabs) VALUES ('ADMIN', 3);
 GO
+-- Expense and petty-cash reimbursements (Frm_ReposicionCxP): load them (N1), approve or reject them (N2).
+INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_N1_REPOSICIONES');
+INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_N2_REPOSICIONES');
+GO
