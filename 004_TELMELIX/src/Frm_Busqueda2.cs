@@ -59,6 +59,25 @@ namespace TELMELIX
         {
             switch (_P_Int_Codigo)
             {
+                case (int)_TituloBusqueda.BusquedaPlanCuenta:
+                    // Columna 0 el código de la cuenta; su nombre queda en el Tag.
+                    _P_Str_Titulo = "Plan de cuentas";
+                    return "SELECT ccount AS Cuenta, cname AS Descripción FROM TCOUNT WHERE " + CLASES._Cls_Varios_Metodos._Mtd_SQL_Comp() +
+                        " AND ISNULL(cdelete,0)=0 " + _P_Str_Filtro + " ORDER BY ccount";
+                case (int)_TituloBusqueda.BusquedaRetencionISLR:
+                    // Columna 0 el monto retenido; el número del comprobante queda en el Tag.
+                    _P_Str_Titulo = "Retenciones ISLR";
+                    return "SELECT ctotretenido AS Monto, cidcomprobislr AS Comprobante, cproveedor AS Proveedor, cnumdocumafec AS [Documento afectado], cfechaemiislr AS Fecha " +
+                        "FROM TCOMPROBANISLRC WHERE " + CLASES._Cls_Varios_Metodos._Mtd_SQL_Comp() + " AND cdelete='0' " + _P_Str_Filtro + " ORDER BY cidcomprobislr";
+                case (int)_TituloBusqueda.BusquedaRetencionIVA:
+                    _P_Str_Titulo = "Retenciones IVA";
+                    return "SELECT cretenido AS Monto, cidcomprobret AS Comprobante, cproveedor AS Proveedor, cnumdocumafec AS [Documento afectado], cfechaemiret AS Fecha " +
+                        "FROM TCOMPROBANRETC WHERE " + CLASES._Cls_Varios_Metodos._Mtd_SQL_Comp() + " AND cdelete='0' " + _P_Str_Filtro + " ORDER BY cidcomprobret";
+                case (int)_TituloBusqueda.BusquedaRetencionPatente:
+                    // Sólo los comprobantes aprobados, como los toma la reposición.
+                    _P_Str_Titulo = "Retenciones de patente";
+                    return "SELECT cretenido AS Monto, cidcomprobret AS Comprobante, cproveedor AS Proveedor, cnumdocumafec AS [Documento afectado], cfechaemiret AS Fecha " +
+                        "FROM TCOMPROBANRETPAT WHERE " + CLASES._Cls_Varios_Metodos._Mtd_SQL_Comp() + " AND caprobado='1' AND cdelete='0' " + _P_Str_Filtro + " ORDER BY cidcomprobret";
                 default:
                     throw new ArgumentException("Código de búsqueda desconocido: " + _P_Int_Codigo);
             }
