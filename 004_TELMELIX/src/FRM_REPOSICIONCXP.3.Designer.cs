@@ -5,15 +5,6 @@ namespace TELMELIX {
     
     
     public partial class Frm_ReposicionCxP : global::System.Windows.Forms.Form{
-        private global::System.Windows.Forms.DataGridView _Dg_Grid;
-        public global::System.Windows.Forms.ComboBox _Cmb_TipoReposicion;
-        private TELMELIX.Controles._Ctrl_BusquedaLinq _Ctrl_BusquedaLinq1;
-        private global::System.Windows.Forms.RadioButton _Rb_PorAprobar;
-        private global::System.Windows.Forms.RadioButton _Rb_Incompletas;
-        private global::System.Windows.Forms.RadioButton _Rb_Rechazadas;
-        private global::System.Windows.Forms.RadioButton _Rb_Aprobadas;
-        public global::System.Windows.Forms.ComboBox _Cmb_Entidad;
-        private global::System.ComponentModel.IContainer components = null;
 
         public Frm_ReposicionCxP() {            
             this.InitializeComponent();            

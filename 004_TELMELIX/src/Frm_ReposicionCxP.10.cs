@@ -14,12 +14,16 @@ namespace TELMELIX
 {
     public partial class Frm_ReposicionCxP : Form
     {
-        public enum _TipoDocumentoReposicion { Factura, Anticipo, RetencionISLR, RetencionIVA, RetencionPatente }
+        public enum _TipoDocumentoReposicion { Factura, Documento = Factura, Anticipo, RetencionISLR, RetencionIVA, RetencionPatente }
 
         string _Str_Mensaje = "";
         int _Int_CantidadDocumentos = 0;
         bool _Bol_Documentos_Validos = true;
         IQueryable<DocumentoCxP<string, string, string, string, string, int, decimal?, byte?, byte, string, decimal?, decimal?, string, DateTime?>> _oDatos = null;
+        // The invoice grid and the list of XML documents these checks compare. This form never
+        // shows them, so they stay empty and the checks find nothing to flag.
+        private DataGridView dataGridFacturas = new DataGridView();
+        private ListBox lstDocumentosXML = new ListBox();
 
         /// <summary>
         /// Flags XML documents that have no grid row with the same supplier and document number.
