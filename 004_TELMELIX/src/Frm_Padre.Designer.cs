@@ -14,6 +14,10 @@ namespace TELMELIX
         private System.Windows.Forms.StatusBarPanel statusBarPanel6;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Sistema;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Salir;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_CuentasPorPagar;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ReposicionCxP;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ReposicionCxP_Incompletas;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ReposicionCxP_PorAprobar;
 
         protected override void Dispose(bool disposing)
         {
@@ -29,6 +33,10 @@ namespace TELMELIX
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.Mnu_Sistema = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Salir = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_CuentasPorPagar = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_ReposicionCxP = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_ReposicionCxP_Incompletas = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_ReposicionCxP_PorAprobar = new System.Windows.Forms.ToolStripMenuItem();
             this._Ctrl_Buscar1 = new TELMELIX.CONTROLES._Ctrl_Buscar();
             this.statusBar1 = new System.Windows.Forms.StatusBar();
             this.statusBarPanel1 = new System.Windows.Forms.StatusBarPanel();
@@ -43,7 +51,8 @@ namespace TELMELIX
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.Mnu_Sistema});
+            this.Mnu_Sistema,
+            this.Mnu_CuentasPorPagar});
             this.menuStrip1.Name = "menuStrip1";
             // 
             // Mnu_Sistema
@@ -58,6 +67,33 @@ namespace TELMELIX
             this.Mnu_Salir.Name = "Mnu_Salir";
             this.Mnu_Salir.Text = "Salir";
             this.Mnu_Salir.Click += new System.EventHandler(this.Mnu_Salir_Click);
+            // 
+            // Mnu_CuentasPorPagar
+            // 
+            this.Mnu_CuentasPorPagar.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Frm_ReposicionCxP,
+            this.Mnu_Frm_ReposicionCxP_Incompletas,
+            this.Mnu_Frm_ReposicionCxP_PorAprobar});
+            this.Mnu_CuentasPorPagar.Name = "Mnu_CuentasPorPagar";
+            this.Mnu_CuentasPorPagar.Text = "Cuentas por pagar";
+            // 
+            // Mnu_Frm_ReposicionCxP
+            // 
+            this.Mnu_Frm_ReposicionCxP.Name = "Mnu_Frm_ReposicionCxP";
+            this.Mnu_Frm_ReposicionCxP.Text = "Reposiciones de gastos y caja chica";
+            this.Mnu_Frm_ReposicionCxP.Click += new System.EventHandler(this.Mnu_Frm_ReposicionCxP_Click);
+            // 
+            // Mnu_Frm_ReposicionCxP_Incompletas
+            // 
+            this.Mnu_Frm_ReposicionCxP_Incompletas.Name = "Mnu_Frm_ReposicionCxP_Incompletas";
+            this.Mnu_Frm_ReposicionCxP_Incompletas.Text = "Reposiciones incompletas";
+            this.Mnu_Frm_ReposicionCxP_Incompletas.Click += new System.EventHandler(this.Mnu_Frm_ReposicionCxP_Incompletas_Click);
+            // 
+            // Mnu_Frm_ReposicionCxP_PorAprobar
+            // 
+            this.Mnu_Frm_ReposicionCxP_PorAprobar.Name = "Mnu_Frm_ReposicionCxP_PorAprobar";
+            this.Mnu_Frm_ReposicionCxP_PorAprobar.Text = "Reposiciones por aprobar";
+            this.Mnu_Frm_ReposicionCxP_PorAprobar.Click += new System.EventHandler(this.Mnu_Frm_ReposicionCxP_PorAprobar_Click);
             // 
             // _Ctrl_Buscar1
             // 

@@ -69,5 +69,22 @@ namespace TELMELIX
         {
             Close();
         }
+
+        #region CuentasPorPagar
+        private void Mnu_Frm_ReposicionCxP_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_ReposicionCxP());
+        }
+
+        private void Mnu_Frm_ReposicionCxP_Incompletas_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_ReposicionCxP(1));
+        }
+
+        private void Mnu_Frm_ReposicionCxP_PorAprobar_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_ReposicionCxP(0));
+        }
+        #endregion
     }
 }
