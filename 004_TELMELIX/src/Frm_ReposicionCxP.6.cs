@@ -146,7 +146,9 @@ namespace TELMELIX
         /// </summary>
         private void Frm_ReposicionCxP_Load(object sender, EventArgs e)
         {
-            this.Dock = DockStyle.Fill;
+            // Filling the MDI area by Dock Fill loops the layout under Mono; maximized fills it
+            // the same way.
+            this.WindowState = FormWindowState.Maximized;
             _Pnl_Descontar.Left = (this.Width / 2 - _Pnl_Descontar.Width / 2);
             _Pnl_Descontar.Top = (this.Height / 2 - _Pnl_Descontar.Height / 2);
 
