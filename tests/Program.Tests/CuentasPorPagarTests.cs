@@ -1,0 +1,199 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using TELMELIX;
+using Xunit;
+
+namespace Program.Tests
+{
+    /// <summary>
+    /// Accounts payable: expense and petty-cash reimbursements (Frm_ReposicionCxP), made, approved
+    /// and rejected through the form as the menu opens it, and the beneficiary look-up.
+    /// </summary>
+    public class CuentasPorPagarTests
+    {
+        // A company that works with refunds: the withholding buttons show and each withholding
+        // must find its invoice in the reimbursement.
+        const string Datos = @"
+INSERT INTO TCONFIGCXP (ccompany, ctipdocfact, ctipdocretiva, ctipdocretislr, ctipodocretpat, cfactormaxfacrepos, cactivoreintegros, cactivoretpatente)
+VALUES ('S01', 'FACT', 'RETIVA', 'RETISLR', 'RETPAT', 0, 1, 0);
+INSERT INTO TPROVEEDOR (cproveedor, c_rif, c_nomb_comer, c_nomb_abreviado, ccompany, cdelete) VALUES ('P001', 'J-11111111-1', 'FERRETERIA EL TORNILLO', 'TORNILLO', 'S01', 0);
+INSERT INTO TCOUNT (ccompany, ccount, cname, cdelete) VALUES ('S01', '6.1.01', 'GASTOS DE VIAJE', 0);
+INSERT INTO VST_T3_BENEFICIARIOS (cbeneficiario, crif, cnombre, capellido, cdescripcion, cnumcuenta, ctipobeneficiarioid, cnumcuentaaprob, cdelete)
+VALUES (7, 'V-12345678', 'JUAN', 'PEREZ', 'EMPLEADO', '0102-0000-11', 1, 1, 0);
+INSERT INTO TCOMPROBANISLRC (ccompany, cidcomprobislr, cproveedor, cfechaemiislr, ctotretenido, cnumdocumafec, cdelete) VALUES ('S01', 501, 'P001', GETDATE(), 30, 'F-001', 0);
+INSERT INTO TCOMPROBANRETC (ccompany, cidcomprobret, cproveedor, cfechaemiret, cretenido, cnumdocumafec, cdelete) VALUES ('S01', 601, 'P001', GETDATE(), 36, 'F-002', 0);";
+
+        // A finalized reimbursement waiting for its approval: one invoice of 1160.
+        const string PorAprobar = @"
+INSERT INTO TREPOSICIONESM (cgroupcomp, ccompany, cidreposiciones, ctipreposicion, cfechaemision, cdescripcionrepo, cmontocancelar, cmontototal, cmontosi, cmontoimp, cmontoexento,
+    cestatusreposicion, cestatusfirma, cbeneficiario, cdelete, ctipoentidad, centidad, crif, cidbeneficiario)
+VALUES (1, 'S01', 1, 'G', GETDATE(), 'REPOSICIÓN DE GASTOS', 1160, 1160, 1000, 160, 0, 1, 0, 'JUAN PEREZ', 0, 1, 'V-12345678', 'V-12345678', 7);
+INSERT INTO TREPOSICIONESD (cgroupcomp, ccompany, cidreposiciones, ciddreposiciones, cproveedor, ctipodocument, cnumdocu, cfechaemision, cconcepto, ccuentaexep,
+    cmontototal, cmontosi, cmontoimp, cimpuesto, cmontoexento, canticipogasto, ctipodocumentodetalle)
+VALUES (1, 'S01', 1, 1, 'P001', 'FACT', 'F-009', GETDATE(), 'HOTEL', '6.1.01', 1160, 1000, 160, 16, 0, 0, 0);";
+
+        static Frm_ReposicionCxP Abrir(SesionTelmelix s, string menu)
+        {
+            Ui.Menu(s.Padre.menuStrip1.Items, menu).PerformClick();
+            Application.DoEvents();
+            return s.Padre.MdiChildren.OfType<Frm_ReposicionCxP>().Last();
+        }
+
+        static void Documento(SesionTelmelix s, string numero, string baseImponible)
+        {
+            s.Dialogos.Luego<Frm_ReposicionCxP_Documentos>(d =>
+            {
+                d._Cmb_Proveedor.SelectedValue = "P001";
+                d._Txt_Documento.Text = numero;
+                d._Txt_Control.Text = "00-" + numero;
+                d._Txt_Concepto.Text = "MATERIALES";
+                d._Txt_BaseImponible.Text = baseImponible;
+                d._Txt_PorcImpuesto.Text = "16";
+                s.Dialogos.Luego<Frm_Busqueda2>(b => { b._Dg_Grid.CurrentCell = b._Dg_Grid.Rows[0].Cells[0]; Ui.Clic(b, "_Bt_Aceptar"); });
+                Ui.Clic(d, "_Bt_BuscarCuenta");
+                Ui.Clic(d, "_Bt_Aceptar");
+            });
+        }
+
+        static void Retencion(SesionTelmelix s, Frm_ReposicionCxP f, string panel, string buscar, string concepto, string aceptar)
+        {
+            Ui.Clic(f, panel);
+            s.Dialogos.Luego<Frm_Busqueda2>(b => { b._Dg_Grid.CurrentCell = b._Dg_Grid.Rows[0].Cells[0]; Ui.Clic(b, "_Bt_Aceptar"); });
+            Ui.Clic(f, buscar);
+            Ui.Control<TextBox>(f, concepto).Text = "RETENCION";
+            Ui.Clic(f, aceptar);
+        }
+
+        [Fact]
+        public void AReimbursementWithTwoDocumentsIsSavedLessItsWithholdings()
+        {
+            using (var s = new SesionTelmelix())
+            {
+                s.Sql(Datos);
+                s.EnUi(() =>
+                {
+                    Frm_ReposicionCxP f = Abrir(s, "Mnu_Frm_ReposicionCxP");
+                    s.Padre._Ctrl_Buscar1._Bt_nuevo2.PerformClick();
+                    f._Cmb_TipoReposicion.SelectedValue = "G";
+                    f._Cmb_Entidad.SelectedValue = "1";
+                    s.Dialogos.Luego<Frm_BeneficiarioBusqueda>(b => Ui.DobleClicFila(b, "_Dg_Grid_RowHeaderMouseDoubleClick", 0));
+                    Ui.Clic(f, "_Bt_Buscar");
+
+                    Documento(s, "F-001", "1000");
+                    Ui.Clic(f, "_Bt_Ingresar");
+                    Documento(s, "F-002", "500");
+                    Ui.Clic(f, "_Bt_Ingresar");
+                    Retencion(s, f, "_Bt_Descontar_RetencionISRL", "_Bt_Buscar_RetencionISLR", "_Txt_Concepto_RetencionISLR", "_Bt_Aceptar_RetencionISLR");
+                    Retencion(s, f, "_Bt_Descontar_RetencionIVA", "_Bt_Buscar_RetencionIVA", "_Txt_Concepto_RetencionIVA", "_Bt_Aceptar_RetencionIVA");
+                    Assert.Equal("1.674,00", Ui.Control<TextBox>(f, "_Txt_TotalReponer").Text);
+
+                    // The form sets the toolbar when it is activated: the user goes to the home
+                    // screen and back, and Guardar follows the now enabled type combo.
+                    s.Padre._Frm_Contenedor.Activate();
+                    f.Activate();
+                    Application.DoEvents();
+                    s.Dialogos.Mensaje(DialogResult.Yes);   // Desea finalizar la reposición
+                    s.Dialogos.Mensaje(DialogResult.OK);    // La operación ha sido realizada correctamente
+                    s.Padre._Ctrl_Buscar1._Bt_guardar2.PerformClick();
+                });
+
+                DataRow m = s.Sql("SELECT * FROM TREPOSICIONESM").Rows[0];
+                Assert.Equal(1, Convert.ToInt32(m["cidreposiciones"]));
+                Assert.Equal(1, Convert.ToInt32(m["cestatusreposicion"]));
+                Assert.Equal(0, Convert.ToInt32(m["cestatusfirma"]));
+                Assert.Equal("V-12345678", m["crif"]);
+                Assert.Equal(7, Convert.ToInt32(m["cidbeneficiario"]));
+                // 1160 + 580 in documents, less 30 of ISLR and 36 of IVA.
+                Assert.Equal(1740m, Convert.ToDecimal(m["cmontototal"]));
+                Assert.Equal(1674m, Convert.ToDecimal(m["cmontocancelar"]));
+                Assert.Equal(4, Convert.ToInt32(s.Valor("SELECT COUNT(*) FROM TREPOSICIONESD WHERE cidreposiciones = 1")));
+                Assert.Equal(66m, Convert.ToDecimal(s.Valor("SELECT SUM(cmontototal) FROM TREPOSICIONESD WHERE canticipogasto = 1")));
+            }
+        }
+
+        [Fact]
+        public void ApprovingWithTheRightPasswordMarksItApproved()
+        {
+            using (var s = new SesionTelmelix())
+            {
+                s.Sql(Datos + PorAprobar);
+                s.EnUi(() =>
+                {
+                    Frm_ReposicionCxP f = Abrir(s, "Mnu_Frm_ReposicionCxP_PorAprobar");
+                    Ui.DobleClicFila(f, "_Dg_Grid_RowHeaderMouseDoubleClick", 0);
+                    s.Dialogos.Luego<Frm_ReposicionCxP_Aprobacion>(a => { a._Txt_Clave.Text = "admin"; Ui.Clic(a, "_Bt_Aprobar"); });
+                    s.Dialogos.Mensaje(DialogResult.OK);
+                    Ui.Clic(f, "_Bt_Aprobar");
+                });
+                DataRow m = s.Sql("SELECT cestatusreposicion, cestatusfirma, cuserupd FROM TREPOSICIONESM").Rows[0];
+                Assert.Equal(1, Convert.ToInt32(m["cestatusreposicion"]));
+                Assert.Equal(1, Convert.ToInt32(m["cestatusfirma"]));
+                Assert.Equal("ADMIN", m["cuserupd"]);
+            }
+        }
+
+        [Fact]
+        public void ApprovingWithAWrongPasswordIsRefused()
+        {
+            using (var s = new SesionTelmelix())
+            {
+                s.Sql(Datos + PorAprobar);
+                string aviso = null;
+                s.EnUi(() =>
+                {
+                    Frm_ReposicionCxP f = Abrir(s, "Mnu_Frm_ReposicionCxP_PorAprobar");
+                    Ui.DobleClicFila(f, "_Dg_Grid_RowHeaderMouseDoubleClick", 0);
+                    s.Dialogos.Luego<Frm_ReposicionCxP_Aprobacion>(a => { a._Txt_Clave.Text = "otra"; Ui.Clic(a, "_Bt_Aprobar"); });
+                    s.Dialogos.Luego<Form>(m => { aviso = Dialogos.Texto(m); m.DialogResult = DialogResult.OK; });
+                    s.Dialogos.Luego<Frm_ReposicionCxP_Aprobacion>(a => a.DialogResult = DialogResult.Cancel);
+                    Ui.Clic(f, "_Bt_Aprobar");
+                });
+                Assert.Equal("Verificar: Clave incorrecta!!!", aviso);
+                Assert.Equal(0, Convert.ToInt32(s.Valor("SELECT cestatusfirma FROM TREPOSICIONESM")));
+            }
+        }
+
+        [Fact]
+        public void RejectingWithThePasswordSendsItBackToIncomplete()
+        {
+            using (var s = new SesionTelmelix())
+            {
+                s.Sql(Datos + PorAprobar);
+                s.EnUi(() =>
+                {
+                    Frm_ReposicionCxP f = Abrir(s, "Mnu_Frm_ReposicionCxP_PorAprobar");
+                    Ui.DobleClicFila(f, "_Dg_Grid_RowHeaderMouseDoubleClick", 0);
+                    s.Dialogos.Mensaje(DialogResult.Yes);   // ¿Esta seguro de rechazar la reposición?
+                    Ui.Clic(f, "_Bt_Rechazar");
+                    Ui.Control<TextBox>(f, "_Txt_Clave").Text = "admin";
+                    s.Dialogos.Mensaje(DialogResult.OK);
+                    Ui.Clic(f, "_Bt_AceptarClave");
+                });
+                DataRow m = s.Sql("SELECT cestatusreposicion, cestatusfirma FROM TREPOSICIONESM").Rows[0];
+                Assert.Equal(0, Convert.ToInt32(m["cestatusreposicion"]));
+                Assert.Equal(0, Convert.ToInt32(m["cestatusfirma"]));
+            }
+        }
+
+        [Fact]
+        public void TheBeneficiaryLookUpFillsTheCallersBoxes()
+        {
+            using (var s = new SesionTelmelix())
+            {
+                s.Sql(Datos);
+                var rif = new MaskedTextBox();
+                var nombre = new TextBox();
+                s.EnUi(() =>
+                {
+                    s.Dialogos.Luego<Frm_BeneficiarioBusqueda>(b => Ui.DobleClicFila(b, "_Dg_Grid_RowHeaderMouseDoubleClick", 0));
+                    new Frm_BeneficiarioBusqueda(rif, nombre).ShowDialog();
+                });
+                Assert.Equal("V-12345678", rif.Text);
+                Assert.Equal("JUAN PEREZ", nombre.Text);
+                Assert.Equal(7, nombre.Tag);
+            }
+        }
+    }
+}
