@@ -34,72 +34,72 @@ INSERT INTO TREPOSICIONESD (cgroupcomp, ccompany, cidreposiciones, ciddreposicio
     cmontototal, cmontosi, cmontoimp, cimpuesto, cmontoexento, canticipogasto, ctipodocumentodetalle)
 VALUES (1, 'S01', 1, 1, 'P001', 'FACT', 'F-009', GETDATE(), 'HOTEL', '6.1.01', 1160, 1000, 160, 16, 0, 0, 0);";
 
-        static Frm_ReposicionCxP Abrir(SesionTelmelix s, string menu)
+        static Frm_ReposicionCxP Abrir(TelmelixSession s, string menu)
         {
-            Ui.Menu(s.Padre.menuStrip1.Items, menu).PerformClick();
-            Application.DoEvents();
+            Pantalla.Menu(s.Padre.menuStrip1.Items, menu);
             return s.Padre.MdiChildren.OfType<Frm_ReposicionCxP>().Last();
         }
 
-        static void Documento(SesionTelmelix s, string numero, string baseImponible)
+        static void Documento(DialogosEnOrden d, string numero, string baseImponible)
         {
-            s.Dialogos.Luego<Frm_ReposicionCxP_Documentos>(d =>
+            d.Luego<Frm_ReposicionCxP_Documentos>(doc =>
             {
-                d._Cmb_Proveedor.SelectedValue = "P001";
-                d._Txt_Documento.Text = numero;
-                d._Txt_Control.Text = "00-" + numero;
-                d._Txt_Concepto.Text = "MATERIALES";
-                d._Txt_BaseImponible.Text = baseImponible;
-                d._Txt_PorcImpuesto.Text = "16";
-                s.Dialogos.Luego<Frm_Busqueda2>(b => { b._Dg_Grid.CurrentCell = b._Dg_Grid.Rows[0].Cells[0]; Ui.Clic(b, "_Bt_Aceptar"); });
-                Ui.Clic(d, "_Bt_BuscarCuenta");
-                Ui.Clic(d, "_Bt_Aceptar");
+                doc._Cmb_Proveedor.SelectedValue = "P001";
+                doc._Txt_Documento.Text = numero;
+                doc._Txt_Control.Text = "00-" + numero;
+                doc._Txt_Concepto.Text = "MATERIALES";
+                doc._Txt_BaseImponible.Text = baseImponible;
+                doc._Txt_PorcImpuesto.Text = "16";
+                d.Luego<Frm_Busqueda2>(b => { b._Dg_Grid.CurrentCell = b._Dg_Grid.Rows[0].Cells[0]; Pantalla.Clic(b, "_Bt_Aceptar"); });
+                Pantalla.Clic(doc, "_Bt_BuscarCuenta");
+                Pantalla.Clic(doc, "_Bt_Aceptar");
             });
         }
 
-        static void Retencion(SesionTelmelix s, Frm_ReposicionCxP f, string panel, string buscar, string concepto, string aceptar)
+        static void Retencion(DialogosEnOrden d, Frm_ReposicionCxP f, string panel, string buscar, string concepto, string aceptar)
         {
-            Ui.Clic(f, panel);
-            s.Dialogos.Luego<Frm_Busqueda2>(b => { b._Dg_Grid.CurrentCell = b._Dg_Grid.Rows[0].Cells[0]; Ui.Clic(b, "_Bt_Aceptar"); });
-            Ui.Clic(f, buscar);
-            Ui.Control<TextBox>(f, concepto).Text = "RETENCION";
-            Ui.Clic(f, aceptar);
+            Pantalla.Clic(f, panel);
+            d.Luego<Frm_Busqueda2>(b => { b._Dg_Grid.CurrentCell = b._Dg_Grid.Rows[0].Cells[0]; Pantalla.Clic(b, "_Bt_Aceptar"); });
+            Pantalla.Clic(f, buscar);
+            Ui.Find<TextBox>(f, concepto).Text = "RETENCION";
+            Pantalla.Clic(f, aceptar);
         }
 
         [Fact]
         public void AReimbursementWithTwoDocumentsIsSavedLessItsWithholdings()
         {
-            using (var s = new SesionTelmelix())
+            using (var s = new TelmelixSession())
             {
-                s.Sql(Datos);
-                s.EnUi(() =>
+                var d = new DialogosEnOrden();
+                s.Execute(Datos);
+                d.Run(() =>
                 {
                     Frm_ReposicionCxP f = Abrir(s, "Mnu_Frm_ReposicionCxP");
                     s.Padre._Ctrl_Buscar1._Bt_nuevo2.PerformClick();
                     f._Cmb_TipoReposicion.SelectedValue = "G";
                     f._Cmb_Entidad.SelectedValue = "1";
-                    s.Dialogos.Luego<Frm_BeneficiarioBusqueda>(b => Ui.DobleClicFila(b, "_Dg_Grid_RowHeaderMouseDoubleClick", 0));
-                    Ui.Clic(f, "_Bt_Buscar");
+                    d.Luego<Frm_BeneficiarioBusqueda>(b => Pantalla.DobleClicFila(b, "_Dg_Grid_RowHeaderMouseDoubleClick", 0));
+                    Pantalla.Clic(f, "_Bt_Buscar");
 
-                    Documento(s, "F-001", "1000");
-                    Ui.Clic(f, "_Bt_Ingresar");
-                    Documento(s, "F-002", "500");
-                    Ui.Clic(f, "_Bt_Ingresar");
-                    Retencion(s, f, "_Bt_Descontar_RetencionISRL", "_Bt_Buscar_RetencionISLR", "_Txt_Concepto_RetencionISLR", "_Bt_Aceptar_RetencionISLR");
-                    Retencion(s, f, "_Bt_Descontar_RetencionIVA", "_Bt_Buscar_RetencionIVA", "_Txt_Concepto_RetencionIVA", "_Bt_Aceptar_RetencionIVA");
-                    Assert.Equal("1.674,00", Ui.Control<TextBox>(f, "_Txt_TotalReponer").Text);
+                    Documento(d, "F-001", "1000");
+                    Pantalla.Clic(f, "_Bt_Ingresar");
+                    Documento(d, "F-002", "500");
+                    Pantalla.Clic(f, "_Bt_Ingresar");
+                    Retencion(d, f, "_Bt_Descontar_RetencionISRL", "_Bt_Buscar_RetencionISLR", "_Txt_Concepto_RetencionISLR", "_Bt_Aceptar_RetencionISLR");
+                    Retencion(d, f, "_Bt_Descontar_RetencionIVA", "_Bt_Buscar_RetencionIVA", "_Txt_Concepto_RetencionIVA", "_Bt_Aceptar_RetencionIVA");
+                    Assert.Equal("1.674,00", Ui.Find<TextBox>(f, "_Txt_TotalReponer").Text);
 
                     // The form sets the toolbar when it is activated: the user goes to the home
                     // screen and back, and Guardar follows the now enabled type combo.
                     s.Padre._Frm_Contenedor.Activate();
                     f.Activate();
                     Application.DoEvents();
-                    s.Dialogos.Mensaje(DialogResult.Yes);   // Desea finalizar la reposición
-                    s.Dialogos.Mensaje(DialogResult.OK);    // La operación ha sido realizada correctamente
+                    d.Mensaje(DialogResult.Yes);   // Desea finalizar la reposición
+                    d.Mensaje(DialogResult.OK);    // La operación ha sido realizada correctamente
                     s.Padre._Ctrl_Buscar1._Bt_guardar2.PerformClick();
                 });
 
-                DataRow m = s.Sql("SELECT * FROM TREPOSICIONESM").Rows[0];
+                DataRow m = s.Query("SELECT * FROM TREPOSICIONESM").Rows[0];
                 Assert.Equal(1, Convert.ToInt32(m["cidreposiciones"]));
                 Assert.Equal(1, Convert.ToInt32(m["cestatusreposicion"]));
                 Assert.Equal(0, Convert.ToInt32(m["cestatusfirma"]));
@@ -108,26 +108,27 @@ VALUES (1, 'S01', 1, 1, 'P001', 'FACT', 'F-009', GETDATE(), 'HOTEL', '6.1.01', 1
                 // 1160 + 580 in documents, less 30 of ISLR and 36 of IVA.
                 Assert.Equal(1740m, Convert.ToDecimal(m["cmontototal"]));
                 Assert.Equal(1674m, Convert.ToDecimal(m["cmontocancelar"]));
-                Assert.Equal(4, Convert.ToInt32(s.Valor("SELECT COUNT(*) FROM TREPOSICIONESD WHERE cidreposiciones = 1")));
-                Assert.Equal(66m, Convert.ToDecimal(s.Valor("SELECT SUM(cmontototal) FROM TREPOSICIONESD WHERE canticipogasto = 1")));
+                Assert.Equal(4, Convert.ToInt32(s.Scalar("SELECT COUNT(*) FROM TREPOSICIONESD WHERE cidreposiciones = 1")));
+                Assert.Equal(66m, Convert.ToDecimal(s.Scalar("SELECT SUM(cmontototal) FROM TREPOSICIONESD WHERE canticipogasto = 1")));
             }
         }
 
         [Fact]
         public void ApprovingWithTheRightPasswordMarksItApproved()
         {
-            using (var s = new SesionTelmelix())
+            using (var s = new TelmelixSession())
             {
-                s.Sql(Datos + PorAprobar);
-                s.EnUi(() =>
+                var d = new DialogosEnOrden();
+                s.Execute(Datos + PorAprobar);
+                d.Run(() =>
                 {
                     Frm_ReposicionCxP f = Abrir(s, "Mnu_Frm_ReposicionCxP_PorAprobar");
-                    Ui.DobleClicFila(f, "_Dg_Grid_RowHeaderMouseDoubleClick", 0);
-                    s.Dialogos.Luego<Frm_ReposicionCxP_Aprobacion>(a => { a._Txt_Clave.Text = "admin"; Ui.Clic(a, "_Bt_Aprobar"); });
-                    s.Dialogos.Mensaje(DialogResult.OK);
-                    Ui.Clic(f, "_Bt_Aprobar");
+                    Pantalla.DobleClicFila(f, "_Dg_Grid_RowHeaderMouseDoubleClick", 0);
+                    d.Luego<Frm_ReposicionCxP_Aprobacion>(a => { a._Txt_Clave.Text = "admin"; Pantalla.Clic(a, "_Bt_Aprobar"); });
+                    d.Mensaje(DialogResult.OK);
+                    Pantalla.Clic(f, "_Bt_Aprobar");
                 });
-                DataRow m = s.Sql("SELECT cestatusreposicion, cestatusfirma, cuserupd FROM TREPOSICIONESM").Rows[0];
+                DataRow m = s.Query("SELECT cestatusreposicion, cestatusfirma, cuserupd FROM TREPOSICIONESM").Rows[0];
                 Assert.Equal(1, Convert.ToInt32(m["cestatusreposicion"]));
                 Assert.Equal(1, Convert.ToInt32(m["cestatusfirma"]));
                 Assert.Equal("ADMIN", m["cuserupd"]);
@@ -137,41 +138,43 @@ VALUES (1, 'S01', 1, 1, 'P001', 'FACT', 'F-009', GETDATE(), 'HOTEL', '6.1.01', 1
         [Fact]
         public void ApprovingWithAWrongPasswordIsRefused()
         {
-            using (var s = new SesionTelmelix())
+            using (var s = new TelmelixSession())
             {
-                s.Sql(Datos + PorAprobar);
+                var d = new DialogosEnOrden();
+                s.Execute(Datos + PorAprobar);
                 string aviso = null;
-                s.EnUi(() =>
+                d.Run(() =>
                 {
                     Frm_ReposicionCxP f = Abrir(s, "Mnu_Frm_ReposicionCxP_PorAprobar");
-                    Ui.DobleClicFila(f, "_Dg_Grid_RowHeaderMouseDoubleClick", 0);
-                    s.Dialogos.Luego<Frm_ReposicionCxP_Aprobacion>(a => { a._Txt_Clave.Text = "otra"; Ui.Clic(a, "_Bt_Aprobar"); });
-                    s.Dialogos.Luego<Form>(m => { aviso = Dialogos.Texto(m); m.DialogResult = DialogResult.OK; });
-                    s.Dialogos.Luego<Frm_ReposicionCxP_Aprobacion>(a => a.DialogResult = DialogResult.Cancel);
-                    Ui.Clic(f, "_Bt_Aprobar");
+                    Pantalla.DobleClicFila(f, "_Dg_Grid_RowHeaderMouseDoubleClick", 0);
+                    d.Luego<Frm_ReposicionCxP_Aprobacion>(a => { a._Txt_Clave.Text = "otra"; Pantalla.Clic(a, "_Bt_Aprobar"); });
+                    d.Luego<Form>(m => { aviso = DialogosEnOrden.Texto(m); m.DialogResult = DialogResult.OK; });
+                    d.Luego<Frm_ReposicionCxP_Aprobacion>(a => a.DialogResult = DialogResult.Cancel);
+                    Pantalla.Clic(f, "_Bt_Aprobar");
                 });
                 Assert.Equal("Verificar: Clave incorrecta!!!", aviso);
-                Assert.Equal(0, Convert.ToInt32(s.Valor("SELECT cestatusfirma FROM TREPOSICIONESM")));
+                Assert.Equal(0, Convert.ToInt32(s.Scalar("SELECT cestatusfirma FROM TREPOSICIONESM")));
             }
         }
 
         [Fact]
         public void RejectingWithThePasswordSendsItBackToIncomplete()
         {
-            using (var s = new SesionTelmelix())
+            using (var s = new TelmelixSession())
             {
-                s.Sql(Datos + PorAprobar);
-                s.EnUi(() =>
+                var d = new DialogosEnOrden();
+                s.Execute(Datos + PorAprobar);
+                d.Run(() =>
                 {
                     Frm_ReposicionCxP f = Abrir(s, "Mnu_Frm_ReposicionCxP_PorAprobar");
-                    Ui.DobleClicFila(f, "_Dg_Grid_RowHeaderMouseDoubleClick", 0);
-                    s.Dialogos.Mensaje(DialogResult.Yes);   // ¿Esta seguro de rechazar la reposición?
-                    Ui.Clic(f, "_Bt_Rechazar");
-                    Ui.Control<TextBox>(f, "_Txt_Clave").Text = "admin";
-                    s.Dialogos.Mensaje(DialogResult.OK);
-                    Ui.Clic(f, "_Bt_AceptarClave");
+                    Pantalla.DobleClicFila(f, "_Dg_Grid_RowHeaderMouseDoubleClick", 0);
+                    d.Mensaje(DialogResult.Yes);   // ¿Esta seguro de rechazar la reposición?
+                    Pantalla.Clic(f, "_Bt_Rechazar");
+                    Ui.Find<TextBox>(f, "_Txt_Clave").Text = "admin";
+                    d.Mensaje(DialogResult.OK);
+                    Pantalla.Clic(f, "_Bt_AceptarClave");
                 });
-                DataRow m = s.Sql("SELECT cestatusreposicion, cestatusfirma FROM TREPOSICIONESM").Rows[0];
+                DataRow m = s.Query("SELECT cestatusreposicion, cestatusfirma FROM TREPOSICIONESM").Rows[0];
                 Assert.Equal(0, Convert.ToInt32(m["cestatusreposicion"]));
                 Assert.Equal(0, Convert.ToInt32(m["cestatusfirma"]));
             }
@@ -180,14 +183,15 @@ VALUES (1, 'S01', 1, 1, 'P001', 'FACT', 'F-009', GETDATE(), 'HOTEL', '6.1.01', 1
         [Fact]
         public void TheBeneficiaryLookUpFillsTheCallersBoxes()
         {
-            using (var s = new SesionTelmelix())
+            using (var s = new TelmelixSession())
             {
-                s.Sql(Datos);
+                var d = new DialogosEnOrden();
+                s.Execute(Datos);
                 var rif = new MaskedTextBox();
                 var nombre = new TextBox();
-                s.EnUi(() =>
+                d.Run(() =>
                 {
-                    s.Dialogos.Luego<Frm_BeneficiarioBusqueda>(b => Ui.DobleClicFila(b, "_Dg_Grid_RowHeaderMouseDoubleClick", 0));
+                    d.Luego<Frm_BeneficiarioBusqueda>(b => Pantalla.DobleClicFila(b, "_Dg_Grid_RowHeaderMouseDoubleClick", 0));
                     new Frm_BeneficiarioBusqueda(rif, nombre).ShowDialog();
                 });
                 Assert.Equal("V-12345678", rif.Text);
