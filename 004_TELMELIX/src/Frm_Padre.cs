@@ -109,5 +109,24 @@ namespace TELMELIX
             _Mtd_AbrirHijo(new Frm_ReposicionCxP(0));
         }
         #endregion
+
+        #region Incentivos
+
+        private void Mnu_Frm_IncCopiar_0_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_IncCopiar(0));
+        }
+
+        private void Mnu_Frm_IncCopiar_1_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_IncCopiar(1));
+        }
+
+        private void Mnu_Frm_IncCopiar_2_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_IncCopiar(2));
+        }
+
+        #endregion
     }
 }
