@@ -50,22 +50,22 @@ namespace TELMELIX.Clases
             {
                 _Xw.WriteStartDocument();
                 _Xw.WriteProcessingInstruction("mso-application", "progid=\"Excel.Sheet\"");
-                _Xw.WriteStartElement("Workbook", _Str_Ns);
+                _Xw.WriteStartElement("", "Workbook", _Str_Ns);
                 _Xw.WriteAttributeString("xmlns", "ss", null, _Str_Ns);
-                _Xw.WriteStartElement("Styles", _Str_Ns);
+                _Xw.WriteStartElement("", "Styles", _Str_Ns);
                 _Mtd_Estilo(_Xw, _Str_Ns, "Titulo", "Font", "Bold", "1");
                 _Mtd_Estilo(_Xw, _Str_Ns, "Fecha", "NumberFormat", "Format", "Short Date");
                 _Xw.WriteEndElement();
-                _Xw.WriteStartElement("Worksheet", _Str_Ns);
-                _Xw.WriteAttributeString("Name", _Str_Ns, _P_Str_Hoja);
-                _Xw.WriteStartElement("Table", _Str_Ns);
-                _Xw.WriteStartElement("Row", _Str_Ns);
+                _Xw.WriteStartElement("", "Worksheet", _Str_Ns);
+                _Xw.WriteAttributeString("ss", "Name", _Str_Ns, _P_Str_Hoja);
+                _Xw.WriteStartElement("", "Table", _Str_Ns);
+                _Xw.WriteStartElement("", "Row", _Str_Ns);
                 foreach (var _Col in _P_Lst_Columnas)
                     _Mtd_Celda(_Xw, _Str_Ns, _Col.Value, "Titulo");
                 _Xw.WriteEndElement();
                 foreach (DataRow _Dr in _P_Dt_Tabla.Rows)
                 {
-                    _Xw.WriteStartElement("Row", _Str_Ns);
+                    _Xw.WriteStartElement("", "Row", _Str_Ns);
                     foreach (var _Col in _P_Lst_Columnas)
                         _Mtd_Celda(_Xw, _Str_Ns, _Dr[_Col.Key], null);
                     _Xw.WriteEndElement();
@@ -79,10 +79,10 @@ namespace TELMELIX.Clases
 
         private static void _Mtd_Estilo(XmlWriter _P_Xw, string _P_Str_Ns, string _P_Str_Id, string _P_Str_Elemento, string _P_Str_Atributo, string _P_Str_Valor)
         {
-            _P_Xw.WriteStartElement("Style", _P_Str_Ns);
-            _P_Xw.WriteAttributeString("ID", _P_Str_Ns, _P_Str_Id);
-            _P_Xw.WriteStartElement(_P_Str_Elemento, _P_Str_Ns);
-            _P_Xw.WriteAttributeString(_P_Str_Atributo, _P_Str_Ns, _P_Str_Valor);
+            _P_Xw.WriteStartElement("", "Style", _P_Str_Ns);
+            _P_Xw.WriteAttributeString("ss", "ID", _P_Str_Ns, _P_Str_Id);
+            _P_Xw.WriteStartElement("", _P_Str_Elemento, _P_Str_Ns);
+            _P_Xw.WriteAttributeString("ss", _P_Str_Atributo, _P_Str_Ns, _P_Str_Valor);
             _P_Xw.WriteEndElement();
             _P_Xw.WriteEndElement();
         }
@@ -90,11 +90,11 @@ namespace TELMELIX.Clases
         /// <summary>Una celda: número, fecha o texto según el valor; vacía si es nulo.</summary>
         private static void _Mtd_Celda(XmlWriter _P_Xw, string _P_Str_Ns, object _P_Obj_Valor, string _P_Str_Estilo)
         {
-            _P_Xw.WriteStartElement("Cell", _P_Str_Ns);
+            _P_Xw.WriteStartElement("", "Cell", _P_Str_Ns);
             if (_P_Obj_Valor is DateTime)
                 _P_Str_Estilo = "Fecha";
             if (_P_Str_Estilo != null)
-                _P_Xw.WriteAttributeString("StyleID", _P_Str_Ns, _P_Str_Estilo);
+                _P_Xw.WriteAttributeString("ss", "StyleID", _P_Str_Ns, _P_Str_Estilo);
             if (_P_Obj_Valor != null && _P_Obj_Valor != DBNull.Value)
             {
                 string _Str_Tipo, _Str_Texto;
@@ -114,8 +114,8 @@ namespace TELMELIX.Clases
                     _Str_Tipo = "String";
                     _Str_Texto = Convert.ToString(_P_Obj_Valor);
                 }
-                _P_Xw.WriteStartElement("Data", _P_Str_Ns);
-                _P_Xw.WriteAttributeString("Type", _P_Str_Ns, _Str_Tipo);
+                _P_Xw.WriteStartElement("", "Data", _P_Str_Ns);
+                _P_Xw.WriteAttributeString("ss", "Type", _P_Str_Ns, _Str_Tipo);
                 _P_Xw.WriteString(_Str_Texto);
                 _P_Xw.WriteEndElement();
             }
