@@ -142,6 +142,8 @@ namespace Program.Tests
     public sealed class TelmelixSession : Database
     {
         public TELMELIX.Frm_Padre Padre;
+        private readonly CultureInfo previousCulture = Thread.CurrentThread.CurrentCulture;
+        private readonly CultureInfo previousDefaultCulture = CultureInfo.DefaultThreadCurrentCulture;
 
         public TelmelixSession(params string[] moreScripts)
             : base("TELMELIX", new[] { "004_TELMELIX/db/schema.sql", "004_TELMELIX/db/seed.sql" }.Concat(moreScripts).ToArray())
@@ -156,10 +158,18 @@ namespace Program.Tests
             cnn._mtd_conexionSQL2012._g_Str_Stringconex = ConnectionString("T3WEB2012");
             cnn._mtd_conexion_T3WEB_Local._g_Str_Stringconex = ConnectionString("T3WEB_LOCAL");
             cnn._Mtd_ConexionExterna._g_Str_Stringconex = ConnectionString("RETENCIONES");
-            Assert.True(LogIn("ADMIN", "admin"), "the seeded user could not log in");
-            Padre = new TELMELIX.Frm_Padre();
-            Padre.Show();
-            Ui.PumpUntil(() => Padre._Frm_Contenedor != null && Padre._Frm_Contenedor._async_Default != null);
+            try
+            {
+                Assert.True(LogIn("ADMIN", "admin"), "the seeded user could not log in");
+                Padre = new TELMELIX.Frm_Padre();
+                Padre.Show();
+                Ui.PumpUntil(() => Padre._Frm_Contenedor != null && Padre._Frm_Contenedor._async_Default != null);
+            }
+            catch
+            {
+                Dispose();
+                throw;
+            }
         }
 
         /// <summary>Logs in through Frm_Inicio; true when it accepted the user.</summary>
@@ -196,6 +206,8 @@ namespace Program.Tests
                 f.Dispose();
             }
             Ui.Pump(50);
+            Thread.CurrentThread.CurrentCulture = previousCulture;
+            CultureInfo.DefaultThreadCurrentCulture = previousDefaultCulture;
             base.Dispose();
         }
     }
