@@ -2,56 +2,49 @@ namespace TELMELIX.Controles
 {
     partial class _Ctrl_Busqueda
     {
+        private System.Windows.Forms.Label _Lbl_Titulo;
         private System.Windows.Forms.ToolStrip _Tool_Barra;
-        private System.Windows.Forms.ToolStripLabel _Lbl_Titulo;
         private System.Windows.Forms.ToolStripDropDownButton _Tsd_BuscarPor;
-        private System.Windows.Forms.Panel _Pnl_Texto;
         public System.Windows.Forms.TextBox _Tool_Texto;
         private System.Windows.Forms.Button _Tool_Buscar;
 
         private void InitializeComponent()
         {
+            this._Lbl_Titulo = new System.Windows.Forms.Label();
             this._Tool_Barra = new System.Windows.Forms.ToolStrip();
-            this._Lbl_Titulo = new System.Windows.Forms.ToolStripLabel();
             this._Tsd_BuscarPor = new System.Windows.Forms.ToolStripDropDownButton();
-            this._Pnl_Texto = new System.Windows.Forms.Panel();
             this._Tool_Texto = new System.Windows.Forms.TextBox();
             this._Tool_Buscar = new System.Windows.Forms.Button();
             this._Tool_Barra.SuspendLayout();
-            this._Pnl_Texto.SuspendLayout();
             this.SuspendLayout();
-            // 
-            // _Tool_Barra (the title and "Buscar por" only: Mono lays a text box hosted in a
-            // ToolStrip out with no width, so the box and the button sit in a panel at its right)
-            // 
-            this._Tool_Barra.Dock = System.Windows.Forms.DockStyle.Fill;
-            this._Tool_Barra.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
-            this._Tool_Barra.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this._Lbl_Titulo,
-            this._Tsd_BuscarPor});
-            this._Tool_Barra.Name = "_Tool_Barra";
             // 
             // _Lbl_Titulo
             // 
+            this._Lbl_Titulo.Dock = System.Windows.Forms.DockStyle.Left;
             this._Lbl_Titulo.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold);
             this._Lbl_Titulo.Name = "_Lbl_Titulo";
+            this._Lbl_Titulo.Size = new System.Drawing.Size(200, 27);
+            this._Lbl_Titulo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // _Tool_Barra: the "Buscar por" drop-down; the text box and the button sit beside it
+            // because under Mono a text box inside a ToolStrip gets no width.
+            // 
+            this._Tool_Barra.AutoSize = false;
+            this._Tool_Barra.Dock = System.Windows.Forms.DockStyle.Left;
+            this._Tool_Barra.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this._Tool_Barra.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this._Tsd_BuscarPor});
+            this._Tool_Barra.Name = "_Tool_Barra";
+            this._Tool_Barra.Size = new System.Drawing.Size(200, 27);
             // 
             // _Tsd_BuscarPor
             // 
             this._Tsd_BuscarPor.Name = "_Tsd_BuscarPor";
             this._Tsd_BuscarPor.Text = "Buscar por";
             // 
-            // _Pnl_Texto
-            // 
-            this._Pnl_Texto.Controls.Add(this._Tool_Texto);
-            this._Pnl_Texto.Controls.Add(this._Tool_Buscar);
-            this._Pnl_Texto.Dock = System.Windows.Forms.DockStyle.Right;
-            this._Pnl_Texto.Name = "_Pnl_Texto";
-            this._Pnl_Texto.Size = new System.Drawing.Size(276, 27);
-            // 
             // _Tool_Texto
             // 
-            this._Tool_Texto.Location = new System.Drawing.Point(4, 4);
+            this._Tool_Texto.Location = new System.Drawing.Point(406, 4);
             this._Tool_Texto.Name = "_Tool_Texto";
             this._Tool_Texto.Size = new System.Drawing.Size(180, 20);
             this._Tool_Texto.TabIndex = 0;
@@ -59,7 +52,7 @@ namespace TELMELIX.Controles
             // 
             // _Tool_Buscar
             // 
-            this._Tool_Buscar.Location = new System.Drawing.Point(190, 2);
+            this._Tool_Buscar.Location = new System.Drawing.Point(592, 2);
             this._Tool_Buscar.Name = "_Tool_Buscar";
             this._Tool_Buscar.Size = new System.Drawing.Size(80, 24);
             this._Tool_Buscar.TabIndex = 1;
@@ -68,14 +61,14 @@ namespace TELMELIX.Controles
             // 
             // _Ctrl_Busqueda
             // 
+            this.Controls.Add(this._Tool_Texto);
+            this.Controls.Add(this._Tool_Buscar);
             this.Controls.Add(this._Tool_Barra);
-            this.Controls.Add(this._Pnl_Texto);
+            this.Controls.Add(this._Lbl_Titulo);
             this.Name = "_Ctrl_Busqueda";
-            this.Size = new System.Drawing.Size(600, 27);
+            this.Size = new System.Drawing.Size(680, 30);
             this._Tool_Barra.ResumeLayout(false);
             this._Tool_Barra.PerformLayout();
-            this._Pnl_Texto.ResumeLayout(false);
-            this._Pnl_Texto.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
