@@ -10,7 +10,6 @@ namespace TELMELIX {
         ///</summary>
         public partial class VST_PRODUCTOSDataTable : global::System.Data.TypedTableBase<VST_PRODUCTOSRow> {
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event VST_PRODUCTOSRowChangeEventHandler VST_PRODUCTOSRowDeleted;
             
