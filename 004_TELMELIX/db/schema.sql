@@ -23,6 +23,7 @@ CREATE TABLE TCOMPANY (
     cname VarChar(100),
     cabreviado VarChar(20),
     crif VarChar(20),
+    cnit VarChar(20),
     caddressl VarChar(255),
     cphone1 VarChar(30),
     cemail VarChar(100),
@@ -67,6 +68,46 @@ CREATE TABLE TCOMPROBANC (
     canulado Char(1) DEFAULT '0',
     cidcomprobanul Decimal(10,0),
     PRIMARY KEY (ccompany, cidcomprob)
+);
+GO
+CREATE TABLE TCOMPROBAND (
+    ccompany NVarChar(10) NOT NULL,
+    cidcomprob Decimal(10,0) NOT NULL,
+    corder Int NOT NULL,
+    ccount NVarChar(20),
+    cdescrip VarChar(255),
+    comentary NVarChar(100),
+    ctdocument NVarChar(10),
+    cnumdocu NVarChar(30),
+    cdatedocu DateTime,
+    ctotdebe Decimal(18,2),
+    ctothaber Decimal(18,2),
+    ctotdebeo Float,
+    ctothabero Float,
+    cfield1 NVarChar(20),
+    cfield2 NVarChar(20),
+    cfield3 NVarChar(20),
+    cfield4 Float,
+    cfield5 Float,
+    cdateadd DateTime,
+    cuseradd NVarChar(20),
+    cdateupd DateTime,
+    cuserupd NVarChar(20),
+    cstatus Decimal(10,0),
+    cnivel1 Decimal(10,0),
+    cnivel2 Decimal(10,0),
+    cnive3 Decimal(10,0),
+    cnivel4 Decimal(10,0),
+    cnivel5 Decimal(10,0),
+    cnivel6 Decimal(10,0),
+    cnivel7 Decimal(10,0),
+    cnivel8 Decimal(10,0),
+    cnivel9 Decimal(10,0),
+    cnivel10 Decimal(10,0),
+    cgenerardd Decimal(10,0),
+    cidauxiliadid VarChar(20),
+    cclasificauxiliar Decimal(10,0),
+    PRIMARY KEY (ccompany, cidcomprob, corder)
 );
 GO
 CREATE TABLE TGROUP (
@@ -167,6 +208,17 @@ CREATE TABLE TUSERCOMP (
     ccompany VarChar(10) NOT NULL,
     PRIMARY KEY (cuser, ccompany)
 );
+GO
+
+-- The accounting voucher as its reports print it (REPORTESS with T3.Report.rInfcomprobante and
+-- rcomprobante): the header with each detail line, as Frm_AprobAnulComprobCont reads it.
+CREATE VIEW VST_REPORTECOMPROBANTE AS
+SELECT TCOMPROBANC.cidcomprob, TCOMPROBANC.ccompany, TCOMPROBANC.cname, TCOMPROBANC.cregdate,
+    TCOMPROBAND.corder, TCOMPROBAND.ccount, TCOMPROBAND.cdescrip, TCOMPROBAND.ctotdebe, TCOMPROBAND.ctothaber,
+    TCOMPROBAND.cnumdocu, TCOMPROBAND.ctdocument, TCOMPROBANC.ctotdebe AS TotalDebe, TCOMPROBANC.ctothaber AS TotalHaber,
+    TCOMPROBANC.cyearacco, TCOMPROBANC.cmontacco, TCOMPROBANC.ctypcomp, TCOMPROBANC.cidcorrel
+FROM TCOMPROBANC
+INNER JOIN TCOMPROBAND ON TCOMPROBANC.ccompany = TCOMPROBAND.ccompany AND TCOMPROBANC.cidcomprob = TCOMPROBAND.cidcomprob
 GO
 
 -- A money amount as text, with the Venezuelan separators: 1234567.5 -> '1.234.567,50'.
