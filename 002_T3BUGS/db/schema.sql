@@ -1,4 +1,6 @@
 -- 002_T3BUGS: the schema of the requests database (catalog T3WEB, connection _mtd_conexion2), in T-SQL.
+USE T3WEB
+GO
 
 -- The header of each report or request; its number is the ticket.
 CREATE TABLE T3TREPORTFALLA (
