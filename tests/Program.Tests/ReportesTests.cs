@@ -1,0 +1,135 @@
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Program.Tests
+{
+    /// <summary>004's data layer: REPORTESS over the stand-in's views, and the LINQ contexts.</summary>
+    public class ReportesTests
+    {
+        /// <summary>A voucher with two lines (5) and its annulment with one line (6); 7 is another voucher.</summary>
+        private static void Comprobantes(TelmelixSession s)
+        {
+            s.Execute("UPDATE TCOMPANY SET cnit = 'N-123' WHERE ccompany = 'S01'");
+            s.Execute("INSERT INTO TCOMPROBANC (ccompany, cidcomprob, ctypcomp, cname, cyearacco, cmontacco, ctotdebe, ctothaber) VALUES ('S01', 5, '01', 'PAGO A PROVEEDOR', 2024, 3, 100, 100)");
+            s.Execute("INSERT INTO TCOMPROBANC (ccompany, cidcomprob, ctypcomp, cname, cyearacco, cmontacco, ctotdebe, ctothaber) VALUES ('S01', 6, '01', 'ANULACION', 2024, 3, 100, 100)");
+            s.Execute("INSERT INTO TCOMPROBANC (ccompany, cidcomprob, ctypcomp, cname, cyearacco, cmontacco, ctotdebe, ctothaber) VALUES ('S01', 7, '01', 'OTRO', 2024, 3, 50, 50)");
+            s.Execute("INSERT INTO TCOMPROBAND (ccompany, cidcomprob, corder, ccount, cdescrip, ctotdebe, ctothaber) VALUES ('S01', 5, 1, '1.1.01', 'GASTO', 100, 0)");
+            s.Execute("INSERT INTO TCOMPROBAND (ccompany, cidcomprob, corder, ccount, cdescrip, ctotdebe, ctothaber) VALUES ('S01', 5, 2, '2.1.01', 'BANCO', 0, 100)");
+            s.Execute("INSERT INTO TCOMPROBAND (ccompany, cidcomprob, corder, ccount, cdescrip, ctotdebe, ctothaber) VALUES ('S01', 6, 1, '2.1.01', 'REVERSO', 100, 0)");
+            s.Execute("INSERT INTO TCOMPROBAND (ccompany, cidcomprob, corder, ccount, cdescrip, ctotdebe, ctothaber) VALUES ('S01', 7, 1, '1.1.02', 'OTRO', 50, 0)");
+        }
+
+        private static Control Visor(Form reporte)
+        {
+            return Ui.Find<Control>(reporte, "_Rpv_Main");
+        }
+
+        private static DataGridView Grid(Form reporte, string tabla)
+        {
+            return (DataGridView)Visor(reporte).Controls[tabla];
+        }
+
+        [Fact]
+        public void ReportessPrintsAndShowsTheVoucherWithItsCompanyHeader()
+        {
+            using (var s = new TelmelixSession())
+            {
+                Comprobantes(s);
+                string _P_Str_Compañia = "S01", _P_Str_IdComprob = "5", _P_Str_IdComprobAnul = "6";
+                var _Pritn_Dialog = new PrintDialog();
+                string file = Path.GetTempFileName();
+                _Pritn_Dialog.PrinterSettings.PrintToFile = true;
+                _Pritn_Dialog.PrinterSettings.PrintFileName = file;
+
+                // As Frm_AprobAnulComprobCont._Mtd_Imprimir_Comprobante_Contable calls it.
+                using (var _Frm_ReportImprimirxCodigo =
+                    new TELMELIX.REPORTESS(new[] { "vst_reportecomprobante" }, "", "T3.Report.rInfcomprobante", "Section1", "cabecera", "rif", "nit",
+                        "ccompany = '" + _P_Str_Compañia.Trim() + "' and (cidcomprob = '" + _P_Str_IdComprob.Trim() + "' or cidcomprob = '" + _P_Str_IdComprobAnul + "')",
+                        _Pritn_Dialog, true))
+                {
+                    var textos = ((TextBox)Visor(_Frm_ReportImprimirxCodigo).Controls["Textos"]).Lines;
+                    Assert.Equal(new[] { "COMPAÑÍA DEMOSTRACIÓN", "J-00000000-0", "N-123" }, textos);
+                    var grid = Grid(_Frm_ReportImprimirxCodigo, "vst_reportecomprobante");
+                    Assert.Equal(new[] { "GASTO", "BANCO", "REVERSO" },
+                        grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["cdescrip"].Value.ToString()).ToArray());
+                    Assert.Equal("PAGO A PROVEEDOR", grid.Rows[0].Cells["cname"].Value);
+
+                    var printed = File.ReadAllLines(file);
+                    Assert.Equal("COMPAÑÍA DEMOSTRACIÓN", printed[0]);
+                    Assert.Contains(printed, l => l.Contains("REVERSO"));
+                }
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void ReportessTakesCrystalSyntaxInTheSelectionFormula()
+        {
+            using (var s = new TelmelixSession())
+            {
+                Comprobantes(s);
+                using (var reporte = new TELMELIX.REPORTESS(new[] { "vst_reportecomprobante" }, "", "T3.Report.rcomprobante", "Section1", "cabecera", "rif", "nit",
+                    "{vst_reportecomprobante.ccompany} = \"S01\" and {vst_reportecomprobante.cidcomprob} = 7", null, false))
+                {
+                    var grid = Grid(reporte, "vst_reportecomprobante");
+                    Assert.Equal("OTRO", grid.Rows.Cast<DataGridViewRow>().Single().Cells["cdescrip"].Value);
+                }
+            }
+        }
+
+        [Fact]
+        public void ReportessShowsTheCallersTableAsAnMdiChild()
+        {
+            using (var s = new TelmelixSession())
+            {
+                var tabla = new DataTable("VST_MOVIMIENTOINVENTARIO");
+                tabla.Columns.Add("cproducto");
+                tabla.Columns.Add("ccantidad", typeof(int));
+                tabla.Rows.Add("P-01", 12);
+                tabla.Rows.Add("P-02", 3);
+
+                // As Frm_ConsMovInventario._Bt_Imprimir_Click calls and shows it.
+                var _Frm_Reporte = new TELMELIX.REPORTESS("T3.Report.rMovimiento", tabla, "Section2", "cabecera", "rif", "nit");
+                _Frm_Reporte.MdiParent = s.Padre;
+                _Frm_Reporte.Dock = DockStyle.Fill;
+                _Frm_Reporte.Show();
+                Ui.Pump(100);
+
+                Assert.Contains(_Frm_Reporte, s.Padre.MdiChildren);
+                Assert.Equal("COMPAÑÍA DEMOSTRACIÓN", ((TextBox)Visor(_Frm_Reporte).Controls["Textos"]).Lines[0]);
+                var grid = Grid(_Frm_Reporte, tabla.TableName);
+                Assert.Equal(new[] { "P-01", "P-02" },
+                    grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["cproducto"].Value.ToString()).ToArray());
+            }
+        }
+
+        /// <summary>
+        /// The LINQ contexts the log-in creates reach the stand-in. To move into the tests of the
+        /// forms that use them (Frm_ReposicionCxP, Frm_IncCopiar) once they are in; the view stands
+        /// here as a table until those forms' schema brings it.
+        /// </summary>
+        [Fact]
+        public void LinqContextsQueryAndInsertOnTheStandIn()
+        {
+            using (var s = new TelmelixSession())
+            {
+                Comprobantes(s);
+                s.Execute("CREATE TABLE VST_REPOS_ANTI_COUNT (cgroupcomp Int NOT NULL, ccompany VarChar(10) NOT NULL, cidordpago Int NOT NULL, ccount NVarChar(20), ctdocument NVarChar(10), cnumdocu NVarChar(30))");
+                s.Execute("INSERT INTO VST_REPOS_ANTI_COUNT VALUES (1, 'S01', 3, '1.1.05', 'ANT', 'A-9')");
+
+                var tablas = TELMELIX.Program._Dat_Tablas;
+                tablas.TCOMPROBANC.InsertOnSubmit(new TELMELIX.DataContext.TCOMPROBANC { ccompany = "S01", cidcomprob = 8, cname = "POR LINQ", cyearacco = 2024 });
+                tablas.SubmitChanges();
+                Assert.Equal("POR LINQ", s.Scalar("SELECT cname FROM TCOMPROBANC WHERE ccompany = 'S01' AND cidcomprob = 8"));
+
+                Assert.Equal(new[] { "ANULACION", "OTRO", "POR LINQ" },
+                    (from c in tablas.TCOMPROBANC where c.ccompany == "S01" && c.cidcomprob > 5 orderby c.cidcomprob select c.cname).ToArray());
+                Assert.Equal("1.1.05",
+                    TELMELIX.Program._Dat_Vistas.VST_REPOS_ANTI_COUNT.Where(v => v.ccompany == "S01" && v.cidordpago == 3).Select(v => v.ccount).Single());
+            }
+        }
+    }
+}
