@@ -31,8 +31,9 @@ namespace TELMELIX
         }
 
         /// <summary>
-        /// Igual, con las vistas de los subinformes (_P_Str_SubTablas, filtradas por la misma fórmula)
-        /// y la marca de guía SADA (la carga lleva rubros que la requieren).
+        /// Igual, con las vistas de los subinformes (_P_Str_SubTablas, filtradas por la misma fórmula).
+        /// _P_Bol_Sada (la carga lleva rubros que piden guía SADA) lo mostraría el diseño del informe,
+        /// que no está en el repositorio: aquí no cambia nada.
         /// </summary>
         public REPORTESS(string[] _P_Str_Tablas, string[] _P_Str_SubTablas, string _P_Str_Formato, string _P_Str_Reporte,
             string _P_Str_Seccion, string _P_Str_Cabecera, string _P_Str_Rif, string _P_Str_Nit, string _P_Str_Formula,
@@ -50,8 +51,6 @@ namespace TELMELIX
                 _Ds_Datos.Tables.Add(_Dt_Vista);
             }
             _Rpt_Reporte.SetDataSource(_Ds_Datos);
-            if (_P_Bol_Sada)
-                _Mtd_Texto(_P_Str_Seccion, "Sada", "REQUIERE GUÍA SADA");
             _Rpv_Main.ReportSource = _Rpt_Reporte;
             if (_P_Bol_Imprimir)
                 _Rpt_Reporte.PrintToPrinter(_P_Pd_Dialogo.PrinterSettings, _P_Pd_Dialogo.PrinterSettings.DefaultPageSettings, false);
