@@ -20,6 +20,14 @@ CREATE TABLE TCAMBIOREFERENCIAL (
     PRIMARY KEY (cidmoneda, cfecha)
 );
 GO
+CREATE TABLE TCARGOSNOM (
+    cidcargonom VarChar(20) NOT NULL PRIMARY KEY,
+    cgercomer TinyInt,
+    cgerarea TinyInt,
+    cvendedor TinyInt,
+    cgventas TinyInt
+);
+GO
 CREATE TABLE TCOMPANY (
     ccompany VarChar(10) NOT NULL PRIMARY KEY,
     cname VarChar(100),
@@ -112,6 +120,74 @@ CREATE TABLE TCOMPROBAND (
     PRIMARY KEY (ccompany, cidcomprob, corder)
 );
 GO
+CREATE TABLE TCOMPROBANISLRC (
+    ccompany VarChar(10) NOT NULL,
+    cidcomprobislr Int NOT NULL,
+    cproveedor VarChar(10),
+    cfechaemiislr DateTime,
+    ctotretenido Decimal(18,2),
+    cnumdocumafec VarChar(50),
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (ccompany, cidcomprobislr)
+);
+GO
+CREATE TABLE TCOMPROBANRETC (
+    ccompany VarChar(10) NOT NULL,
+    cidcomprobret Int NOT NULL,
+    cproveedor VarChar(10),
+    cfechaemiret DateTime,
+    cretenido Decimal(18,2),
+    cnumdocumafec VarChar(50),
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (ccompany, cidcomprobret)
+);
+GO
+CREATE TABLE TCOMPROBANRETPAT (
+    ccompany VarChar(10) NOT NULL,
+    cidcomprobret Int NOT NULL,
+    cproveedor VarChar(10),
+    cfechaemiret DateTime,
+    cretenido Decimal(18,2),
+    cnumdocumafec VarChar(50),
+    caprobado TinyInt NOT NULL DEFAULT 0,
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (ccompany, cidcomprobret)
+);
+GO
+-- cactivoreintegros, cactivoretpatente: 1 when the company works with refunds (withholdings
+-- discounted in reimbursements) and with municipal-tax withholdings.
+CREATE TABLE TCONFIGCXP (
+    ccompany NVarChar(10) NOT NULL,
+    ctipdocfact VarChar(4),
+    ctipdocretiva VarChar(10),
+    ctipdocretislr VarChar(10),
+    ctipodocretpat VarChar(10),
+    cfactormaxfacrepos Decimal(18,0),
+    cactivoreintegros TinyInt NOT NULL DEFAULT 0,
+    cactivoretpatente TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (ccompany)
+);
+GO
+CREATE TABLE TCOUNT (
+    ccompany NVarChar(10) NOT NULL,
+    ccount NVarChar(20) NOT NULL,
+    cname NVarChar(60),
+    cdelete SmallInt,
+    PRIMARY KEY (ccompany, ccount)
+);
+GO
+CREATE TABLE TFACTPPAGARM (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cproveedor VarChar(10) NOT NULL,
+    ctipodocument VarChar(10) NOT NULL,
+    cnumdocu VarChar(50) NOT NULL,
+    cordenpaghecha TinyInt NOT NULL DEFAULT 0,
+    cdateupd DateTime,
+    cuserupd NVarChar(20),
+    PRIMARY KEY (cgroupcomp, ccompany, cproveedor, ctipodocument, cnumdocu)
+);
+GO
 CREATE TABLE TGROUP (
     cgroup VarChar(10) NOT NULL PRIMARY KEY,
     cname VarChar(100),
@@ -128,6 +204,137 @@ CREATE TABLE TGROUPPROC (
     cgroup VarChar(10) NOT NULL,
     cproceso VarChar(50) NOT NULL,
     PRIMARY KEY (cgroup, cproceso)
+);
+GO
+CREATE TABLE TGRUPOIV (
+    cgroupcomp Int NOT NULL,
+    ccompany NVarChar(10) NOT NULL,
+    cidgrupincentivar Int IDENTITY(1,1) NOT NULL,
+    cidcargonom VarChar(20) NOT NULL,
+    cgrupovta VarChar(10) NOT NULL,
+    cdescripcion VarChar(100),
+    PRIMARY KEY (cgroupcomp, ccompany, cidgrupincentivar, cidcargonom)
+);
+GO
+CREATE TABLE TGRUPPROVEE (
+    ccompany VarChar(10) NOT NULL,
+    cgrupovta VarChar(10) NOT NULL,
+    cproveedor VarChar(5) NOT NULL,
+    PRIMARY KEY (ccompany, cgrupovta, cproveedor)
+);
+GO
+CREATE TABLE TINCDISTRIBU (
+    cgroupcomp Int NOT NULL,
+    ccompany NVarChar(10) NOT NULL,
+    cidincdistribu Int NOT NULL,
+    cidgrupincentivar Int NOT NULL,
+    cporcpromedio Decimal(18,2),
+    cporcindividual Decimal(18,2),
+    cdateadd DateTime,
+    cuseradd NVarChar(20),
+    cdateupd DateTime,
+    cuserupd NVarChar(20),
+    cporcvolventas Decimal(18,2),
+    PRIMARY KEY (cgroupcomp, ccompany, cidincdistribu, cidgrupincentivar)
+);
+GO
+CREATE TABLE TINCDISTRIBUD (
+    cgroupcomp Int NOT NULL,
+    ccompany NVarChar(10) NOT NULL,
+    cidincdistribu Int NOT NULL,
+    cidincdistribud Int NOT NULL,
+    cproveedor VarChar(5) NOT NULL,
+    cgrupo VarChar(5) NOT NULL,
+    cano Decimal(4,0) NOT NULL,
+    cmes Decimal(2,0) NOT NULL,
+    ccomision Decimal(18,2),
+    cdateadd DateTime,
+    cuseradd NVarChar(20),
+    PRIMARY KEY (cgroupcomp, ccompany, cidincdistribu, cidincdistribud, cproveedor, cgrupo, cano, cmes)
+);
+GO
+CREATE TABLE TINCMARCAFOCO (
+    cgroupcomp Int NOT NULL,
+    ccompany NVarChar(10) NOT NULL,
+    cidincmarcafoco Int NOT NULL,
+    cidgrupincentivar Int NOT NULL,
+    casesorgerente VarChar(1),
+    ccomisiontotal Decimal(18,2),
+    ccondicionobjvtas1 VarChar(100),
+    ccondicionobjvtas2 VarChar(100),
+    ccondicionobjvtas3 VarChar(100),
+    ccomision1pag Decimal(18,2),
+    ccomision2pag Decimal(18,2),
+    ccomision3pag Decimal(18,2),
+    cdateadd DateTime,
+    cuseradd NVarChar(20),
+    cdateupd DateTime,
+    cuserupd NVarChar(20),
+    cporcvolventas Decimal(18,2),
+    PRIMARY KEY (cgroupcomp, ccompany, cidincmarcafoco, cidgrupincentivar)
+);
+GO
+CREATE TABLE TINCMARCAFOCOD (
+    cgroupcomp Int NOT NULL,
+    ccompany NVarChar(10) NOT NULL,
+    cidincmarcafoco Int NOT NULL,
+    cidincmarcafocod Int NOT NULL,
+    cano Decimal(4,0) NOT NULL,
+    cmes Decimal(2,0) NOT NULL,
+    ccanal VarChar(10) NOT NULL,
+    cestable VarChar(10) NOT NULL,
+    cproveedor VarChar(5),
+    cgrupo VarChar(5),
+    csubgrupo VarChar(10),
+    cproducto VarChar(20),
+    cmarca VarChar(10),
+    ctodos VarChar(1),
+    cporcactivamin Decimal(18,2),
+    cdateadd DateTime,
+    cuseradd NVarChar(20),
+    cconjunto Int,
+    cconjuntodesc VarChar(50),
+    PRIMARY KEY (cgroupcomp, ccompany, cidincmarcafoco, cidincmarcafocod, cano, cmes, ccanal, cestable)
+);
+GO
+CREATE TABLE TINCMARCAFOCODD (
+    cconjunto Int NOT NULL,
+    cproducto VarChar(20) NOT NULL,
+    PRIMARY KEY (cconjunto, cproducto)
+);
+GO
+CREATE TABLE TINCSID (
+    cidincsid Decimal(18,0) IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    cidincsim Decimal(18,0) NOT NULL,
+    cano Decimal(18,0) NOT NULL,
+    ccuarto TinyInt NOT NULL,
+    ctestable VarChar(10) NOT NULL,
+    cproducto VarChar(20) NOT NULL,
+    ccanal VarChar(10) NOT NULL,
+    cdateadd DateTime NOT NULL,
+    cuseradd VarChar(20) NOT NULL,
+    cdateupd DateTime,
+    cuserupd VarChar(20),
+    cdelete TinyInt NOT NULL,
+    cdatedel DateTime,
+    cuserdel VarChar(20)
+);
+GO
+CREATE TABLE TINCSIM (
+    cidincsim Decimal(18,0) IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ccompany VarChar(10) NOT NULL,
+    cidgrupincentivar Decimal(18,0) NOT NULL,
+    ccomisionmensual Decimal(18,2) NOT NULL,
+    ctipovendedor TinyInt NOT NULL,
+    cvvporcmin Decimal(18,2) NOT NULL,
+    csiporcmin Decimal(18,2) NOT NULL,
+    cdateadd DateTime NOT NULL,
+    cuseradd VarChar(20) NOT NULL,
+    cdateupd DateTime,
+    cuserupd VarChar(20),
+    cdelete TinyInt NOT NULL,
+    cdatedel DateTime,
+    cuserdel VarChar(20)
 );
 GO
 CREATE TABLE TMENUGROUP (
@@ -149,6 +356,49 @@ CREATE TABLE TPRECARGAM (
     cimprimeprecarga TinyInt NOT NULL DEFAULT 0,
     cverificascanpalm TinyInt NOT NULL DEFAULT 0,
     PRIMARY KEY (cgroupcomp, cprecarga)
+);
+GO
+CREATE TABLE TPRODUCTO (
+    cproveedor NVarChar(5) NOT NULL,
+    cproducto NVarChar(20) NOT NULL,
+    PRIMARY KEY (cproveedor, cproducto)
+);
+GO
+CREATE TABLE TPROVEEDOR (
+    cproveedor VarChar(10) NOT NULL,
+    c_rif VarChar(20) NOT NULL,
+    c_nomb_comer VarChar(255),
+    c_nomb_abreviado VarChar(50),
+    ccompany VarChar(10) NOT NULL,
+    cdelete TinyInt,
+    PRIMARY KEY (cproveedor, c_rif, ccompany)
+);
+GO
+CREATE TABLE TREPOSICIONESD (
+    cgroupcomp Int NOT NULL,
+    ccompany NVarChar(10) NOT NULL,
+    cidreposiciones Int NOT NULL,
+    ciddreposiciones Int NOT NULL,
+    cproveedor VarChar(10),
+    ctipodocument VarChar(10),
+    cnumdocu VarChar(50),
+    cglobal TinyInt,
+    ccatproveedor NVarChar(10),
+    cnumdocuctrl VarChar(20),
+    cfechaemision DateTime,
+    cconcepto VarChar(100),
+    cfactunolibcomp TinyInt,
+    ccuentaexep VarChar(50),
+    cmontototal Decimal(18,2),
+    cmontosi Decimal(18,2),
+    cmontoimp Decimal(18,2),
+    cimpuesto Decimal(18,2),
+    cmontoexento Decimal(18,2),
+    canticipogasto TinyInt,
+    cidordpagoanticipo Int,
+    ctipodocumentodetalle TinyInt NOT NULL DEFAULT 0,
+    cnumdocumafec VarChar(50),
+    PRIMARY KEY (cgroupcomp, ccompany, cidreposiciones, ciddreposiciones)
 );
 GO
 CREATE TABLE TREPOSICIONESM (
@@ -195,6 +445,12 @@ CREATE TABLE TTABS (
     PRIMARY KEY (cgroup, ctabs)
 );
 GO
+CREATE TABLE TUNITRIBUTUPD (
+    cbegindate DateTime NOT NULL PRIMARY KEY,
+    cfinisdate DateTime,
+    cvalor Decimal(18,2)
+);
+GO
 CREATE TABLE TUSER (
     cuser VarChar(20) NOT NULL PRIMARY KEY,
     cname VarChar(100),
@@ -211,7 +467,83 @@ CREATE TABLE TUSERCOMP (
     PRIMARY KEY (cuser, ccompany)
 );
 GO
+CREATE TABLE VST_CHEQUES_EMITIDOS (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cidemisioncheq Int NOT NULL,
+    cidordpago Int NOT NULL,
+    cfechaemision DateTime,
+    cbeneficiario NVarChar(255),
+    cconcepto NVarChar(255),
+    cname NVarChar(100),
+    cnumcheqtransac Int,
+    cmontototal Decimal(18,3),
+    canulado TinyInt,
+    antidescontado TinyInt,
+    PRIMARY KEY (cgroupcomp, ccompany, cidemisioncheq)
+);
+GO
+CREATE TABLE VST_REPOS_ANTI_COUNT (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cidordpago Int NOT NULL,
+    ccount NVarChar(20),
+    ctdocument NVarChar(10),
+    cnumdocu NVarChar(30)
+);
+GO
+CREATE TABLE VST_T3_BENEFICIARIOS (
+    cbeneficiario Int NOT NULL PRIMARY KEY,
+    crif VarChar(50),
+    cnombre VarChar(100),
+    capellido VarChar(100),
+    cdescripcion VarChar(100),
+    cnumcuenta VarChar(30),
+    ctipobeneficiarioid Int,
+    cnumcuentaaprob TinyInt,
+    cdelete TinyInt NOT NULL DEFAULT 0
+);
+GO
 
+
+-- The detail lines of each incentive plan with the plan's company and incentive group. The
+-- descriptions come from tables the incentive copy does not use, so they stay empty here.
+CREATE VIEW VST_INC_DISTRIBU_D AS
+SELECT d.cgroupcomp, d.ccompany, m.cidgrupincentivar, d.cidincdistribu, d.cidincdistribud, d.cproveedor, d.cgrupo,
+       d.cano, d.cmes, CAST(NULL AS VarChar(30)) AS ccomision, CAST(NULL AS VarChar(100)) AS cname,
+       CAST(NULL AS VarChar(50)) AS c_nomb_abreviado, c.cvendedor, c.cgercomer, c.cgventas, c.cgerarea
+FROM TINCDISTRIBU m
+INNER JOIN TINCDISTRIBUD d ON d.cgroupcomp = m.cgroupcomp AND d.ccompany = m.ccompany AND d.cidincdistribu = m.cidincdistribu
+LEFT JOIN TGRUPOIV g ON g.cgroupcomp = m.cgroupcomp AND g.ccompany = m.ccompany AND g.cidgrupincentivar = m.cidgrupincentivar
+LEFT JOIN TCARGOSNOM c ON c.cidcargonom = g.cidcargonom
+GO
+CREATE VIEW VST_INC_MARCF_D AS
+SELECT m.cidgrupincentivar, d.cgroupcomp, d.ccompany, d.cidincmarcafoco, d.cidincmarcafocod, d.cano, d.cmes, d.ccanal,
+       d.cestable, d.cproveedor, d.cgrupo, d.csubgrupo, d.cproducto, d.ctodos, d.cporcactivamin,
+       CAST(NULL AS VarChar(255)) AS cdescripcion, CAST(NULL AS NVarChar(50)) AS cdesccanal,
+       CAST(NULL AS NVarChar(50)) AS cdesctestable, CAST(NULL AS VarChar(9)) AS cdesctelemento,
+       CAST(NULL AS VarChar(30)) AS ccodelemento
+FROM TINCMARCAFOCO m
+INNER JOIN TINCMARCAFOCOD d ON d.cgroupcomp = m.cgroupcomp AND d.ccompany = m.ccompany AND d.cidincmarcafoco = m.cidincmarcafoco
+GO
+CREATE VIEW VST_INC_SI_D AS
+SELECT d.cidincsid, d.cidincsim, d.cano, d.ccuarto, d.ctestable, d.cproducto, d.ccanal,
+       CAST(NULL AS VarChar(255)) AS cdescripcion, m.cidgrupincentivar, m.ccompany, p.cproveedor,
+       CAST(NULL AS NVarChar(50)) AS cdesccanal, CAST(NULL AS NVarChar(50)) AS cdesctestable
+FROM TINCSIM m
+INNER JOIN TINCSID d ON d.cidincsim = m.cidincsim
+INNER JOIN TPRODUCTO p ON p.cproducto = d.cproducto
+GO
+-- The lines of the reimbursements (TREPOSICIONESD) with the supplier's names and the account's.
+CREATE VIEW VST_REPOSICIONES_DET AS
+SELECT D.cgroupcomp, D.ccompany, D.cidreposiciones, D.ciddreposiciones, P.c_nomb_comer, P.c_nomb_abreviado,
+    D.cnumdocu, D.cnumdocuctrl, D.cconcepto, D.cmontototal, D.ccuentaexep, C.cname, D.cfechaemision,
+    D.ctipodocument, D.canticipogasto, D.cmontosi, D.cmontoexento, D.cmontoimp, D.cidordpagoanticipo,
+    D.ctipodocumentodetalle, D.cnumdocumafec, D.cproveedor
+FROM TREPOSICIONESD AS D
+LEFT JOIN TPROVEEDOR AS P ON P.cproveedor = D.cproveedor AND P.ccompany = D.ccompany
+LEFT JOIN TCOUNT AS C ON C.ccount = D.ccuentaexep AND C.ccompany = D.ccompany
+GO
 -- The accounting voucher as its reports print it (REPORTESS with T3.Report.rInfcomprobante and
 -- rcomprobante): the header with each detail line, as Frm_AprobAnulComprobCont reads it.
 CREATE VIEW VST_REPORTECOMPROBANTE AS
@@ -230,4 +562,27 @@ AS
 BEGIN
     RETURN REPLACE(REPLACE(REPLACE(CONVERT(VarChar(30), CONVERT(Money, @monto), 1), ',', '#'), '.', ','), '#', '.')
 END
+GO
+
+-- The expense documents (canticipogasto 0) of the reimbursements with this number and supplier,
+-- with their amounts: the invoice a withholding line (cnumdocumafec, cproveedor) affects.
+-- ctipodocumento is 2 for an invoice (the company's TCONFIGCXP.ctipdocfact), else 1.
+CREATE PROCEDURE PRO_T3REPOSICIONESCXP_CONSULTA_X_NRO_DOCU
+    @cnumdocu VarChar(50),
+    @cproveedor VarChar(10)
+AS
+SELECT CASE WHEN D.ctipodocument = F.ctipdocfact THEN 2 ELSE 1 END AS ctipodocumento, D.cnumdocu,
+    D.cfechaemision AS cfecdocu, D.cmontoimp AS civa, D.cimpuesto, D.cmontosi, D.cmontototal
+FROM TREPOSICIONESD AS D
+LEFT JOIN TCONFIGCXP AS F ON F.ccompany = D.ccompany
+WHERE D.cnumdocu = @cnumdocu AND D.cproveedor = @cproveedor AND D.canticipogasto = 0
+GO
+-- Whether that invoice is in a reimbursement: its lines, without amounts.
+CREATE PROCEDURE PRO_T3REPOSICIONESCXP_CONSULTA_X_NRO_DOCU_AFEC
+    @cnumdocu VarChar(50),
+    @cproveedor VarChar(10)
+AS
+SELECT D.cgroupcomp, D.ccompany, D.cidreposiciones, D.ciddreposiciones, D.cnumdocu, D.cproveedor
+FROM TREPOSICIONESD AS D
+WHERE D.cnumdocu = @cnumdocu AND D.cproveedor = @cproveedor AND D.canticipogasto = 0
 GO

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    /// <summary>004's data layer: REPORTESS over the stand-in's views, and the LINQ contexts.</summary>
+    /// <summary>REPORTESS, the Crystal report form, over the stand-in's views.</summary>
     public class ReportesTests
     {
         /// <summary>A voucher with two lines (5) and its annulment with one line (6); 7 is another voucher.</summary>
@@ -103,32 +103,6 @@ namespace Program.Tests
                 var grid = Grid(_Frm_Reporte, tabla.TableName);
                 Assert.Equal(new[] { "P-01", "P-02" },
                     grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["cproducto"].Value.ToString()).ToArray());
-            }
-        }
-
-        /// <summary>
-        /// The LINQ contexts the log-in creates reach the stand-in. To move into the tests of the
-        /// forms that use them (Frm_ReposicionCxP, Frm_IncCopiar) once they are in; the view stands
-        /// here as a table until those forms' schema brings it.
-        /// </summary>
-        [Fact]
-        public void LinqContextsQueryAndInsertOnTheStandIn()
-        {
-            using (var s = new TelmelixSession())
-            {
-                Comprobantes(s);
-                s.Execute("CREATE TABLE VST_REPOS_ANTI_COUNT (cgroupcomp Int NOT NULL, ccompany VarChar(10) NOT NULL, cidordpago Int NOT NULL, ccount NVarChar(20), ctdocument NVarChar(10), cnumdocu NVarChar(30))");
-                s.Execute("INSERT INTO VST_REPOS_ANTI_COUNT VALUES (1, 'S01', 3, '1.1.05', 'ANT', 'A-9')");
-
-                var tablas = TELMELIX.Program._Dat_Tablas;
-                tablas.TCOMPROBANC.InsertOnSubmit(new TELMELIX.DataContext.TCOMPROBANC { ccompany = "S01", cidcomprob = 8, cname = "POR LINQ", cyearacco = 2024 });
-                tablas.SubmitChanges();
-                Assert.Equal("POR LINQ", s.Scalar("SELECT cname FROM TCOMPROBANC WHERE ccompany = 'S01' AND cidcomprob = 8"));
-
-                Assert.Equal(new[] { "ANULACION", "OTRO", "POR LINQ" },
-                    (from c in tablas.TCOMPROBANC where c.ccompany == "S01" && c.cidcomprob > 5 orderby c.cidcomprob select c.cname).ToArray());
-                Assert.Equal("1.1.05",
-                    TELMELIX.Program._Dat_Vistas.VST_REPOS_ANTI_COUNT.Where(v => v.ccompany == "S01" && v.cidordpago == 3).Select(v => v.ccount).Single());
             }
         }
     }
