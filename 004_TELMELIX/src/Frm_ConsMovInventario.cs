@@ -619,7 +619,9 @@ namespace TELMELIX
                     "cabecera", "rif", "nit");
             Cursor = Cursors.Default;
             _Frm_Reporte.MdiParent = MdiParent;
-            _Frm_Reporte.Dock = DockStyle.Fill;
+            // Filling the MDI area by Dock Fill loops the layout under Mono; maximized fills it
+            // the same way.
+            _Frm_Reporte.WindowState = FormWindowState.Maximized;
             _Frm_Reporte.Show();
         }
 

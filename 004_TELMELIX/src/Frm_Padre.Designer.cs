@@ -23,6 +23,7 @@ namespace TELMELIX
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_1;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_2;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Inventario;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ConsMovInventario;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_CreaNuevoLote;
 
         protected override void Dispose(bool disposing)
@@ -48,6 +49,7 @@ namespace TELMELIX
             this.Mnu_Frm_IncCopiar_1 = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_IncCopiar_2 = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Inventario = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_ConsMovInventario = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_CreaNuevoLote = new System.Windows.Forms.ToolStripMenuItem();
             this._Ctrl_Buscar1 = new TELMELIX.CONTROLES._Ctrl_Buscar();
             this.statusBar1 = new System.Windows.Forms.StatusBar();
@@ -138,9 +140,16 @@ namespace TELMELIX
             // Mnu_Inventario
             // 
             this.Mnu_Inventario.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Frm_ConsMovInventario,
             this.Mnu_Frm_CreaNuevoLote});
             this.Mnu_Inventario.Name = "Mnu_Inventario";
             this.Mnu_Inventario.Text = "Inventario";
+            // 
+            // Mnu_Frm_ConsMovInventario
+            // 
+            this.Mnu_Frm_ConsMovInventario.Name = "Mnu_Frm_ConsMovInventario";
+            this.Mnu_Frm_ConsMovInventario.Text = "Consulta del movimiento de inventario";
+            this.Mnu_Frm_ConsMovInventario.Click += new System.EventHandler(this.Mnu_Frm_ConsMovInventario_Click);
             // 
             // Mnu_Frm_CreaNuevoLote
             // 

@@ -131,6 +131,11 @@ namespace TELMELIX
 
         #region Inventario
 
+        private void Mnu_Frm_ConsMovInventario_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_ConsMovInventario());
+        }
+
         private void Mnu_Frm_CreaNuevoLote_Click(object sender, EventArgs e)
         {
             _Mtd_AbrirHijo(new Frm_CreaNuevoLote());
