@@ -94,7 +94,7 @@ namespace Program.Tests
                 // As Frm_ConsMovInventario._Bt_Imprimir_Click calls and shows it.
                 var _Frm_Reporte = new TELMELIX.REPORTESS("T3.Report.rMovimiento", tabla, "Section2", "cabecera", "rif", "nit");
                 _Frm_Reporte.MdiParent = s.Padre;
-                _Frm_Reporte.Dock = DockStyle.Fill;
+                _Frm_Reporte.WindowState = FormWindowState.Maximized;
                 _Frm_Reporte.Show();
                 Ui.Pump(100);
 
