@@ -18,6 +18,14 @@ CREATE TABLE TCAMBIOREFERENCIAL (
     PRIMARY KEY (cidmoneda, cfecha)
 );
 GO
+CREATE TABLE TCLIENTE (
+    cgroupcomp Int NOT NULL,
+    ccliente VarChar(10) NOT NULL,
+    c_nomb_comer VarChar(255),
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (cgroupcomp, ccliente)
+);
+GO
 CREATE TABLE TCOMPANY (
     ccompany VarChar(10) NOT NULL PRIMARY KEY,
     cname VarChar(100),
@@ -69,6 +77,34 @@ CREATE TABLE TCOMPROBANC (
     PRIMARY KEY (ccompany, cidcomprob)
 );
 GO
+CREATE TABLE TCOMPROBANRETPAT (
+    ccompany VarChar(10) NOT NULL,
+    cidcomprobret Int NOT NULL,
+    cproveedor VarChar(10) NOT NULL,
+    cnumcomprobante VarChar(20),
+    cfechaemiret DateTime,
+    cfechaemidoc DateTime,
+    ctdocumento VarChar(10),
+    cnumdocumafec VarChar(20),
+    cnumctrldocumafec VarChar(20),
+    ctotcaomp_siva Decimal(18,2),
+    ctotmontexcento Decimal(18,2),
+    cporcnreten Decimal(18,2),
+    cretenido Decimal(18,2),
+    canulado TinyInt NOT NULL DEFAULT 0,
+    caprobado TinyInt NOT NULL DEFAULT 0,
+    cimpreso TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (ccompany, cidcomprobret)
+);
+GO
+CREATE TABLE TFILTROREGIONALP (
+    ccompany VarChar(10) NOT NULL,
+    cproveedor VarChar(10) NOT NULL,
+    cproducto VarChar(20) NOT NULL,
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (ccompany, cproveedor, cproducto)
+);
+GO
 CREATE TABLE TGROUP (
     cgroup VarChar(10) NOT NULL PRIMARY KEY,
     cname VarChar(100),
@@ -85,6 +121,14 @@ CREATE TABLE TGROUPPROC (
     cgroup VarChar(10) NOT NULL,
     cproceso VarChar(50) NOT NULL,
     PRIMARY KEY (cgroup, cproceso)
+);
+GO
+CREATE TABLE TGUIADESPACHOM (
+    cgroupcomp Int NOT NULL,
+    cguiadesp Int NOT NULL,
+    cplaca VarChar(10),
+    cliqguidespacho TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (cgroupcomp, cguiadesp)
 );
 GO
 CREATE TABLE TMENUGROUP (
@@ -106,6 +150,17 @@ CREATE TABLE TPRECARGAM (
     cimprimeprecarga TinyInt NOT NULL DEFAULT 0,
     cverificascanpalm TinyInt NOT NULL DEFAULT 0,
     PRIMARY KEY (cgroupcomp, cprecarga)
+);
+GO
+CREATE TABLE TPROVEEDOR (
+    cproveedor VarChar(10) NOT NULL,
+    c_rif VarChar(20) NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cglobal TinyInt,
+    cnumpatente VarChar(30),
+    ccodactividadecono VarChar(20),
+    cnumruc VarChar(20),
+    PRIMARY KEY (cproveedor, c_rif, ccompany)
 );
 GO
 CREATE TABLE TREPOSICIONESM (
@@ -146,10 +201,23 @@ CREATE TABLE TREPOSICIONESM (
     PRIMARY KEY (cgroupcomp, ccompany, cidreposiciones)
 );
 GO
+CREATE TABLE TRUTDESPACHOM (
+    cgroupcomp Int NOT NULL,
+    cidrutdespacho Int NOT NULL,
+    cdescripcion VarChar(100),
+    PRIMARY KEY (cgroupcomp, cidrutdespacho)
+);
+GO
 CREATE TABLE TTABS (
     cgroup VarChar(10) NOT NULL,
     ctabs Int NOT NULL,
     PRIMARY KEY (cgroup, ctabs)
+);
+GO
+CREATE TABLE TTRANSPORTISTA (
+    ccedula VarChar(20) NOT NULL PRIMARY KEY,
+    cnombre VarChar(100),
+    cdelete TinyInt NOT NULL DEFAULT 0
 );
 GO
 CREATE TABLE TUSER (
@@ -166,6 +234,36 @@ CREATE TABLE TUSERCOMP (
     cuser VarChar(20) NOT NULL,
     ccompany VarChar(10) NOT NULL,
     PRIMARY KEY (cuser, ccompany)
+);
+GO
+-- The purchases summary per supplier and reception date (the code reads it whole).
+CREATE TABLE VST_COMPRASRESUMEN (
+    ccompany VarChar(10) NOT NULL,
+    cproveedor VarChar(10) NOT NULL,
+    c_nomb_comer VarChar(255),
+    cfechanotrecep DateTime NOT NULL,
+    cempaquestotal Decimal(18,2),
+    cunidadestotal Decimal(18,2),
+    cmontosiTotal Decimal(18,2),
+    cmontoimpTotal Decimal(18,2)
+);
+GO
+-- Active products with their supplier's short name and company.
+CREATE TABLE VST_PRODUCTOS_A (
+    cproducto VarChar(20) NOT NULL,
+    cproveedor VarChar(10) NOT NULL,
+    c_nomb_abreviado VarChar(50),
+    companyprov VarChar(10) NOT NULL,
+    cdelete TinyInt NOT NULL DEFAULT 0
+);
+GO
+-- The users' log-in history: MINUTOS is 'CONECTADO' while the session is open.
+CREATE TABLE VST_USERONLINELOG (
+    cuser VarChar(20) NOT NULL,
+    cname VarChar(100),
+    cip VarChar(50),
+    cfechaentrada DateTime NOT NULL,
+    minutos VarChar(20)
 );
 GO
 

@@ -59,6 +59,23 @@ namespace TELMELIX
         {
             switch (_P_Int_Codigo)
             {
+                // 64, 65, 66, 71 y 72: informe de efectividad de entrega. La caja muestra la primera
+                // columna y guarda en su Tag la segunda, el código que va al informe.
+                case 64:
+                    _P_Str_Titulo = "Búsqueda de clientes";
+                    return "SELECT c_nomb_comer AS Cliente, ccliente AS Código FROM TCLIENTE WHERE cgroupcomp = " + Convert.ToInt32(Frm_Padre._Str_GroupComp) + " AND cdelete = '0'" + _P_Str_Filtro;
+                case 65:
+                    _P_Str_Titulo = "Búsqueda de rutas de despacho";
+                    return "SELECT cdescripcion AS Ruta, cidrutdespacho AS Código FROM TRUTDESPACHOM WHERE cgroupcomp = " + Convert.ToInt32(Frm_Padre._Str_GroupComp) + _P_Str_Filtro;
+                case 66:
+                    _P_Str_Titulo = "Búsqueda de transportistas";
+                    return "SELECT cnombre AS Transportista, ccedula AS Cédula FROM TTRANSPORTISTA WHERE cdelete = '0'" + _P_Str_Filtro;
+                case 71:
+                    _P_Str_Titulo = "Búsqueda de guías de despacho";
+                    return "SELECT cguiadesp AS Guía, cguiadesp AS Código, cplaca AS Placa FROM TGUIADESPACHOM WHERE cgroupcomp = " + Convert.ToInt32(Frm_Padre._Str_GroupComp) + _P_Str_Filtro;
+                case 72:
+                    _P_Str_Titulo = "Búsqueda de placas";
+                    return "SELECT DISTINCT cplaca AS Placa, cplaca AS Código FROM TGUIADESPACHOM WHERE cgroupcomp = " + Convert.ToInt32(Frm_Padre._Str_GroupComp) + _P_Str_Filtro;
                 default:
                     throw new ArgumentException("Código de búsqueda desconocido: " + _P_Int_Codigo);
             }

@@ -14,6 +14,11 @@ namespace TELMELIX
         private System.Windows.Forms.StatusBarPanel statusBarPanel6;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Sistema;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Salir;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Reportes;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_Inf_ComprasResumidas2014;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_Inf_EfectEntrega;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_Inf_ResumenRetPatPorMes;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_Inf_UsuariosEntSalLog;
 
         protected override void Dispose(bool disposing)
         {
@@ -29,6 +34,11 @@ namespace TELMELIX
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.Mnu_Sistema = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Salir = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Reportes = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_Inf_ComprasResumidas2014 = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_Inf_EfectEntrega = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_Inf_ResumenRetPatPorMes = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_Inf_UsuariosEntSalLog = new System.Windows.Forms.ToolStripMenuItem();
             this._Ctrl_Buscar1 = new TELMELIX.CONTROLES._Ctrl_Buscar();
             this.statusBar1 = new System.Windows.Forms.StatusBar();
             this.statusBarPanel1 = new System.Windows.Forms.StatusBarPanel();
@@ -43,7 +53,8 @@ namespace TELMELIX
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.Mnu_Sistema});
+            this.Mnu_Sistema,
+            this.Mnu_Reportes});
             this.menuStrip1.Name = "menuStrip1";
             // 
             // Mnu_Sistema
@@ -58,6 +69,40 @@ namespace TELMELIX
             this.Mnu_Salir.Name = "Mnu_Salir";
             this.Mnu_Salir.Text = "Salir";
             this.Mnu_Salir.Click += new System.EventHandler(this.Mnu_Salir_Click);
+            // 
+            // Mnu_Reportes
+            // 
+            this.Mnu_Reportes.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Frm_Inf_ComprasResumidas2014,
+            this.Mnu_Frm_Inf_EfectEntrega,
+            this.Mnu_Frm_Inf_ResumenRetPatPorMes,
+            this.Mnu_Frm_Inf_UsuariosEntSalLog});
+            this.Mnu_Reportes.Name = "Mnu_Reportes";
+            this.Mnu_Reportes.Text = "Reportes";
+            // 
+            // Mnu_Frm_Inf_ComprasResumidas2014
+            // 
+            this.Mnu_Frm_Inf_ComprasResumidas2014.Name = "Mnu_Frm_Inf_ComprasResumidas2014";
+            this.Mnu_Frm_Inf_ComprasResumidas2014.Text = "Compras resumidas";
+            this.Mnu_Frm_Inf_ComprasResumidas2014.Click += new System.EventHandler(this.Mnu_Frm_Inf_ComprasResumidas2014_Click);
+            // 
+            // Mnu_Frm_Inf_EfectEntrega
+            // 
+            this.Mnu_Frm_Inf_EfectEntrega.Name = "Mnu_Frm_Inf_EfectEntrega";
+            this.Mnu_Frm_Inf_EfectEntrega.Text = "Efectividad de entrega";
+            this.Mnu_Frm_Inf_EfectEntrega.Click += new System.EventHandler(this.Mnu_Frm_Inf_EfectEntrega_Click);
+            // 
+            // Mnu_Frm_Inf_ResumenRetPatPorMes
+            // 
+            this.Mnu_Frm_Inf_ResumenRetPatPorMes.Name = "Mnu_Frm_Inf_ResumenRetPatPorMes";
+            this.Mnu_Frm_Inf_ResumenRetPatPorMes.Text = "Resumen de retenciones de patente por mes";
+            this.Mnu_Frm_Inf_ResumenRetPatPorMes.Click += new System.EventHandler(this.Mnu_Frm_Inf_ResumenRetPatPorMes_Click);
+            // 
+            // Mnu_Frm_Inf_UsuariosEntSalLog
+            // 
+            this.Mnu_Frm_Inf_UsuariosEntSalLog.Name = "Mnu_Frm_Inf_UsuariosEntSalLog";
+            this.Mnu_Frm_Inf_UsuariosEntSalLog.Text = "Entradas y salidas de los usuarios";
+            this.Mnu_Frm_Inf_UsuariosEntSalLog.Click += new System.EventHandler(this.Mnu_Frm_Inf_UsuariosEntSalLog_Click);
             // 
             // _Ctrl_Buscar1
             // 

@@ -69,5 +69,29 @@ namespace TELMELIX
         {
             Close();
         }
+
+        #region Reportes
+
+        private void Mnu_Frm_Inf_ComprasResumidas2014_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_Inf_ComprasResumidas2014());
+        }
+
+        private void Mnu_Frm_Inf_EfectEntrega_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_Inf_EfectEntrega());
+        }
+
+        private void Mnu_Frm_Inf_ResumenRetPatPorMes_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_Inf_ResumenRetPatPorMes());
+        }
+
+        private void Mnu_Frm_Inf_UsuariosEntSalLog_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_Inf_UsuariosEntSalLog());
+        }
+
+        #endregion
     }
 }

@@ -1,0 +1,21 @@
+using System.Drawing;
+
+namespace TELMELIX.Properties
+{
+    /// <summary>
+    /// Las imágenes de los botones que nombran los formularios. No viene ningún archivo de imagen:
+    /// cada una es null, como la de un recurso vacío, y el botón muestra solo su texto.
+    /// </summary>
+    internal partial class Resources
+    {
+        internal static Bitmap filter
+        {
+            get { return null; }
+        }
+
+        internal static Bitmap document__arrow
+        {
+            get { return null; }
+        }
+    }
+}
