@@ -51,7 +51,8 @@ namespace TELMELIX
             }
             finally
             {
-                this.Invoke(new MyDelegate_Ctrl_Habilitar(DelegateMethod_Ctrl_Habilitar), button1, true);
+                if (this.IsHandleCreated)
+                    this.Invoke(new MyDelegate_Ctrl_Habilitar(DelegateMethod_Ctrl_Habilitar), button1, true);
             }
         }
 

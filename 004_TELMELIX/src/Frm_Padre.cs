@@ -26,6 +26,10 @@ namespace TELMELIX
 
         private void Frm_Padre_Load(object sender, EventArgs e)
         {
+            statusBar1.Panels["statusBarPanel2"].Text = _Str_Use.Trim() + " - " + _Mtd_Nombre("SELECT cname FROM TUSER WHERE cuser = @codigo", _Str_Use);
+            statusBar1.Panels["statusBarPanel3"].Text = _Str_Comp.Trim().ToUpper() + " - " +
+                _Mtd_Nombre("SELECT RTRIM(cabreviado) + ' - ' + LTRIM(cname) FROM TCOMPANY WHERE ccompany = @codigo", _Str_Comp);
+            statusBar1.Panels[3].Text = DateTime.Today.ToShortDateString();
             _Mtd_InicializarT3();
         }
 
@@ -36,14 +40,18 @@ namespace TELMELIX
         }
 
         /// <summary>
-        /// Muestra el usuario y la compañía en la barra de estado y abre la pantalla de inicio.
+        /// Abre la pantalla de inicio de la compañía con la que se trabaja.
         /// </summary>
         public void _Mtd_InicializarT3()
         {
+            // Under Mono a form that is disabled ignores Close(): the company change disables the
+            // children before it closes them, so any left are enabled and closed here.
+            foreach (Form _Frm_Hijo in MdiChildren)
+            {
+                _Frm_Hijo.Enabled = true;
+                _Frm_Hijo.Close();
+            }
             statusBar1.Panels[0].Text = "Listo";
-            statusBar1.Panels["statusBarPanel2"].Text = _Str_Use.Trim() + " - " + _Mtd_Nombre("SELECT cname FROM TUSER WHERE cuser = @codigo", _Str_Use);
-            statusBar1.Panels["statusBarPanel3"].Text = _Str_Comp.Trim().ToUpper() + " - " + _Mtd_Nombre("SELECT cname FROM TCOMPANY WHERE ccompany = @codigo", _Str_Comp);
-            statusBar1.Panels[3].Text = DateTime.Today.ToShortDateString();
             _Frm_Contenedor = new Frm_Contenedor(this);
             _Frm_Contenedor.MdiParent = this;
             _Frm_Contenedor.WindowState = FormWindowState.Maximized;
@@ -63,6 +71,21 @@ namespace TELMELIX
         {
             _P_Frm_Hijo.MdiParent = this;
             _P_Frm_Hijo.Show();
+        }
+
+        /// <summary>
+        /// El cambio de compañía (_Ctrl_Comp) deshabilita el menú, la barra y las ventanas
+        /// mientras está a la vista; al quitarse se habilitan de nuevo.
+        /// </summary>
+        private void Frm_Padre_ControlRemoved(object sender, ControlEventArgs e)
+        {
+            if (e.Control is _Ctrl_Comp)
+            {
+                menuStrip1.Enabled = true;
+                _Ctrl_Buscar1.Enabled = true;
+                foreach (Form _Frm_Hijo in MdiChildren)
+                    _Frm_Hijo.Enabled = true;
+            }
         }
 
         private void Mnu_Salir_Click(object sender, EventArgs e)
