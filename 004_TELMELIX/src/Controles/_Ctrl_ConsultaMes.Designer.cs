@@ -46,16 +46,16 @@ namespace TELMELIX.Controles
             // _Lbl_Mes
             // 
             this._Lbl_Mes.AutoSize = true;
-            this._Lbl_Mes.Location = new System.Drawing.Point(150, 26);
+            this._Lbl_Mes.Location = new System.Drawing.Point(144, 26);
             this._Lbl_Mes.Name = "_Lbl_Mes";
             this._Lbl_Mes.Text = "Mes:";
             // 
             // _Cmb_Mes
             // 
             this._Cmb_Mes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this._Cmb_Mes.Location = new System.Drawing.Point(186, 22);
+            this._Cmb_Mes.Location = new System.Drawing.Point(178, 22);
             this._Cmb_Mes.Name = "_Cmb_Mes";
-            this._Cmb_Mes.Size = new System.Drawing.Size(150, 21);
+            this._Cmb_Mes.Size = new System.Drawing.Size(120, 21);
             this._Cmb_Mes.TabIndex = 1;
             // 
             // _Ctrl_ConsultaMes
