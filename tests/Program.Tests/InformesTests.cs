@@ -12,7 +12,7 @@ namespace Program.Tests
     /// 004's reports on ReportViewer (menu Reportes): the user log, the purchases summary, the
     /// patente withholdings of a month and its TXT file, and the delivery effectiveness.
     /// </summary>
-    public class ReportesTests
+    public class InformesTests
     {
         [Fact]
         public void UserLogListsTheRowsOfTheDatesAndUser()
@@ -24,7 +24,7 @@ namespace Program.Tests
                 s.Execute("INSERT INTO VST_USERONLINELOG VALUES ('PEDRO', 'PEDRO PEREZ', '10.0.0.3', '2024-03-10 09:00', '20')");
                 s.Execute("INSERT INTO VST_USERONLINELOG VALUES ('ADMIN', 'ADMINISTRADOR', '10.0.0.1', '2024-04-01 08:00', '15')");
                 s.Execute("INSERT INTO VST_USERONLINELOG VALUES ('ADMIN', 'ADMINISTRADOR', '10.0.0.1', '2024-02-29 17:00', '10')");
-                var f = Reportes.Abrir<TELMELIX.Frm_Inf_UsuariosEntSalLog>(s, "Mnu_Frm_Inf_UsuariosEntSalLog");
+                var f = Informes.Abrir<TELMELIX.Frm_Inf_UsuariosEntSalLog>(s, "Mnu_Frm_Inf_UsuariosEntSalLog");
 
                 Ui.Find<CheckBox>(f, "_Chk_FiltrarFecha").Checked = true;
                 Ui.Find<DateTimePicker>(f, "_Dtp_Desde").Value = new DateTime(2024, 3, 1);
@@ -33,8 +33,8 @@ namespace Program.Tests
                 Ui.Find<Button>(f, "_Bt_Consultar_Clasif").PerformClick();
 
                 var viewer = Ui.Find<Control>(f, "_Rpt_ReportUsers");
-                Assert.Contains("Recurso: TELMELIX.ReportServLocal.Rpt_HistorialUsuarios.rdlc (TELMELIX)", Reportes.Textos(viewer));
-                var rows = Reportes.Filas(viewer, "DataSetRpt_VST_USERONLINELOG");
+                Assert.Contains("Recurso: TELMELIX.ReportServLocal.Rpt_HistorialUsuarios.rdlc (TELMELIX)", Informes.Textos(viewer));
+                var rows = Informes.Filas(viewer, "DataSetRpt_VST_USERONLINELOG");
                 Assert.Equal(new[] { "ADMIN 05/03/2024 08:00 35", "ADMIN 31/03/2024 18:00 CONECTADO" },
                     rows.Select(r => r["cuser"] + " " + ((DateTime)r["cfechaentrada"]).ToString("dd/MM/yyyy HH:mm") + " " + r["minutos"]).ToArray());
             }
@@ -50,7 +50,7 @@ namespace Program.Tests
                 s.Execute("INSERT INTO VST_COMPRASRESUMEN VALUES ('S01', 'P1', 'UNO SA', '2024-03-10', 5, 60, 100.50, 16.08)");
                 s.Execute("INSERT INTO VST_COMPRASRESUMEN VALUES ('S01', 'P1', 'UNO SA', '2024-04-02', 1, 12, 20, 3.20)");
                 s.Execute("INSERT INTO VST_COMPRASRESUMEN VALUES ('S01', 'P2', 'DOS SA', '2024-03-11', 2, 24, 40, 6.40)");
-                var f = Reportes.Abrir<TELMELIX.Frm_Inf_ComprasResumidas2014>(s, "Mnu_Frm_Inf_ComprasResumidas2014");
+                var f = Informes.Abrir<TELMELIX.Frm_Inf_ComprasResumidas2014>(s, "Mnu_Frm_Inf_ComprasResumidas2014");
 
                 Ui.Find<Button>(f, "_Btn_FiltrarPor").PerformClick();
                 var filtro = Ui.Find<TELMELIX.Controles._Ctrl_Multifiltro2014>(f, "_Ctrl_Multifiltro");
@@ -64,11 +64,11 @@ namespace Program.Tests
                 Ui.Find<Button>(filtro, "_Bt_Consultar").PerformClick();
 
                 var viewer = Ui.Find<Control>(f, "_Rpt_VisorReportes");
-                var textos = Reportes.Textos(viewer);
+                var textos = Informes.Textos(viewer);
                 Assert.Contains("Recurso: TELMELIX.ReportServLocal.Rpt_ListCprProvResumen.rdlc (TELMELIX)", textos);
                 Assert.Contains("  CFECHAI = 01/03/2024", textos);
                 Assert.Contains("  CFECHAF = 31/03/2024", textos);
-                var rows = Reportes.Filas(viewer, "DataSet1");
+                var rows = Informes.Filas(viewer, "DataSet1");
                 Assert.Equal(new[] { "P1 UNO SA 100,50" }, rows.Select(r => r["cproveedor"] + " " + r["c_nomb_comer"] + " " + r["cmontosiTotal"]).ToArray());
                 Assert.False(filtro.Visible);
             }
@@ -81,7 +81,7 @@ namespace Program.Tests
             using (var dialogs = new Dialogs())
             {
                 s.Execute("INSERT INTO VST_PRODUCTOS_A VALUES ('PR1', 'P1', 'UNO', 'S01', 0)");
-                var f = Reportes.Abrir<TELMELIX.Frm_Inf_ComprasResumidas2014>(s, "Mnu_Frm_Inf_ComprasResumidas2014");
+                var f = Informes.Abrir<TELMELIX.Frm_Inf_ComprasResumidas2014>(s, "Mnu_Frm_Inf_ComprasResumidas2014");
 
                 Ui.Find<Button>(f, "_Btn_FiltrarPor").PerformClick();
                 var filtro = Ui.Find<TELMELIX.Controles._Ctrl_Multifiltro2014>(f, "_Ctrl_Multifiltro");
@@ -99,7 +99,7 @@ namespace Program.Tests
         {
             string archivo = Path.Combine(Path.GetTempPath(), "patentes-" + Guid.NewGuid().ToString("N") + ".txt");
             using (var s = new TelmelixSession())
-            using (var dialogs = new Dialogs(DialogResult.OK, d => Reportes.Guardar(d, archivo)))
+            using (var dialogs = new Dialogs(DialogResult.OK, d => Informes.Guardar(d, archivo)))
             {
                 s.Execute("INSERT INTO TPROVEEDOR VALUES ('P1', 'J-11111111-1', '0', 1, 'PAT-9', 'ACT-1', 'RUC-1')");
                 string columnas = "INSERT INTO TCOMPROBANRETPAT (ccompany, cidcomprobret, cproveedor, cnumcomprobante, cfechaemiret, cfechaemidoc, ctdocumento, cnumdocumafec, " +
@@ -108,12 +108,12 @@ namespace Program.Tests
                 s.Execute(columnas + "('S01', 2, 'P1', '2024030002', '2024-03-28', '2024-03-20', 'NDEB', 'D-7', '00-107', 200, 0, 1.5, 3, 0, 1, 1)");
                 s.Execute(columnas + "('S01', 3, 'P1', '2024040001', '2024-04-02', '2024-03-30', 'FACT', 'F-120', '00-120', 500, 0, 1.5, 7.5, 0, 1, 1)");
                 s.Execute(columnas + "('S01', 4, 'P1', '2024030003', '2024-03-10', '2024-03-09', 'FACT', 'F-110', '00-110', 300, 0, 1.5, 4.5, 1, 1, 1)");
-                var f = Reportes.Abrir<TELMELIX.Frm_Inf_ResumenRetPatPorMes>(s, "Mnu_Frm_Inf_ResumenRetPatPorMes");
+                var f = Informes.Abrir<TELMELIX.Frm_Inf_ResumenRetPatPorMes>(s, "Mnu_Frm_Inf_ResumenRetPatPorMes");
 
                 Ui.Find<DateTimePicker>(f, "_dtpFechaDesde").Value = new DateTime(2024, 3, 1);
                 Ui.Find<DateTimePicker>(f, "_dtpFechaHasta").Value = new DateTime(2024, 3, 31);
                 Ui.Find<Button>(f, "_Bt_ConsultarRpt").PerformClick();
-                var textos = Reportes.Textos(Ui.Find<Control>(f, "_rVResPatProc"));
+                var textos = Informes.Textos(Ui.Find<Control>(f, "_rVResPatProc"));
                 Assert.Contains("Ruta: /TELMELIX/Rpt_RetPatMunResumenPorMes", textos);
                 Assert.Contains("  patcompany = P-0001", textos);
 
@@ -134,7 +134,7 @@ namespace Program.Tests
             using (var s = new TelmelixSession())
             using (var dialogs = new Dialogs())
             {
-                var f = Reportes.Abrir<TELMELIX.Frm_Inf_ResumenRetPatPorMes>(s, "Mnu_Frm_Inf_ResumenRetPatPorMes");
+                var f = Informes.Abrir<TELMELIX.Frm_Inf_ResumenRetPatPorMes>(s, "Mnu_Frm_Inf_ResumenRetPatPorMes");
                 Ui.Find<Button>(f, "_Bt_Exportar_TXT").PerformClick();
                 Assert.Equal(new[] { "Información" }, dialogs.Seen);
             }
@@ -144,16 +144,16 @@ namespace Program.Tests
         public void DeliveryReportSendsTheParametersTheUserChose()
         {
             using (var s = new TelmelixSession())
-            using (var dialogs = new Dialogs(DialogResult.OK, d => Reportes.Elegir(d, "RUTA OESTE", "PEDRO GOMEZ", "BODEGA DOS", "57")))
+            using (var dialogs = new Dialogs(DialogResult.OK, d => Informes.Elegir(d, "RUTA OESTE", "PEDRO GOMEZ", "BODEGA DOS", "57")))
             {
-                Reportes.DatosDeDespacho(s);
-                var f = Reportes.Abrir<TELMELIX.Frm_Inf_EfectEntrega>(s, "Mnu_Frm_Inf_EfectEntrega");
+                Informes.DatosDeDespacho(s);
+                var f = Informes.Abrir<TELMELIX.Frm_Inf_EfectEntrega>(s, "Mnu_Frm_Inf_EfectEntrega");
 
                 Ui.Find<RadioButton>(f, "_Rb_Detallado").Checked = true;
                 foreach (string boton in new[] { "_Bt_Ruta", "_Bt_Transportista", "_Bt_Cliente", "_Bt_Guia" })
                     Ui.Find<Button>(f, boton).PerformClick();
                 Assert.Equal("JKL555", Ui.Find<TextBox>(f, "_Txt_Placa").Text);
-                Reportes.Mes(f, 2024, 3);
+                Informes.Mes(f, 2024, 3);
                 Ui.Find<Button>(f, "_Bt_Consultar").PerformClick();
 
                 Assert.Equal(new[] { "Búsqueda de rutas de despacho", "Búsqueda de transportistas", "Búsqueda de clientes", "Búsqueda de guías de despacho" }, dialogs.Seen);
@@ -161,7 +161,7 @@ namespace Program.Tests
                     "Servidor: http://localhost/ReportServer", "Ruta: /TELMELIX/Rpt_EfectEntregaDetallado", "Parámetros:",
                     "  CNOMBCOMP = COMPAÑÍA DEMOSTRACIÓN", "  CLIQUIDADA = 1", "  CFECHAINI = 01/03/2024", "  CFECHAFIN = 31/03/2024",
                     "  CIDRUTDESPACHO = 8", "  CCEDULA = V-456", "  CCOMPANY = S01", "  CCLIENTE = C2", "  CGUIA = 57", "  CPLACA = JKL555" },
-                    Reportes.Textos(Ui.Find<Control>(f, "reportViewer1")));
+                    Informes.Textos(Ui.Find<Control>(f, "reportViewer1")));
             }
         }
 
@@ -169,31 +169,31 @@ namespace Program.Tests
         public void DeliveryReportWantsAMonthAndTheSummaryTakesNoCustomer()
         {
             using (var s = new TelmelixSession())
-            using (var dialogs = new Dialogs(DialogResult.OK, d => Reportes.Elegir(d, "RUTA OESTE")))
+            using (var dialogs = new Dialogs(DialogResult.OK, d => Informes.Elegir(d, "RUTA OESTE")))
             {
-                Reportes.DatosDeDespacho(s);
-                var f = Reportes.Abrir<TELMELIX.Frm_Inf_EfectEntrega>(s, "Mnu_Frm_Inf_EfectEntrega");
+                Informes.DatosDeDespacho(s);
+                var f = Informes.Abrir<TELMELIX.Frm_Inf_EfectEntrega>(s, "Mnu_Frm_Inf_EfectEntrega");
                 var viewer = Ui.Find<Control>(f, "reportViewer1");
 
                 Ui.Find<Button>(f, "_Bt_Consultar").PerformClick();
                 Assert.Equal(new[] { "Requerimiento" }, dialogs.Seen);
-                Assert.DoesNotContain("Parámetros:", Reportes.Textos(viewer));
+                Assert.DoesNotContain("Parámetros:", Informes.Textos(viewer));
 
                 Ui.Find<Button>(f, "_Bt_Ruta").PerformClick();
                 Ui.Find<CheckBox>(f, "_Chk_Liq").Checked = false;
-                Reportes.Mes(f, 2024, 2);
+                Informes.Mes(f, 2024, 2);
                 Ui.Find<Button>(f, "_Bt_Consultar").PerformClick();
                 Assert.Equal(new[] {
                     "Servidor: http://localhost/ReportServer", "Ruta: /TELMELIX/Rpt_EfectEntregaResumido", "Parámetros:",
                     "  CNOMBCOMP = COMPAÑÍA DEMOSTRACIÓN", "  CLIQUIDADA = 0", "  CFECHAINI = 01/02/2024", "  CFECHAFIN = 29/02/2024",
                     "  CIDRUTDESPACHO = 8", "  CCEDULA = 0", "  CCOMPANY = S01", "  CGUIA = 0", "  CPLACA = 0" },
-                    Reportes.Textos(viewer));
+                    Informes.Textos(viewer));
             }
         }
     }
 
     /// <summary>What the report tests do as a user would: the menu, the look-up and save dialogs, the viewer.</summary>
-    internal static class Reportes
+    internal static class Informes
     {
         /// <summary>
         /// Opens the form from the menu Reportes. The report server settings come from 004's
