@@ -59,6 +59,33 @@ namespace TELMELIX
         {
             switch (_P_Int_Codigo)
             {
+                // 13 a 16: control de despacho (Frm_ControlDespacho).
+                case 13:
+                    // Los transportes que esperan carga; el filtro del llamador excluye la placa que ya tiene.
+                    _P_Str_Titulo = "Búsqueda de transportes disponibles";
+                    return "SELECT RTRIM(cplaca) AS Placa, RTRIM(cmodelo) AS Modelo, ccapcarg AS [Capacidad Kg] FROM TTRANSPORTE WHERE cdelete = '0' AND cesperando = '1'" + _P_Str_Filtro;
+                case 14:
+                    // El filtro es la placa: los transportistas de ese transporte.
+                    _P_Str_Titulo = "Búsqueda de transportistas";
+                    return "SELECT ccedula AS Cédula, cnombre AS Nombre FROM TTRANSPORTISTA WHERE cdelete = '0' AND cplaca = '" + _P_Str_Filtro.Replace("'", "''") + "'";
+                case 15:
+                    // Las rutas con pre-facturas sin pre-cargar: ruta, descripción y kilómetros.
+                    _P_Str_Titulo = "Búsqueda de rutas de despacho";
+                    return "SELECT DISTINCT cidrutdespacho AS Ruta, cdescripcion AS Descripción, cdistanciakm AS Km FROM VST_PREFACTURASSEGUNRUTAS WHERE cgroupcomp = " + Convert.ToInt32(Frm_Padre._Str_GroupComp) + " AND cprecarga = '0'" + _P_Str_Filtro;
+                case 16:
+                    // Las pre-facturas de las rutas; el llamador lee las filas por los nombres de columna.
+                    _P_Str_Titulo = "Búsqueda de pre-facturas";
+                    return "SELECT VST_PREFACTURASSEGUNRUTAS.cpfactura AS [Pre-Factura], VST_PREFACTURASSEGUNRUTAS.ccompany AS Compañía, " +
+                        "VST_PREFACTURASSEGUNRUTAS.c_nomb_comer AS Cliente, VST_PREFACTURASSEGUNRUTAS.cempaques AS Cajas, VST_PREFACTURASSEGUNRUTAS.cunidades AS Unidades, " +
+                        "VST_PREFACTURASSEGUNRUTAS.Kilos AS Kilos, dbo.Fnc_Formatear(VST_PREFACTURASSEGUNRUTAS.c_monto_si) AS Total, " +
+                        "CASE WHEN LEN(LTRIM(RTRIM(TCOTPEDFACM.cobservaciones))) > 0 THEN 'SI' ELSE 'NO' END AS Observación, CONVERT(VARCHAR, TCOTPEDFACM.c_fecha_pedido, 103) AS [Fec. Pedido], " +
+                        "RTRIM(VST_PREFACTURASSEGUNRUTAS.cnamecanal) AS Canal, VST_PREFACTURASSEGUNRUTAS.c_rif AS c_rif, VST_PREFACTURASSEGUNRUTAS.ccliente AS ccliente, " +
+                        "VST_PREFACTURASSEGUNRUTAS.cidrutdespacho AS cidrutdespacho, VST_PREFACTURASSEGUNRUTAS.Metros AS Metros, VST_PREFACTURASSEGUNRUTAS.Monto AS Monto, " +
+                        "VST_PREFACTURASSEGUNRUTAS.ciudad AS ciudad, VST_PREFACTURASSEGUNRUTAS.c_factdevuelta AS c_factdevuelta, VST_PREFACTURASSEGUNRUTAS.cprecarga AS cprecarga, " +
+                        "VST_PREFACTURASSEGUNRUTAS.c_facturaanul AS c_facturaanul " +
+                        "FROM VST_PREFACTURASSEGUNRUTAS INNER JOIN TPREFACTURAM ON VST_PREFACTURASSEGUNRUTAS.cpfactura = TPREFACTURAM.cpfactura AND VST_PREFACTURASSEGUNRUTAS.ccompany = TPREFACTURAM.ccompany " +
+                        "INNER JOIN TCOTPEDFACM ON TPREFACTURAM.cpedido = TCOTPEDFACM.cpedido AND TPREFACTURAM.ccompany = TCOTPEDFACM.ccompany " +
+                        "WHERE VST_PREFACTURASSEGUNRUTAS.cgroupcomp = " + Convert.ToInt32(Frm_Padre._Str_GroupComp) + _P_Str_Filtro;
                 default:
                     throw new ArgumentException("Código de búsqueda desconocido: " + _P_Int_Codigo);
             }
