@@ -18,6 +18,18 @@ CREATE TABLE TCAMBIOREFERENCIAL (
     PRIMARY KEY (cidmoneda, cfecha)
 );
 GO
+CREATE TABLE TCLIENTE (
+    cgroupcomp Int NOT NULL,
+    ccliente VarChar(10) NOT NULL,
+    c_nomb_comer VarChar(255),
+    c_rif VarChar(20),
+    c_estable VarChar(10),
+    cestate VarChar(10),
+    ccity VarChar(10),
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (cgroupcomp, ccliente)
+);
+GO
 CREATE TABLE TCOMPANY (
     ccompany VarChar(10) NOT NULL PRIMARY KEY,
     cname VarChar(100),
@@ -69,6 +81,23 @@ CREATE TABLE TCOMPROBANC (
     PRIMARY KEY (ccompany, cidcomprob)
 );
 GO
+-- The establishment types (TTESTABLECIM) of the customers that go on their own pre-loads.
+CREATE TABLE TCONFIGVENT (
+    ctipoestempleado VarChar(10),
+    ctipoestaccionista VarChar(10),
+    ctipoestcomprela VarChar(10),
+    ctipoesttransport VarChar(10)
+);
+GO
+CREATE TABLE TCOTPEDFACM (
+    ccompany VarChar(10) NOT NULL,
+    cpedido Int NOT NULL,
+    c_fecha_pedido DateTime,
+    cfechaaprobcred DateTime,
+    cobservaciones VarChar(255),
+    PRIMARY KEY (ccompany, cpedido)
+);
+GO
 CREATE TABLE TGROUP (
     cgroup VarChar(10) NOT NULL PRIMARY KEY,
     cname VarChar(100),
@@ -100,12 +129,115 @@ CREATE TABLE TMONEDA (
     ccoddivisa VarChar(10)
 );
 GO
+CREATE TABLE TPRECARGADPF (
+    cgroupcomp Int NOT NULL,
+    cprecarga Int NOT NULL,
+    cidrutdespacho Int NOT NULL,
+    cpfactura Int NOT NULL,
+    ctotalempaq Int,
+    ctotalunidad Int,
+    ctotalkg Decimal(18,2),
+    cordendespacho Int,
+    cpfacturasnuevas Int,
+    cpfacturasnuevasfechora DateTime,
+    PRIMARY KEY (cgroupcomp, cprecarga, cpfactura)
+);
+GO
+CREATE TABLE TPRECARGADPFD (
+    cgroupcomp Int NOT NULL,
+    cprecarga Int NOT NULL,
+    cidrutdespacho Int NOT NULL,
+    cpfactura Int NOT NULL,
+    cproducto NVarChar(20) NOT NULL,
+    cidproductod Int NOT NULL DEFAULT 0,
+    cpempaques Int,
+    cpunidades Int,
+    ctotalkg Decimal(18,2),
+    PRIMARY KEY (cgroupcomp, cprecarga, cpfactura, cproducto, cidproductod)
+);
+GO
+CREATE TABLE TPRECARGADR (
+    cgroupcomp Int NOT NULL,
+    cprecarga Int NOT NULL,
+    cidrutdespacho Int NOT NULL,
+    PRIMARY KEY (cgroupcomp, cprecarga, cidrutdespacho)
+);
+GO
 CREATE TABLE TPRECARGAM (
     cgroupcomp Int NOT NULL,
     cprecarga Int NOT NULL,
+    cfechaprecarga DateTime,
+    cplaca VarChar(10),
+    ccedula VarChar(20),
+    cfechaasigtransp DateTime,
+    ctotalempaq Int,
+    ctotalunidad Int,
+    ctotalkg Decimal(18,2),
+    ccaltabuladordes Decimal(18,2),
+    ctransportecal VarChar(10),
+    ctipocliente VarChar(10),
+    ctipoalimento VarChar(1),
     cimprimeprecarga TinyInt NOT NULL DEFAULT 0,
     cverificascanpalm TinyInt NOT NULL DEFAULT 0,
+    cimprimefactura TinyInt NOT NULL DEFAULT 0,
+    cimprimeguiadesp TinyInt NOT NULL DEFAULT 0,
     PRIMARY KEY (cgroupcomp, cprecarga)
+);
+GO
+-- What the pallet scan counted of each product of a pre-load, and how far it is from the pre-invoices.
+CREATE TABLE TPRECARGASCANPAL (
+    cgroupcomp Int NOT NULL,
+    cprecarga Int NOT NULL,
+    cproducto NVarChar(20) NOT NULL,
+    cgempaques Int,
+    cgunidades Int,
+    cdifempaques Int,
+    cdifereunidades Int,
+    PRIMARY KEY (cgroupcomp, cprecarga, cproducto)
+);
+GO
+CREATE TABLE TPREFACTURAD (
+    ccompany VarChar(10) NOT NULL,
+    cpfactura Int NOT NULL,
+    cidproductod Int NOT NULL,
+    cproducto NVarChar(20) NOT NULL,
+    cempaques Int,
+    cunidades Int,
+    PRIMARY KEY (ccompany, cpfactura, cidproductod)
+);
+GO
+-- A pre-invoice: cprecarga is the pre-load that carries it (0: none yet).
+CREATE TABLE TPREFACTURAM (
+    ccompany VarChar(10) NOT NULL,
+    cpfactura Int NOT NULL,
+    cpedido Int NOT NULL,
+    ccliente VarChar(10) NOT NULL,
+    cvendedor VarChar(10),
+    ctipoalimento VarChar(1),
+    c_montotot_si Decimal(18,2),
+    clistofacturar TinyInt NOT NULL DEFAULT 0,
+    cfacturado TinyInt NOT NULL DEFAULT 0,
+    cprecarga Int NOT NULL DEFAULT 0,
+    cbackorder TinyInt NOT NULL DEFAULT 0,
+    c_factdevuelta TinyInt NOT NULL DEFAULT 0,
+    cfacturaaanular TinyInt NOT NULL DEFAULT 0,
+    canulada TinyInt NOT NULL DEFAULT 0,
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (ccompany, cpfactura)
+);
+GO
+CREATE TABLE TPRODUCTO (
+    cproveedor NVarChar(5) NOT NULL,
+    cproducto NVarChar(20) NOT NULL,
+    cnamef NVarChar(200),
+    ccodfabrica NVarChar(20),
+    ccontenidoma1 Decimal(10,0),
+    ccontenidoma2 Decimal(10,0),
+    cpesounid1 Float,
+    calturac Float,
+    canchoc Float,
+    cprofundidadc Float,
+    PRIMARY KEY (cproveedor, cproducto)
 );
 GO
 CREATE TABLE TREPOSICIONESM (
@@ -146,10 +278,131 @@ CREATE TABLE TREPOSICIONESM (
     PRIMARY KEY (cgroupcomp, ccompany, cidreposiciones)
 );
 GO
+-- The dispatch areas: a route covers the customers of each state and city of its detail.
+CREATE TABLE TRUTDESPACHOD (
+    cgroupcomp Int NOT NULL,
+    cidrutdespacho Int NOT NULL,
+    cestate VarChar(10) NOT NULL,
+    ccity VarChar(10) NOT NULL,
+    cpriodespacho Int,
+    PRIMARY KEY (cgroupcomp, cidrutdespacho, cestate, ccity)
+);
+GO
+CREATE TABLE TRUTDESPACHOM (
+    cgroupcomp Int NOT NULL,
+    cidrutdespacho Int NOT NULL,
+    cdescripcion VarChar(100),
+    cdistanciakm Decimal(18,2),
+    PRIMARY KEY (cgroupcomp, cidrutdespacho)
+);
+GO
+CREATE TABLE TSICARUBROSD (
+    ccodigorubro VarChar(10) NOT NULL,
+    cproducto NVarChar(20) NOT NULL,
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (ccodigorubro, cproducto)
+);
+GO
+CREATE TABLE TSICARUBROSM (
+    ccodigorubro VarChar(10) NOT NULL PRIMARY KEY,
+    cdelete TinyInt NOT NULL DEFAULT 0
+);
+GO
 CREATE TABLE TTABS (
     cgroup VarChar(10) NOT NULL,
     ctabs Int NOT NULL,
     PRIMARY KEY (cgroup, ctabs)
+);
+GO
+-- The transport cost of a route: ten factors, each an amount and a percentage of the load's
+-- amount, with its kind (0: variable, 1: fixed).
+CREATE TABLE TTABULADESPACHO (
+    cgroupcomp Int NOT NULL,
+    cidrutdespacho Int NOT NULL,
+    c_tipo_nfactor_1 TinyInt,
+    c_fact_num_1 Decimal(18,2),
+    c_tipo_pfactor_1 TinyInt,
+    c_fact_porc_1 Decimal(18,2),
+    c_tipo_nfactor_2 TinyInt,
+    c_fact_num_2 Decimal(18,2),
+    c_tipo_pfactor_2 TinyInt,
+    c_fact_porc_2 Decimal(18,2),
+    c_tipo_nfactor_3 TinyInt,
+    c_fact_num_3 Decimal(18,2),
+    c_tipo_pfactor_3 TinyInt,
+    c_fact_porc_3 Decimal(18,2),
+    c_tipo_nfactor_4 TinyInt,
+    c_fact_num_4 Decimal(18,2),
+    c_tipo_pfactor_4 TinyInt,
+    c_fact_porc_4 Decimal(18,2),
+    c_tipo_nfactor_5 TinyInt,
+    c_fact_num_5 Decimal(18,2),
+    c_tipo_pfactor_5 TinyInt,
+    c_fact_porc_5 Decimal(18,2),
+    c_tipo_nfactor_6 TinyInt,
+    c_fact_num_6 Decimal(18,2),
+    c_tipo_pfactor_6 TinyInt,
+    c_fact_porc_6 Decimal(18,2),
+    c_tipo_nfactor_7 TinyInt,
+    c_fact_num_7 Decimal(18,2),
+    c_tipo_pfactor_7 TinyInt,
+    c_fact_porc_7 Decimal(18,2),
+    c_tipo_nfactor_8 TinyInt,
+    c_fact_num_8 Decimal(18,2),
+    c_tipo_pfactor_8 TinyInt,
+    c_fact_porc_8 Decimal(18,2),
+    c_tipo_nfactor_9 TinyInt,
+    c_fact_num_9 Decimal(18,2),
+    c_tipo_pfactor_9 TinyInt,
+    c_fact_porc_9 Decimal(18,2),
+    c_tipo_nfactor_10 TinyInt,
+    c_fact_num_10 Decimal(18,2),
+    c_tipo_pfactor_10 TinyInt,
+    c_fact_porc_10 Decimal(18,2),
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (cgroupcomp, cidrutdespacho)
+);
+GO
+CREATE TABLE TTESTABLECIM (
+    ctestablecim VarChar(10) NOT NULL PRIMARY KEY,
+    cname VarChar(100)
+);
+GO
+-- A vehicle: its measures (metres), load capacity (kg) and whether it waits for a load.
+CREATE TABLE TTRANSPORTE (
+    cplaca VarChar(10) NOT NULL PRIMARY KEY,
+    cmodelo VarChar(50),
+    ctttransporte VarChar(10),
+    calto Decimal(18,2),
+    cancho Decimal(18,2),
+    cprofundidad Decimal(18,2),
+    ccapcarg Decimal(18,2),
+    cintext VarChar(1),
+    cesperando TinyInt NOT NULL DEFAULT 0,
+    cocupado TinyInt NOT NULL DEFAULT 0,
+    cdateupd DateTime,
+    cuserupd VarChar(20),
+    cdelete TinyInt NOT NULL DEFAULT 0
+);
+GO
+CREATE TABLE TTRANSPORTISTA (
+    ccedula VarChar(20) NOT NULL PRIMARY KEY,
+    cnombre VarChar(100),
+    cplaca VarChar(10),
+    cpropietario TinyInt NOT NULL DEFAULT 0,
+    cdc_fec_liccondu DateTime,
+    cdc_fec_certsalud DateTime,
+    cdc_fec_permsanit DateTime,
+    cdc_fec_rcv DateTime,
+    cdelete TinyInt NOT NULL DEFAULT 0
+);
+GO
+-- A vehicle type with its amount limit (Bs.).
+CREATE TABLE TTTRANSPORTE (
+    cttransporte VarChar(10) NOT NULL PRIMARY KEY,
+    cname VarChar(50),
+    climitekg Decimal(18,2),
+    climitebs Decimal(18,2)
 );
 GO
 CREATE TABLE TUSER (
@@ -167,6 +420,120 @@ CREATE TABLE TUSERCOMP (
     ccompany VarChar(10) NOT NULL,
     PRIMARY KEY (cuser, ccompany)
 );
+GO
+
+-- Each product line of a pre-invoice with its kilos (units: boxes x units per box plus loose
+-- units, at cpesounid1 grams each) and cubic metres (boxes x the box's measures).
+CREATE VIEW VST_KILOSDETALLEPREFACTURA AS
+SELECT g.cgroupcomp, d.ccompany, d.cpfactura, d.cidproductod, d.cproducto, d.cempaques, d.cunidades,
+       (d.cempaques * 1.0 * p.ccontenidoma1 / p.ccontenidoma2 + d.cunidades) * p.cpesounid1 / 1000 AS Kilos,
+       d.cempaques * p.calturac * p.canchoc * p.cprofundidadc AS Metros
+FROM TPREFACTURAD d
+INNER JOIN TGROUPCOMPANYD g ON g.ccompany = d.ccompany
+INNER JOIN TPRODUCTO p ON p.cproducto = d.cproducto
+GO
+-- The pre-loads with their vehicle and driver.
+CREATE VIEW VST_PRECARGA AS
+SELECT p.cgroupcomp, p.cprecarga, p.cfechaprecarga, t.cmodelo AS Transporte, s.cnombre, p.ctotalempaq, p.ctotalunidad,
+       p.ctotalkg, p.cplaca, p.ccedula, p.cimprimeprecarga, p.cverificascanpalm, p.cimprimefactura, p.cimprimeguiadesp,
+       CASE WHEN p.ctipocliente = '0' THEN 'CLIENTES REGULARES' WHEN p.ctipocliente IS NULL THEN 'PRECARGA REGULAR' ELSE e.cname END AS CTIPOCLIENTE
+FROM TPRECARGAM p
+INNER JOIN TTRANSPORTE t ON t.cplaca = p.cplaca
+INNER JOIN TTRANSPORTISTA s ON s.ccedula = p.ccedula
+LEFT JOIN TTESTABLECIM e ON e.ctestablecim = p.ctipocliente
+GO
+-- The pre-load list: its pre-invoices in dispatch order, with route and customer.
+CREATE VIEW VST_PRECARGALISTADO AS
+SELECT d.cgroupcomp, d.cprecarga, p.cfechaprecarga, d.cidrutdespacho, r.cdescripcion AS ruta, d.cordendespacho,
+       m.ccompany, d.cpfactura, m.ccliente, c.c_nomb_comer, d.ctotalempaq, d.ctotalunidad, d.ctotalkg
+FROM TPRECARGADPF d
+INNER JOIN TPRECARGAM p ON p.cgroupcomp = d.cgroupcomp AND p.cprecarga = d.cprecarga
+INNER JOIN TGROUPCOMPANYD g ON g.cgroupcomp = d.cgroupcomp
+INNER JOIN TPREFACTURAM m ON m.ccompany = g.ccompany AND m.cpfactura = d.cpfactura AND m.cprecarga = d.cprecarga
+LEFT JOIN TRUTDESPACHOM r ON r.cgroupcomp = d.cgroupcomp AND r.cidrutdespacho = d.cidrutdespacho
+LEFT JOIN TCLIENTE c ON c.cgroupcomp = d.cgroupcomp AND c.ccliente = m.ccliente
+GO
+-- The pre-load list's products: what goes on the truck, summed over its pre-invoices.
+CREATE VIEW VST_PRECARGALISTADO_2 AS
+SELECT d.cgroupcomp, d.cprecarga, d.cproducto, p.cnamef, p.ccodfabrica,
+       SUM(d.cpempaques) AS cpempaques, SUM(d.cpunidades) AS cpunidades, SUM(d.ctotalkg) AS ctotalkg
+FROM TPRECARGADPFD d
+INNER JOIN TPRODUCTO p ON p.cproducto = d.cproducto
+GROUP BY d.cgroupcomp, d.cprecarga, d.cproducto, p.cnamef, p.ccodfabrica
+GO
+-- The products of each pre-invoice, as the pre-load's Excel export lists them.
+CREATE VIEW VST_PRECARGA_EXCEL_V2 AS
+SELECT k.cgroupcomp, k.ccompany, k.cpfactura, k.cproducto, p.cnamef, p.ccodfabrica,
+       k.cempaques AS cpempaquesprod, k.cunidades AS cpunidadesprod, k.Kilos
+FROM VST_KILOSDETALLEPREFACTURA k
+INNER JOIN TPRODUCTO p ON p.cproducto = k.cproducto
+GO
+-- Each pre-invoice on each route that covers its customer's state and city, with its totals.
+CREATE VIEW VST_PREFACTURASSEGUNRUTAS AS
+SELECT g.cgroupcomp, m.ccompany, m.cpfactura, r.cidrutdespacho, rm.cdescripcion, rm.cdistanciakm,
+       m.ccliente, c.c_nomb_comer, c.c_rif, c.c_estable, e.cname AS cnamecanal, c.ccity AS ciudad,
+       m.ctipoalimento, m.clistofacturar, m.cprecarga, m.c_factdevuelta, m.canulada AS c_facturaanul,
+       m.c_montotot_si AS c_monto_si, m.c_montotot_si AS Monto,
+       (SELECT SUM(k.cempaques) FROM VST_KILOSDETALLEPREFACTURA k WHERE k.ccompany = m.ccompany AND k.cpfactura = m.cpfactura) AS cempaques,
+       (SELECT SUM(k.cunidades) FROM VST_KILOSDETALLEPREFACTURA k WHERE k.ccompany = m.ccompany AND k.cpfactura = m.cpfactura) AS cunidades,
+       (SELECT SUM(k.Kilos) FROM VST_KILOSDETALLEPREFACTURA k WHERE k.ccompany = m.ccompany AND k.cpfactura = m.cpfactura) AS Kilos,
+       (SELECT SUM(k.Metros) FROM VST_KILOSDETALLEPREFACTURA k WHERE k.ccompany = m.ccompany AND k.cpfactura = m.cpfactura) AS Metros
+FROM TPREFACTURAM m
+INNER JOIN TGROUPCOMPANYD g ON g.ccompany = m.ccompany
+INNER JOIN TCLIENTE c ON c.cgroupcomp = g.cgroupcomp AND c.ccliente = m.ccliente
+INNER JOIN TRUTDESPACHOD r ON r.cgroupcomp = g.cgroupcomp AND r.cestate = c.cestate AND r.ccity = c.ccity
+INNER JOIN TRUTDESPACHOM rm ON rm.cgroupcomp = r.cgroupcomp AND rm.cidrutdespacho = r.cidrutdespacho
+LEFT JOIN TTESTABLECIM e ON e.ctestablecim = c.c_estable
+WHERE m.cdelete = 0
+GO
+-- The pre-invoices with their order, customer, route and state, for the dispatch control.
+CREATE VIEW VST_PREFACTURAS_CTRLDESP AS
+SELECT m.ccompany, m.cpfactura, m.cpedido, o.c_fecha_pedido, m.ccliente, c.c_nomb_comer, e.cname, m.cvendedor,
+       (SELECT SUM(d.cempaques) FROM TPREFACTURAD d WHERE d.ccompany = m.ccompany AND d.cpfactura = m.cpfactura) AS cempaques,
+       (SELECT SUM(d.cunidades) FROM TPREFACTURAD d WHERE d.ccompany = m.ccompany AND d.cpfactura = m.cpfactura) AS cunidades, m.c_montotot_si,
+       (SELECT MIN(rm.cdescripcion) FROM TRUTDESPACHOD r INNER JOIN TRUTDESPACHOM rm ON rm.cgroupcomp = r.cgroupcomp AND rm.cidrutdespacho = r.cidrutdespacho
+        WHERE r.cgroupcomp = g.cgroupcomp AND r.cestate = c.cestate AND r.ccity = c.ccity) AS ruta_descrip,
+       c.cestate AS NameEstado, c.ccity AS NameCiudad, m.cfacturado, m.clistofacturar, m.cprecarga, m.cbackorder,
+       m.c_factdevuelta, CASE WHEN m.c_factdevuelta = 1 THEN 'FACTURA DEVUELTA' ELSE '' END AS c_factdevuelta_descrip,
+       m.cfacturaaanular AS FacturaaAnular, m.canulada AS c_facturaanul, m.cdelete
+FROM TPREFACTURAM m
+INNER JOIN TCOTPEDFACM o ON o.ccompany = m.ccompany AND o.cpedido = m.cpedido
+INNER JOIN TGROUPCOMPANYD g ON g.ccompany = m.ccompany
+LEFT JOIN TCLIENTE c ON c.cgroupcomp = g.cgroupcomp AND c.ccliente = m.ccliente
+LEFT JOIN TTESTABLECIM e ON e.ctestablecim = c.c_estable
+GO
+-- The pre-invoices a pre-load carries (TPRECARGADPF), with their customer and amounts.
+CREATE VIEW VST_PREFAC_EN_PRECARGA AS
+SELECT d.cgroupcomp, d.cprecarga, m.ccompany, d.cpfactura, d.cidrutdespacho, d.cordendespacho,
+       d.ctotalempaq, d.ctotalunidad, d.ctotalkg, d.cpfacturasnuevas, d.cpfacturasnuevasfechora,
+       m.ccliente, c.c_nomb_comer, c.c_rif, c.ccity AS ciudad,
+       (SELECT SUM(k.Metros) FROM VST_KILOSDETALLEPREFACTURA k WHERE k.ccompany = m.ccompany AND k.cpfactura = m.cpfactura) AS Metros, m.c_montotot_si AS Monto,
+       m.canulada AS facturaanulada, m.c_factdevuelta
+FROM TPRECARGADPF d
+INNER JOIN TGROUPCOMPANYD g ON g.cgroupcomp = d.cgroupcomp
+INNER JOIN TPREFACTURAM m ON m.ccompany = g.ccompany AND m.cpfactura = d.cpfactura AND m.cprecarga = d.cprecarga
+LEFT JOIN TCLIENTE c ON c.cgroupcomp = d.cgroupcomp AND c.ccliente = m.ccliente
+GO
+-- The routes with pre-invoices ready to load and not on a pre-load, and how many.
+CREATE VIEW VST_RUTASSEGUNPREFACTURAS AS
+SELECT cgroupcomp, cidrutdespacho, cdescripcion, cdistanciakm, COUNT(*) AS Numero
+FROM VST_PREFACTURASSEGUNRUTAS
+WHERE cprecarga = 0 AND clistofacturar = 1
+GROUP BY cgroupcomp, cidrutdespacho, cdescripcion, cdistanciakm
+GO
+-- The boxes and units of each pre-invoice as its detail holds them now.
+CREATE VIEW VST_T3_PRODUCTOSPORPREFACTURA AS
+SELECT ccompany, cpfactura, SUM(cempaques) AS cempaques, SUM(cunidades) AS cunidades
+FROM TPREFACTURAD
+GROUP BY ccompany, cpfactura
+GO
+-- The vehicles with their type and the last time one was assigned to a pre-load.
+CREATE VIEW VST_TRANSPORTES_DISP AS
+SELECT t.cplaca, t.cmodelo, tt.cname, t.ccapcarg, t.cesperando, t.cintext,
+       (SELECT MAX(p.cfechaasigtransp) FROM TPRECARGAM p WHERE p.cplaca = t.cplaca) AS cultfechaasig
+FROM TTRANSPORTE t
+LEFT JOIN TTTRANSPORTE tt ON tt.cttransporte = t.ctttransporte
+WHERE t.cdelete = 0
 GO
 
 -- A money amount as text, with the Venezuelan separators: 1234567.5 -> '1.234.567,50'.

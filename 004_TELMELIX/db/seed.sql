@@ -16,3 +16,17 @@ INSERT INTO TTABS (cgroup, ctabs) VALUES ('ADMIN', 1);
 INSERT INTO TTABS (cgroup, ctabs) VALUES ('ADMIN', 2);
 INSERT INTO TTABS (cgroup, ctabs) VALUES ('ADMIN', 3);
 GO
+-- Dispatch control (Frm_ControlDespacho): the establishment types of the customers that go on
+-- their own pre-loads, and the group's rights to print and edit pre-loads and to free vehicles.
+INSERT INTO TTESTABLECIM (ctestablecim, cname) VALUES ('01', 'ACCIONISTAS');
+INSERT INTO TTESTABLECIM (ctestablecim, cname) VALUES ('02', 'COMPAÑIAS RELACIONADAS');
+INSERT INTO TTESTABLECIM (ctestablecim, cname) VALUES ('03', 'EMPLEADOS');
+INSERT INTO TTESTABLECIM (ctestablecim, cname) VALUES ('04', 'TRANSPORTISTAS');
+INSERT INTO TTESTABLECIM (ctestablecim, cname) VALUES ('10', 'BODEGAS');
+GO
+INSERT INTO TCONFIGVENT (ctipoestempleado, ctipoestaccionista, ctipoestcomprela, ctipoesttransport) VALUES ('03', '01', '02', '04');
+GO
+INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_IMP_PRECARGA');
+INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_EDITA_PRECARGA');
+INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_TRANS_LIBRE');
+GO
