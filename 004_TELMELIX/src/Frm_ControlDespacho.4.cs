@@ -179,11 +179,6 @@ namespace TELMELIX
             }
         }
 
-        private static string _Mtd_TextoSQL(object _P_Obj_Valor)
-        {
-            return Convert.ToString(_P_Obj_Valor).Replace("'", "''");
-        }
-
         private int _Mtd_IntCantEdicion(string _Str_Precarga)
         {
             try

@@ -142,6 +142,7 @@ namespace TELMELIX
             if (_MyBusqueda._Str_FrmResult != "")
             {
                 _ObTemp.Initialize();
+                _Int_FrmNumPreFactAdd = _MyBusqueda._Dg_Grid.SelectedRows.Count;
                 this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
                 foreach (DataGridViewRow _My_Rows in _MyBusqueda._Dg_Grid.SelectedRows)
                 {
