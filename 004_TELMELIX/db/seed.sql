@@ -1,5 +1,7 @@
 -- 004_TELMELIX: what a first start needs. User ADMIN, password "admin" (TUSER.cpassw holds the
 -- MD5 of the password's UTF-16 bytes, in upper-case hex), in group ADMIN, working in company S01.
+USE TELMELIX
+GO
 INSERT INTO TCOMPANY (ccompany, cname, cabreviado, crif, caddressl, cphone1, cemail, cpatente, cversiont3, cpausacambio, cdelete)
 VALUES ('S01', 'COMPAÑÍA DEMOSTRACIÓN', 'DEMO', 'J-00000000-0', 'CARACAS', '0212-0000000', 'demo@example.com', 'P-0001', '1.0', 0, 0);
 GO
@@ -15,6 +17,10 @@ INSERT INTO TTABS (cgroup, ctabs) VALUES ('ADMIN', 0);
 INSERT INTO TTABS (cgroup, ctabs) VALUES ('ADMIN', 1);
 INSERT INTO TTABS (cgroup, ctabs) VALUES ('ADMIN', 2);
 INSERT INTO TTABS (cgroup, ctabs) VALUES ('ADMIN', 3);
+GO
+-- Expense and petty-cash reimbursements (Frm_ReposicionCxP): load them (N1), approve or reject them (N2).
+INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_N1_REPOSICIONES');
+INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_N2_REPOSICIONES');
 GO
 -- Dispatch control (Frm_ControlDespacho): the establishment types of the customers that go on
 -- their own pre-loads, and the group's rights to print and edit pre-loads and to free vehicles.
