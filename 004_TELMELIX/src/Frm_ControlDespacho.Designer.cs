@@ -201,7 +201,6 @@ namespace TELMELIX
             this.panel6 = new System.Windows.Forms.Panel();
             this._Bt_Imp_PreF = new System.Windows.Forms.Button();
             this._Bt_Exportar = new System.Windows.Forms.Button();
-            this.dataGridViewTextBoxColumn7 = new System.Windows.Forms.DataGridViewImageColumn();
             this.cfechaprecarga = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.cprecarga2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn10 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -216,6 +215,7 @@ namespace TELMELIX
             this.cimprimefactura = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.cimprimeguiadesp = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.TipoPrecarga = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn7 = new System.Windows.Forms.DataGridViewImageColumn();
             this._Dg_GridPrecarga = new System.Windows.Forms.DataGridView();
             this.panel15 = new System.Windows.Forms.Panel();
             this._Lbl_DgPrecargaInfo = new System.Windows.Forms.Label();
@@ -1665,12 +1665,6 @@ namespace TELMELIX
             this._Bt_Exportar.Text = "Exportar a Excel";
             this._Bt_Exportar.Click += new System.EventHandler(this._Bt_Exportar_Click);
             // 
-            // dataGridViewTextBoxColumn7
-            // 
-            this.dataGridViewTextBoxColumn7.Name = "dataGridViewTextBoxColumn7";
-            this.dataGridViewTextBoxColumn7.HeaderText = "";
-            this.dataGridViewTextBoxColumn7.Visible = false;
-            // 
             // cfechaprecarga
             // 
             this.cfechaprecarga.Name = "cfechaprecarga";
@@ -1769,6 +1763,12 @@ namespace TELMELIX
             this.TipoPrecarga.DataPropertyName = "CTIPOCLIENTE";
             this.TipoPrecarga.ReadOnly = true;
             // 
+            // dataGridViewTextBoxColumn7
+            // 
+            this.dataGridViewTextBoxColumn7.Name = "dataGridViewTextBoxColumn7";
+            this.dataGridViewTextBoxColumn7.HeaderText = "";
+            this.dataGridViewTextBoxColumn7.Visible = false;
+            // 
             // _Dg_GridPrecarga
             // 
             this._Dg_GridPrecarga.Name = "_Dg_GridPrecarga";
@@ -1780,7 +1780,7 @@ namespace TELMELIX
             this._Dg_GridPrecarga.BackgroundColor = System.Drawing.SystemColors.Window;
             this._Dg_GridPrecarga.MultiSelect = false;
             this._Dg_GridPrecarga.AutoGenerateColumns = false;
-            this._Dg_GridPrecarga.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.dataGridViewTextBoxColumn7, this.cfechaprecarga, this.cprecarga2, this.dataGridViewTextBoxColumn10, this.Transporte, this.ctotalempaq, this.ctotalunidad, this.ctotalkg, this.cplaca2, this.ccedula, this.cimprimeprecarga, this.cverificascanpalm, this.cimprimefactura, this.cimprimeguiadesp, this.TipoPrecarga });
+            this._Dg_GridPrecarga.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.cfechaprecarga, this.cprecarga2, this.dataGridViewTextBoxColumn10, this.Transporte, this.ctotalempaq, this.ctotalunidad, this.ctotalkg, this.cplaca2, this.ccedula, this.cimprimeprecarga, this.cverificascanpalm, this.cimprimefactura, this.cimprimeguiadesp, this.TipoPrecarga, this.dataGridViewTextBoxColumn7 });
             this._Dg_GridPrecarga.ContextMenuStrip = this._Cntx_Menu5;
             this._Dg_GridPrecarga.CellMouseEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this._Dg_GridPrecarga_CellMouseEnter);
             // 
