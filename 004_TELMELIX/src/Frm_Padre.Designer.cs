@@ -172,6 +172,7 @@ namespace TELMELIX
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.Frm_Padre_Load);
             this.ControlRemoved += new System.Windows.Forms.ControlEventHandler(this.Frm_Padre_ControlRemoved);
+            this.MdiChildActivate += new System.EventHandler(this.Frm_Padre_MdiChildActivate);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.ResumeLayout(false);

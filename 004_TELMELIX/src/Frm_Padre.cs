@@ -88,6 +88,18 @@ namespace TELMELIX
             }
         }
 
+        /// <summary>
+        /// Mono maximiza la hija que se activa cuando otra está maximizada (la pantalla de inicio);
+        /// una hija acoplada (Dock) y maximizada a la vez cambia de tamaño sin fin. Queda en estado
+        /// normal: el Dock ya la hace llenar la ventana.
+        /// </summary>
+        private void Frm_Padre_MdiChildActivate(object sender, EventArgs e)
+        {
+            Form _Frm_Hijo = ActiveMdiChild;
+            if (_Frm_Hijo != null && _Frm_Hijo.Dock != DockStyle.None && _Frm_Hijo.WindowState == FormWindowState.Maximized)
+                _Frm_Hijo.WindowState = FormWindowState.Normal;
+        }
+
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
             Close();
