@@ -22,6 +22,9 @@ namespace TELMELIX
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_0;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_1;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_2;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Logistica;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ControlDespacho;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ControlDespacho_PS;
 
         protected override void Dispose(bool disposing)
         {
@@ -45,6 +48,9 @@ namespace TELMELIX
             this.Mnu_Frm_IncCopiar_0 = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_IncCopiar_1 = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_IncCopiar_2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Logistica = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_ControlDespacho = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_ControlDespacho_PS = new System.Windows.Forms.ToolStripMenuItem();
             this._Ctrl_Buscar1 = new TELMELIX.CONTROLES._Ctrl_Buscar();
             this.statusBar1 = new System.Windows.Forms.StatusBar();
             this.statusBarPanel1 = new System.Windows.Forms.StatusBarPanel();
@@ -61,7 +67,8 @@ namespace TELMELIX
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.Mnu_Sistema,
             this.Mnu_CuentasPorPagar,
-            this.Mnu_Incentivos});
+            this.Mnu_Incentivos,
+            this.Mnu_Logistica});
             this.menuStrip1.Name = "menuStrip1";
             // 
             // Mnu_Sistema
@@ -129,6 +136,26 @@ namespace TELMELIX
             this.Mnu_Frm_IncCopiar_2.Name = "Mnu_Frm_IncCopiar_2";
             this.Mnu_Frm_IncCopiar_2.Text = "Copiar incentivo trimestral (SI)";
             this.Mnu_Frm_IncCopiar_2.Click += new System.EventHandler(this.Mnu_Frm_IncCopiar_2_Click);
+            // 
+            // Mnu_Logistica
+            // 
+            this.Mnu_Logistica.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Frm_ControlDespacho,
+            this.Mnu_Frm_ControlDespacho_PS});
+            this.Mnu_Logistica.Name = "Mnu_Logistica";
+            this.Mnu_Logistica.Text = "Logística";
+            // 
+            // Mnu_Frm_ControlDespacho
+            // 
+            this.Mnu_Frm_ControlDespacho.Name = "Mnu_Frm_ControlDespacho";
+            this.Mnu_Frm_ControlDespacho.Text = "Control de despacho";
+            this.Mnu_Frm_ControlDespacho.Click += new System.EventHandler(this.Mnu_Frm_ControlDespacho_Click);
+            // 
+            // Mnu_Frm_ControlDespacho_PS
+            // 
+            this.Mnu_Frm_ControlDespacho_PS.Name = "Mnu_Frm_ControlDespacho_PS";
+            this.Mnu_Frm_ControlDespacho_PS.Text = "Pre-cargas sin culminar";
+            this.Mnu_Frm_ControlDespacho_PS.Click += new System.EventHandler(this.Mnu_Frm_ControlDespacho_PS_Click);
             // 
             // _Ctrl_Buscar1
             // 

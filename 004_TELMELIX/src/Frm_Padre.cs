@@ -140,5 +140,19 @@ namespace TELMELIX
         }
 
         #endregion
+
+        #region Logística
+
+        private void Mnu_Frm_ControlDespacho_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_ControlDespacho());
+        }
+
+        private void Mnu_Frm_ControlDespacho_PS_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_ControlDespacho("PS"));
+        }
+
+        #endregion
     }
 }
