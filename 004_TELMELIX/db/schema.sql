@@ -18,6 +18,19 @@ CREATE TABLE TCAMBIOREFERENCIAL (
     PRIMARY KEY (cidmoneda, cfecha)
 );
 GO
+CREATE TABLE TCLIENTE (
+    cgroupcomp Int NOT NULL,
+    ccliente VarChar(10) NOT NULL,
+    c_nomb_comer VarChar(255),
+    c_razsocial_1 VarChar(255),
+    c_direcc_fiscal VarChar(255),
+    c_rif VarChar(20),
+    c_nit VarChar(20),
+    c_telefono VarChar(50),
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (cgroupcomp, ccliente)
+);
+GO
 CREATE TABLE TCOMPANY (
     ccompany VarChar(10) NOT NULL PRIMARY KEY,
     cname VarChar(100),
@@ -69,6 +82,35 @@ CREATE TABLE TCOMPROBANC (
     PRIMARY KEY (ccompany, cidcomprob)
 );
 GO
+CREATE TABLE TCONFIGCXC (
+    ccompany VarChar(10) NOT NULL PRIMARY KEY,
+    ctipdocfact VarChar(10),
+    climitefaltante Decimal(18,2)
+);
+GO
+CREATE TABLE TFACTURAM (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cfactura Int NOT NULL,
+    ccliente VarChar(10),
+    cpfactura Int,
+    cfpago VarChar(10),
+    cvendedor VarChar(10),
+    cvendedorc VarChar(10),
+    c_fecha_factura DateTime,
+    c_montotot_si_bs Decimal(18,2),
+    c_impuesto_bs Decimal(18,2),
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (ccompany, cfactura)
+);
+GO
+CREATE TABLE TFPAGO (
+    cfpago VarChar(10) NOT NULL PRIMARY KEY,
+    cname VarChar(100),
+    cdias Int,
+    cporcdes Decimal(18,2)
+);
+GO
 CREATE TABLE TGROUP (
     cgroup VarChar(10) NOT NULL PRIMARY KEY,
     cname VarChar(100),
@@ -87,6 +129,43 @@ CREATE TABLE TGROUPPROC (
     PRIMARY KEY (cgroup, cproceso)
 );
 GO
+CREATE TABLE TGUIADESPACHOD (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cguiadesp Int NOT NULL,
+    cfactura Int NOT NULL,
+    c_estatus VarChar(3),
+    c_cancelaciontot TinyInt,
+    c_fact_anul TinyInt NOT NULL DEFAULT 0,
+    csinretencion TinyInt,
+    cpagotransferencia TinyInt,
+    PRIMARY KEY (cgroupcomp, ccompany, cguiadesp, cfactura)
+);
+GO
+CREATE TABLE TICCOBRAD_CXC (
+    ccompany VarChar(10) NOT NULL,
+    cidcobranzaic Int NOT NULL,
+    ctipodocument VarChar(10) NOT NULL,
+    cnumdocu VarChar(20) NOT NULL,
+    PRIMARY KEY (ccompany, cidcobranzaic, ctipodocument, cnumdocu)
+);
+GO
+CREATE TABLE TICCOBRAD_CXP (
+    ccompany VarChar(10) NOT NULL,
+    cidcobranzaic Int NOT NULL,
+    cproveedor VarChar(10) NOT NULL,
+    ctipodocument VarChar(10) NOT NULL,
+    cnumdocu VarChar(20) NOT NULL,
+    PRIMARY KEY (ccompany, cidcobranzaic, cproveedor, ctipodocument, cnumdocu)
+);
+GO
+CREATE TABLE TICCOBRAM (
+    ccompany VarChar(10) NOT NULL,
+    cidcobranzaic Int NOT NULL,
+    cproveedor VarChar(10),
+    PRIMARY KEY (ccompany, cidcobranzaic)
+);
+GO
 CREATE TABLE TMENUGROUP (
     cgroup VarChar(10) NOT NULL,
     c_menuId VarChar(100) NOT NULL,
@@ -100,12 +179,163 @@ CREATE TABLE TMONEDA (
     ccoddivisa VarChar(10)
 );
 GO
+CREATE TABLE TNOTACREDICC (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cidnotcredicc Int NOT NULL,
+    ccliente VarChar(10),
+    ctotaldocu Decimal(18,2),
+    cdateadd DateTime,
+    cactivo TinyInt,
+    canulado TinyInt NOT NULL DEFAULT 0,
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (cgroupcomp, ccompany, cidnotcredicc)
+);
+GO
+CREATE TABLE TPAGOSCXCD (
+    ccompany VarChar(10) NOT NULL,
+    cidordpago Int NOT NULL,
+    ctipodocument VarChar(10) NOT NULL,
+    cnumdocu VarChar(20) NOT NULL,
+    PRIMARY KEY (ccompany, cidordpago, ctipodocument, cnumdocu)
+);
+GO
+CREATE TABLE TPAGOSCXPD (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cidordpago Int NOT NULL,
+    cproveedor VarChar(10) NOT NULL,
+    ctipodocument VarChar(10) NOT NULL,
+    cnumdocu VarChar(20) NOT NULL,
+    PRIMARY KEY (cgroupcomp, ccompany, cidordpago, cproveedor, ctipodocument, cnumdocu)
+);
+GO
+CREATE TABLE TPAGOSCXPM (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cidordpago Int NOT NULL,
+    cproveedor VarChar(10) NOT NULL,
+    canulado TinyInt,
+    PRIMARY KEY (cgroupcomp, ccompany, cidordpago, cproveedor)
+);
+GO
 CREATE TABLE TPRECARGAM (
     cgroupcomp Int NOT NULL,
     cprecarga Int NOT NULL,
     cimprimeprecarga TinyInt NOT NULL DEFAULT 0,
     cverificascanpalm TinyInt NOT NULL DEFAULT 0,
     PRIMARY KEY (cgroupcomp, cprecarga)
+);
+GO
+CREATE TABLE TPREFACTURAM (
+    ccompany VarChar(10) NOT NULL,
+    cpfactura Int NOT NULL,
+    cpedido Int,
+    c_fecha_pedido DateTime,
+    PRIMARY KEY (ccompany, cpfactura)
+);
+GO
+CREATE TABLE TPRODUCTO (
+    cproveedor NVarChar(5) NOT NULL,
+    cproducto NVarChar(20) NOT NULL,
+    cimpuesto1 TinyInt,
+    ctax1 NVarChar(3),
+    PRIMARY KEY (cproveedor, cproducto)
+);
+GO
+CREATE TABLE TRECMONETARIA (
+    ccompany VarChar(10) NOT NULL,
+    cfecha_activo DateTime NOT NULL,
+    cfecha_fin DateTime,
+    cfactor Decimal(18,6),
+    PRIMARY KEY (ccompany, cfecha_activo)
+);
+GO
+CREATE TABLE TRELACCOBD (
+    cgroupcompany Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cidrelacobro Int NOT NULL,
+    ctipodocument VarChar(10) NOT NULL,
+    cnumdocu VarChar(20) NOT NULL,
+    ccliente VarChar(10),
+    cmontocancel Decimal(18,2),
+    cnotacred1 Int,
+    cnotacred2 Int,
+    cnotacred3 Int,
+    cretencioniva TinyInt,
+    cnumcomproclie VarChar(20),
+    cmontcompretiva Decimal(18,2),
+    cretencionpat TinyInt,
+    cmontcompretpat Decimal(18,2),
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (cgroupcompany, ccompany, cidrelacobro, ctipodocument, cnumdocu)
+);
+GO
+CREATE TABLE TRELACCOBDCHEQ (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cidrelacobro Int NOT NULL,
+    ciddrelacobro_cheq Int NOT NULL,
+    cnumcheque VarChar(20),
+    cbancocheque VarChar(10),
+    ccliente VarChar(10),
+    cmontocheq Decimal(18,2),
+    cvendedor VarChar(10),
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (cgroupcomp, ccompany, cidrelacobro, ciddrelacobro_cheq)
+);
+GO
+-- One line per payment applied to a document of the relation: by cheque in transit
+-- (ctipocancelado 2, cidrelaciondetalle = the cheque's ciddrelacobro_cheq), by deposit
+-- (ctipocancelado 1, cidrelaciondep / cidrelaciondetalle = the deposit and its detail line) or
+-- a balance left under the limit (ctipocancelado 0). A cheque may pay several documents.
+CREATE TABLE TRELACCOBDD (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cidrelacobro Int NOT NULL,
+    ctipodocument VarChar(10) NOT NULL,
+    cnumdocu VarChar(20) NOT NULL,
+    ctipocancelado TinyInt NOT NULL,
+    cidrelaciondep Int NOT NULL DEFAULT 0,
+    cidrelaciondetalle Int NOT NULL DEFAULT 0,
+    cmontodeefectivo Decimal(18,2)
+);
+GO
+CREATE TABLE TRELACCOBDDEPD (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cidrelacobro Int NOT NULL,
+    ciddrelacobrodep Int NOT NULL,
+    ciddrelacobro_depd Int NOT NULL,
+    cnumdepo VarChar(20),
+    cefectivocheq TinyInt,
+    cnumcheque VarChar(20),
+    cbancocheque VarChar(10),
+    ccliente VarChar(10),
+    cmontocheq Decimal(18,2),
+    cvendedor VarChar(10),
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (cgroupcomp, ccompany, cidrelacobro, ciddrelacobrodep, ciddrelacobro_depd)
+);
+GO
+CREATE TABLE TRELACCOBDDEPM (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cidrelacobro Int NOT NULL,
+    ciddrelacobro_dep Int NOT NULL,
+    cnumdepo VarChar(20),
+    cbancodepo VarChar(10),
+    cmontodepo Decimal(18,2),
+    PRIMARY KEY (cgroupcomp, ccompany, cidrelacobro, ciddrelacobro_dep)
+);
+GO
+CREATE TABLE TRELACCOBM (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cidrelacobro Int NOT NULL,
+    cguiacobro Int,
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (cgroupcomp, ccompany, cidrelacobro)
 );
 GO
 CREATE TABLE TREPOSICIONESM (
@@ -146,10 +376,71 @@ CREATE TABLE TREPOSICIONESM (
     PRIMARY KEY (cgroupcomp, ccompany, cidreposiciones)
 );
 GO
+CREATE TABLE TSALDOCLIENTED (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    ccliente VarChar(10) NOT NULL,
+    ctipodocument VarChar(10) NOT NULL,
+    cnumdocu VarChar(20) NOT NULL,
+    csaldofactura Decimal(18,2),
+    PRIMARY KEY (cgroupcomp, ccompany, ccliente, ctipodocument, cnumdocu)
+);
+GO
 CREATE TABLE TTABS (
     cgroup VarChar(10) NOT NULL,
     ctabs Int NOT NULL,
     PRIMARY KEY (cgroup, ctabs)
+);
+GO
+CREATE TABLE TTAX (
+    ctax NVarChar(3) NOT NULL PRIMARY KEY,
+    cpercent Decimal(18,2),
+    cdelete TinyInt NOT NULL DEFAULT 0
+);
+GO
+CREATE TABLE TTRCDOCUMENTO (
+    ccompany VarChar(10) NOT NULL,
+    cguia Int NOT NULL,
+    cfactura Int NOT NULL,
+    cmontodocumento Decimal(18,2),
+    cmontonotacredito Decimal(18,2),
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (ccompany, cguia, cfactura)
+);
+GO
+CREATE TABLE TTRCNOTACREDD (
+    cidpago Int NOT NULL,
+    cfactura Int NOT NULL,
+    cnotacredito Int NOT NULL,
+    PRIMARY KEY (cidpago, cfactura, cnotacredito)
+);
+GO
+CREATE TABLE TTRCPAGOD (
+    cidpago Int NOT NULL,
+    cfactura Int NOT NULL,
+    cmontoabono Decimal(18,2),
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (cidpago, cfactura)
+);
+GO
+CREATE TABLE TTRCPAGOM (
+    cidpago Int NOT NULL PRIMARY KEY,
+    ccompany VarChar(10) NOT NULL,
+    cguia Int,
+    ccliente VarChar(10),
+    ctipodoc VarChar(1),
+    cnumerodoc VarChar(20),
+    cbanco VarChar(10),
+    cmontototal Decimal(18,2),
+    cdelete TinyInt NOT NULL DEFAULT 0
+);
+GO
+CREATE TABLE TTRCRETENCION (
+    cidpago Int NOT NULL,
+    cfactura Int NOT NULL,
+    cnumretencion VarChar(20),
+    cmonto Decimal(18,2),
+    PRIMARY KEY (cidpago, cfactura)
 );
 GO
 CREATE TABLE TUSER (
@@ -168,6 +459,107 @@ CREATE TABLE TUSERCOMP (
     PRIMARY KEY (cuser, ccompany)
 );
 GO
+CREATE TABLE VST_DOCSCXCENCOBRANZA (
+    ccompany VarChar(10) NOT NULL,
+    cidcobranzaic Int NOT NULL,
+    ccliente VarChar(10) NOT NULL
+);
+GO
+CREATE TABLE VST_DOCSCXCENORDENPAGO (
+    ccompany VarChar(10) NOT NULL,
+    cidordpago Int NOT NULL,
+    ccliente VarChar(10) NOT NULL
+);
+GO
+CREATE TABLE VST_FACTURAD (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cfactura Int NOT NULL,
+    cproducto NVarChar(20) NOT NULL,
+    produc_descrip VarChar(255),
+    produc_descrip_2 VarChar(100),
+    cpresentaciondescrip VarChar(100),
+    cempaques Int,
+    cunidades Int,
+    ccostoneto_u1_bs Decimal(18,2),
+    cdesc1 Decimal(18,2),
+    cdesc2 Decimal(18,2),
+    c_monto_si_bs Decimal(18,2),
+    ctasa Decimal(18,2),
+    ccostodescuento Decimal(18,2),
+    ccostosindescimp Decimal(18,2),
+    ccostodescimp Decimal(18,2),
+    ccostototalsindesc Decimal(18,2)
+);
+GO
+CREATE TABLE VST_RC_COBROSCONTRACAMION_MONTOCOBRADO (
+    cguiacobro Int NOT NULL,
+    ccliente VarChar(10) NOT NULL,
+    cmontocancelado Decimal(18,2),
+    cmontoretencion Decimal(18,2),
+    cmontodescuentos Decimal(18,2),
+    cmontonotascredito Decimal(18,2),
+    cmontoretencionpatente Decimal(18,2)
+);
+GO
+CREATE TABLE VST_T3_PRECIOLISTA_COMP (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    ccliente Int NOT NULL,
+    cproducto NVarChar(20) NOT NULL,
+    cprecioventamax Decimal(18,2),
+    ccostobruto_u1 Decimal(18,2),
+    ccostoneto_u1 Decimal(18,2),
+    ccostobruto_u2 Decimal(18,2),
+    ccostoneto_u2 Decimal(18,2)
+);
+GO
+CREATE TABLE VST_T3_PRECIOLISTA_PROD (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    ccliente Int NOT NULL,
+    cproducto NVarChar(20) NOT NULL,
+    cprecioventamax Decimal(18,2),
+    ccostobruto_u1 Decimal(18,2),
+    ccostoneto_u1 Decimal(18,2),
+    ccostobruto_u2 Decimal(18,2),
+    ccostoneto_u2 Decimal(18,2)
+);
+GO
+
+-- The invoice header with the name and days of its payment form.
+CREATE VIEW VST_FACTURAM AS
+SELECT TFACTURAM.cgroupcomp, TFACTURAM.ccompany, TFACTURAM.cfactura, TFACTURAM.c_fecha_factura,
+       TFACTURAM.cvendedor, TFPAGO.cname AS cfpagoname, TFPAGO.cdias
+FROM TFACTURAM LEFT JOIN TFPAGO ON TFPAGO.cfpago = TFACTURAM.cfpago
+GO
+-- Each deposit of a relation with the sum of its detail lines (cash and cheques).
+CREATE VIEW VST_VERIFICARDEPOSITOSRELACION AS
+SELECT TRELACCOBDDEPM.ccompany, TRELACCOBDDEPM.cidrelacobro, TRELACCOBDDEPM.cmontodepo,
+       SUM(TRELACCOBDDEPD.cmontocheq) AS montodetalle
+FROM TRELACCOBDDEPM INNER JOIN TRELACCOBDDEPD ON TRELACCOBDDEPD.cgroupcomp = TRELACCOBDDEPM.cgroupcomp
+     AND TRELACCOBDDEPD.ccompany = TRELACCOBDDEPM.ccompany AND TRELACCOBDDEPD.cidrelacobro = TRELACCOBDDEPM.cidrelacobro
+     AND TRELACCOBDDEPD.ciddrelacobrodep = TRELACCOBDDEPM.ciddrelacobro_dep
+WHERE TRELACCOBDDEPD.cdelete = 0
+GROUP BY TRELACCOBDDEPM.cgroupcomp, TRELACCOBDDEPM.ccompany, TRELACCOBDDEPM.cidrelacobro, TRELACCOBDDEPM.ciddrelacobro_dep,
+         TRELACCOBDDEPM.cmontodepo
+GO
+-- Cheques in transit and deposits of a relation that pay no document line (TRELACCOBDD).
+CREATE VIEW VST_VERIFYRELACOBM AS
+SELECT TRELACCOBDCHEQ.ccompany, TRELACCOBDCHEQ.cidrelacobro
+FROM TRELACCOBDCHEQ
+WHERE TRELACCOBDCHEQ.cdelete = 0 AND NOT EXISTS (SELECT 1 FROM TRELACCOBDD
+      WHERE TRELACCOBDD.cgroupcomp = TRELACCOBDCHEQ.cgroupcomp AND TRELACCOBDD.ccompany = TRELACCOBDCHEQ.ccompany
+        AND TRELACCOBDD.cidrelacobro = TRELACCOBDCHEQ.cidrelacobro AND TRELACCOBDD.ctipocancelado = 2
+        AND TRELACCOBDD.cidrelaciondep = 0 AND TRELACCOBDD.cidrelaciondetalle = TRELACCOBDCHEQ.ciddrelacobro_cheq)
+UNION ALL
+SELECT TRELACCOBDDEPM.ccompany, TRELACCOBDDEPM.cidrelacobro
+FROM TRELACCOBDDEPM
+WHERE NOT EXISTS (SELECT 1 FROM TRELACCOBDD
+      WHERE TRELACCOBDD.cgroupcomp = TRELACCOBDDEPM.cgroupcomp AND TRELACCOBDD.ccompany = TRELACCOBDDEPM.ccompany
+        AND TRELACCOBDD.cidrelacobro = TRELACCOBDDEPM.cidrelacobro AND TRELACCOBDD.ctipocancelado = 1
+        AND TRELACCOBDD.cidrelaciondep = TRELACCOBDDEPM.ciddrelacobro_dep)
+GO
 
 -- A money amount as text, with the Venezuelan separators: 1234567.5 -> '1.234.567,50'.
 CREATE FUNCTION dbo.Fnc_Formatear (@monto Decimal(18,2))
@@ -175,5 +567,27 @@ RETURNS VarChar(30)
 AS
 BEGIN
     RETURN REPLACE(REPLACE(REPLACE(CONVERT(VarChar(30), CONVERT(Money, @monto), 1), ',', '#'), '.', ','), '#', '.')
+END
+GO
+
+-- Checks a collection relation: what its documents cancelled (TRELACCOBD.cmontocancel) must equal
+-- what it received (cheques in transit plus deposits). One row: '' when it balances, else the
+-- message to show.
+CREATE PROCEDURE PA_VALIDAR_RELACION_COBRANZA
+    @cidrelacobro VarChar(20),
+    @ccompany VarChar(10),
+    @cgroupcomp VarChar(10)
+AS
+BEGIN
+    SELECT CASE WHEN ABS(
+        ISNULL((SELECT SUM(cmontocancel) FROM TRELACCOBD WHERE cgroupcompany = @cgroupcomp AND ccompany = @ccompany
+                AND cidrelacobro = @cidrelacobro AND cdelete = 0), 0)
+      - ISNULL((SELECT SUM(cmontocheq) FROM TRELACCOBDCHEQ WHERE cgroupcomp = @cgroupcomp AND ccompany = @ccompany
+                AND cidrelacobro = @cidrelacobro AND cdelete = 0), 0)
+      - ISNULL((SELECT SUM(cmontodepo) FROM TRELACCOBDDEPM WHERE cgroupcomp = @cgroupcomp AND ccompany = @ccompany
+                AND cidrelacobro = @cidrelacobro), 0)) < 0.01
+    THEN ''
+    ELSE 'El monto cancelado en los documentos de la relación de cobranza ' + @cidrelacobro + ' no cuadra con sus depósitos y cheques en tránsito. Verifique.'
+    END AS cmensaje
 END
 GO

@@ -14,6 +14,8 @@ namespace TELMELIX
         private System.Windows.Forms.StatusBarPanel statusBarPanel6;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Sistema;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Salir;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Facturacion;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Print_Factura;
 
         protected override void Dispose(bool disposing)
         {
@@ -29,6 +31,8 @@ namespace TELMELIX
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.Mnu_Sistema = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Salir = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Facturacion = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Print_Factura = new System.Windows.Forms.ToolStripMenuItem();
             this._Ctrl_Buscar1 = new TELMELIX.CONTROLES._Ctrl_Buscar();
             this.statusBar1 = new System.Windows.Forms.StatusBar();
             this.statusBarPanel1 = new System.Windows.Forms.StatusBarPanel();
@@ -43,7 +47,8 @@ namespace TELMELIX
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.Mnu_Sistema});
+            this.Mnu_Sistema,
+            this.Mnu_Facturacion});
             this.menuStrip1.Name = "menuStrip1";
             // 
             // Mnu_Sistema
@@ -58,6 +63,19 @@ namespace TELMELIX
             this.Mnu_Salir.Name = "Mnu_Salir";
             this.Mnu_Salir.Text = "Salir";
             this.Mnu_Salir.Click += new System.EventHandler(this.Mnu_Salir_Click);
+            // 
+            // Mnu_Facturacion
+            // 
+            this.Mnu_Facturacion.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Print_Factura});
+            this.Mnu_Facturacion.Name = "Mnu_Facturacion";
+            this.Mnu_Facturacion.Text = "Facturación";
+            // 
+            // Mnu_Print_Factura
+            // 
+            this.Mnu_Print_Factura.Name = "Mnu_Print_Factura";
+            this.Mnu_Print_Factura.Text = "Vista previa de factura";
+            this.Mnu_Print_Factura.Click += new System.EventHandler(this.Mnu_Print_Factura_Click);
             // 
             // _Ctrl_Buscar1
             // 

@@ -69,5 +69,17 @@ namespace TELMELIX
         {
             Close();
         }
+
+        #region Facturación
+        /// <summary>
+        /// Pide el número de la factura de la compañía actual y muestra su vista previa de impresión.
+        /// </summary>
+        private void Mnu_Print_Factura_Click(object sender, EventArgs e)
+        {
+            InputBoxResult _Res = InputBox.Show("Número de la factura:", "Vista previa de factura");
+            if (_Res.ReturnCode != DialogResult.OK || _Res.Text.Trim().Length == 0) return;
+            new TELMELIX.Clases._Cls_Print_Factura(_Str_GroupComp, _Str_Comp, _Res.Text.Trim())._Mtd_Mostrar(true);
+        }
+        #endregion
     }
 }
