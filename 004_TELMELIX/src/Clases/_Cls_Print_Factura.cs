@@ -292,9 +292,13 @@ namespace TELMELIX.Clases
             Graphics _Lo_Gfx = e.Graphics;
             // All coordinates and sizes below are in millimetres, matched to fixed boxes on the
             // pre-printed form.
-            _Lo_Gfx.PageUnit = GraphicsUnit.Millimeter;
-            System.Drawing.Font _Lo_Fuente = new Font("Arial", 7, FontStyle.Regular);
-            System.Drawing.Font _Lo_Fuente6 = new Font("Arial", 6, FontStyle.Regular);
+            // Millimetres through the world transform, with the fonts' point sizes given in
+            // millimetres (7 pt and 6 pt): the same page as GraphicsUnit.Millimeter, which Mono's
+            // libgdiplus does not apply to text.
+            _Lo_Gfx.PageUnit = GraphicsUnit.Pixel;
+            _Lo_Gfx.ScaleTransform(_Lo_Gfx.DpiX / 25.4f, _Lo_Gfx.DpiY / 25.4f);
+            System.Drawing.Font _Lo_Fuente = new Font("Arial", 7 * 25.4f / 72, FontStyle.Regular, GraphicsUnit.World);
+            System.Drawing.Font _Lo_Fuente6 = new Font("Arial", 6 * 25.4f / 72, FontStyle.Regular, GraphicsUnit.World);
             e.PageSettings.Margins.Top = 0;
             e.PageSettings.Margins.Left = 0;
             e.PageSettings.Margins.Right = 0;
