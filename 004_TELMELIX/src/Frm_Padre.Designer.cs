@@ -16,6 +16,10 @@ namespace TELMELIX
         private System.Windows.Forms.ToolStripMenuItem Mnu_Salir;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Facturacion;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Print_Factura;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Incentivos;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_0;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_1;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_2;
 
         protected override void Dispose(bool disposing)
         {
@@ -33,6 +37,10 @@ namespace TELMELIX
             this.Mnu_Salir = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Facturacion = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Print_Factura = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Incentivos = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_IncCopiar_0 = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_IncCopiar_1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_IncCopiar_2 = new System.Windows.Forms.ToolStripMenuItem();
             this._Ctrl_Buscar1 = new TELMELIX.CONTROLES._Ctrl_Buscar();
             this.statusBar1 = new System.Windows.Forms.StatusBar();
             this.statusBarPanel1 = new System.Windows.Forms.StatusBarPanel();
@@ -48,7 +56,8 @@ namespace TELMELIX
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.Mnu_Sistema,
-            this.Mnu_Facturacion});
+            this.Mnu_Facturacion,
+            this.Mnu_Incentivos});
             this.menuStrip1.Name = "menuStrip1";
             // 
             // Mnu_Sistema
@@ -76,6 +85,32 @@ namespace TELMELIX
             this.Mnu_Print_Factura.Name = "Mnu_Print_Factura";
             this.Mnu_Print_Factura.Text = "Vista previa de factura";
             this.Mnu_Print_Factura.Click += new System.EventHandler(this.Mnu_Print_Factura_Click);
+            // Mnu_Incentivos
+            // 
+            this.Mnu_Incentivos.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Frm_IncCopiar_0,
+            this.Mnu_Frm_IncCopiar_1,
+            this.Mnu_Frm_IncCopiar_2});
+            this.Mnu_Incentivos.Name = "Mnu_Incentivos";
+            this.Mnu_Incentivos.Text = "Incentivos";
+            // 
+            // Mnu_Frm_IncCopiar_0
+            // 
+            this.Mnu_Frm_IncCopiar_0.Name = "Mnu_Frm_IncCopiar_0";
+            this.Mnu_Frm_IncCopiar_0.Text = "Copiar incentivo de marcas foco";
+            this.Mnu_Frm_IncCopiar_0.Click += new System.EventHandler(this.Mnu_Frm_IncCopiar_0_Click);
+            // 
+            // Mnu_Frm_IncCopiar_1
+            // 
+            this.Mnu_Frm_IncCopiar_1.Name = "Mnu_Frm_IncCopiar_1";
+            this.Mnu_Frm_IncCopiar_1.Text = "Copiar incentivo de distribución";
+            this.Mnu_Frm_IncCopiar_1.Click += new System.EventHandler(this.Mnu_Frm_IncCopiar_1_Click);
+            // 
+            // Mnu_Frm_IncCopiar_2
+            // 
+            this.Mnu_Frm_IncCopiar_2.Name = "Mnu_Frm_IncCopiar_2";
+            this.Mnu_Frm_IncCopiar_2.Text = "Copiar incentivo trimestral (SI)";
+            this.Mnu_Frm_IncCopiar_2.Click += new System.EventHandler(this.Mnu_Frm_IncCopiar_2_Click);
             // 
             // _Ctrl_Buscar1
             // 
@@ -118,6 +153,7 @@ namespace TELMELIX
             this.Text = "TELMELIX";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.Frm_Padre_Load);
+            this.ControlRemoved += new System.Windows.Forms.ControlEventHandler(this.Frm_Padre_ControlRemoved);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.ResumeLayout(false);
