@@ -465,6 +465,11 @@ public partial class Session
                 {
                     r.Names[c] = raw.sqlite3_column_name(st, c).utf8_to_string();
                     r.Origin[c] = (raw.sqlite3_column_table_name(st, c).utf8_to_string(), raw.sqlite3_column_origin_name(st, c).utf8_to_string());
+                    // A parenthesised join whose tables share a column name gives it as "name:1";
+                    // SQL Server keeps the column's own name.
+                    int colon = r.Names[c].LastIndexOf(':');
+                    if (colon > 0 && string.Equals(r.Names[c].Substring(0, colon), r.Origin[c].Item2, StringComparison.OrdinalIgnoreCase))
+                        r.Names[c] = r.Names[c].Substring(0, colon);
                 }
             }
             while (true)
