@@ -98,6 +98,7 @@ namespace Program.Tests
                 Assert.NotNull(pagina);
                 float h = Alto(pagina);
                 Assert.True(Muestra(pagina, "BODEGA LA ESQUINA\nINVERSIONES ESQUINA C.A.\nAV. BOLIVAR, VALENCIA\nTLF. 0241-5550000\nRIF: J-12345678-9     NIT: N-1", new RectangleF(96, 2, 150, 22), StringAlignment.Near), "customer");
+                Assert.True(Muestra(pagina, "VENCIMIENTO \n30 dias", new RectangleF(156, 30, 27, 8), StringAlignment.Near), "due days");
                 Assert.True(Muestra(pagina, "P001", new RectangleF(2, 52, 16, h), StringAlignment.Near), "line 1 code");
                 Assert.True(Muestra(pagina, "1.000,00", new RectangleF(170, 52, 21, h), StringAlignment.Far), "line 1 amount");
                 Assert.True(Muestra(pagina, "P002", new RectangleF(2, 52 + h + 1, 16, h), StringAlignment.Near), "line 2 code");

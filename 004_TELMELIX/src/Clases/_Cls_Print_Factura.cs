@@ -341,7 +341,7 @@ namespace TELMELIX.Clases
             _Lo_Gfx.DrawString("ALMACEN \n" + _Str_Galmacen, _Lo_Fuente, Brushes.Black, new RectangleF(89, _Lo_float_altoy, 17, 8), _Lo_Sf_Multilinea);
             _Lo_Gfx.DrawString("FACTURA \n" + _Str_Gcfactura, _Lo_Fuente, Brushes.Black, new RectangleF(106, _Lo_float_altoy, 25, 8), _Lo_Sf_Multilinea);
             _Lo_Gfx.DrawString("FECHA FACTURA \n" + Convert.ToDateTime(_Str_GfechaFactura).ToShortDateString(), _Lo_Fuente, Brushes.Black, new RectangleF(131, _Lo_float_altoy, 25, 8), _Lo_Sf_Multilinea);
-            _Lo_Gfx.DrawString("VENCIMIENTO \n" + _Str_Gfpago, _Lo_Fuente, Brushes.Black, new RectangleF(156, _Lo_float_altoy, 27, 8), _Lo_Sf_Multilinea);
+            _Lo_Gfx.DrawString("VENCIMIENTO \n" + _Str_Gvencimiento, _Lo_Fuente, Brushes.Black, new RectangleF(156, _Lo_float_altoy, 27, 8), _Lo_Sf_Multilinea);
 
             _Lo_float_altoy = 45;
             _Lo_Gfx.DrawString("CÓDIGO", _Lo_Fuente, Brushes.Black, new RectangleF(2, _Lo_float_altoy, 16, _Lo_Sf_TamLetra.Height), _Lo_Sf_Multilinea);
