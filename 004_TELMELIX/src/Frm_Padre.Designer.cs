@@ -14,6 +14,10 @@ namespace TELMELIX
         private System.Windows.Forms.StatusBarPanel statusBarPanel6;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Sistema;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Salir;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_CuentasPorPagar;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ReposicionCxP;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ReposicionCxP_Incompletas;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ReposicionCxP_PorAprobar;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Facturacion;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Print_Factura;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Incentivos;
@@ -35,6 +39,10 @@ namespace TELMELIX
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.Mnu_Sistema = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Salir = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_CuentasPorPagar = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_ReposicionCxP = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_ReposicionCxP_Incompletas = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_ReposicionCxP_PorAprobar = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Facturacion = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Print_Factura = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Incentivos = new System.Windows.Forms.ToolStripMenuItem();
@@ -56,6 +64,7 @@ namespace TELMELIX
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.Mnu_Sistema,
+            this.Mnu_CuentasPorPagar,
             this.Mnu_Facturacion,
             this.Mnu_Incentivos});
             this.menuStrip1.Name = "menuStrip1";
@@ -73,6 +82,33 @@ namespace TELMELIX
             this.Mnu_Salir.Text = "Salir";
             this.Mnu_Salir.Click += new System.EventHandler(this.Mnu_Salir_Click);
             // 
+            // Mnu_CuentasPorPagar
+            // 
+            this.Mnu_CuentasPorPagar.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Frm_ReposicionCxP,
+            this.Mnu_Frm_ReposicionCxP_Incompletas,
+            this.Mnu_Frm_ReposicionCxP_PorAprobar});
+            this.Mnu_CuentasPorPagar.Name = "Mnu_CuentasPorPagar";
+            this.Mnu_CuentasPorPagar.Text = "Cuentas por pagar";
+            // 
+            // Mnu_Frm_ReposicionCxP
+            // 
+            this.Mnu_Frm_ReposicionCxP.Name = "Mnu_Frm_ReposicionCxP";
+            this.Mnu_Frm_ReposicionCxP.Text = "Reposiciones de gastos y caja chica";
+            this.Mnu_Frm_ReposicionCxP.Click += new System.EventHandler(this.Mnu_Frm_ReposicionCxP_Click);
+            // 
+            // Mnu_Frm_ReposicionCxP_Incompletas
+            // 
+            this.Mnu_Frm_ReposicionCxP_Incompletas.Name = "Mnu_Frm_ReposicionCxP_Incompletas";
+            this.Mnu_Frm_ReposicionCxP_Incompletas.Text = "Reposiciones incompletas";
+            this.Mnu_Frm_ReposicionCxP_Incompletas.Click += new System.EventHandler(this.Mnu_Frm_ReposicionCxP_Incompletas_Click);
+            // 
+            // Mnu_Frm_ReposicionCxP_PorAprobar
+            // 
+            this.Mnu_Frm_ReposicionCxP_PorAprobar.Name = "Mnu_Frm_ReposicionCxP_PorAprobar";
+            this.Mnu_Frm_ReposicionCxP_PorAprobar.Text = "Reposiciones por aprobar";
+            this.Mnu_Frm_ReposicionCxP_PorAprobar.Click += new System.EventHandler(this.Mnu_Frm_ReposicionCxP_PorAprobar_Click);
+            // 
             // Mnu_Facturacion
             // 
             this.Mnu_Facturacion.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -85,6 +121,7 @@ namespace TELMELIX
             this.Mnu_Print_Factura.Name = "Mnu_Print_Factura";
             this.Mnu_Print_Factura.Text = "Vista previa de factura";
             this.Mnu_Print_Factura.Click += new System.EventHandler(this.Mnu_Print_Factura_Click);
+            // 
             // Mnu_Incentivos
             // 
             this.Mnu_Incentivos.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {

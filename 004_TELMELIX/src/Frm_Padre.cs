@@ -93,6 +93,23 @@ namespace TELMELIX
             Close();
         }
 
+        #region CuentasPorPagar
+        private void Mnu_Frm_ReposicionCxP_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_ReposicionCxP());
+        }
+
+        private void Mnu_Frm_ReposicionCxP_Incompletas_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_ReposicionCxP(1));
+        }
+
+        private void Mnu_Frm_ReposicionCxP_PorAprobar_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_ReposicionCxP(0));
+        }
+        #endregion
+
         #region Facturación
         /// <summary>
         /// Pide el número de la factura de la compañía actual y muestra su vista previa de impresión.
