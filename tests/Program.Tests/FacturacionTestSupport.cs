@@ -50,8 +50,12 @@ namespace Program.Tests
                 File.WriteAllText(Path.Combine(carpeta, "printers.conf"),
                     "<DefaultPrinter Factura>\nInfo Factura\nDeviceURI file:///dev/null\nState Idle\nAccepting Yes\nShared No\n</DefaultPrinter>\n");
                 File.WriteAllText(Path.Combine(carpeta, "ppd", "Factura.ppd"), Ppd);
-                cupsd = Process.Start(new ProcessStartInfo(bin, "-f -c " + carpeta + "/cupsd.conf -s " + carpeta + "/cups-files.conf")
-                    { UseShellExecute = false, CreateNoWindow = true });
+                // A shell keeps watch: it ends cupsd and removes the folder when the test process has
+                // gone or the folder has been removed, so nothing outlives the run however it ends.
+                string guardia = bin + " -f -c " + carpeta + "/cupsd.conf -s " + carpeta + "/cups-files.conf & c=$!; "
+                    + "while kill -0 " + Process.GetCurrentProcess().Id + " 2>/dev/null && kill -0 $c 2>/dev/null && [ -d " + carpeta + " ]; do sleep 1; done; "
+                    + "kill $c 2>/dev/null; sleep 1; rm -rf " + carpeta;
+                cupsd = Process.Start(new ProcessStartInfo("/bin/sh", "-c \"" + guardia + "\"") { UseShellExecute = false, CreateNoWindow = true });
                 var hasta = DateTime.Now.AddSeconds(20);
                 while (!File.Exists(socket))
                 {
@@ -68,9 +72,9 @@ namespace Program.Tests
             }
         }
 
+        // Removing the folder ends the daemon (its watch above).
         static void Detener()
         {
-            try { if (cupsd != null && !cupsd.HasExited) { cupsd.Kill(); cupsd.WaitForExit(5000); } } catch (InvalidOperationException) { }
             try { Directory.Delete(carpeta, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
         }
 
