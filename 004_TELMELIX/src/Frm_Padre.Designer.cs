@@ -18,6 +18,8 @@ namespace TELMELIX
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ReposicionCxP;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ReposicionCxP_Incompletas;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ReposicionCxP_PorAprobar;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Facturacion;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Print_Factura;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Incentivos;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_0;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_1;
@@ -44,6 +46,8 @@ namespace TELMELIX
             this.Mnu_Frm_ReposicionCxP = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_ReposicionCxP_Incompletas = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_ReposicionCxP_PorAprobar = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Facturacion = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Print_Factura = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Incentivos = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_IncCopiar_0 = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_IncCopiar_1 = new System.Windows.Forms.ToolStripMenuItem();
@@ -67,6 +71,7 @@ namespace TELMELIX
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.Mnu_Sistema,
             this.Mnu_CuentasPorPagar,
+            this.Mnu_Facturacion,
             this.Mnu_Incentivos,
             this.Mnu_Logistica});
             this.menuStrip1.Name = "menuStrip1";
@@ -110,6 +115,20 @@ namespace TELMELIX
             this.Mnu_Frm_ReposicionCxP_PorAprobar.Name = "Mnu_Frm_ReposicionCxP_PorAprobar";
             this.Mnu_Frm_ReposicionCxP_PorAprobar.Text = "Reposiciones por aprobar";
             this.Mnu_Frm_ReposicionCxP_PorAprobar.Click += new System.EventHandler(this.Mnu_Frm_ReposicionCxP_PorAprobar_Click);
+            // 
+            // Mnu_Facturacion
+            // 
+            this.Mnu_Facturacion.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Print_Factura});
+            this.Mnu_Facturacion.Name = "Mnu_Facturacion";
+            this.Mnu_Facturacion.Text = "Facturación";
+            // 
+            // Mnu_Print_Factura
+            // 
+            this.Mnu_Print_Factura.Name = "Mnu_Print_Factura";
+            this.Mnu_Print_Factura.Text = "Vista previa de factura";
+            this.Mnu_Print_Factura.Click += new System.EventHandler(this.Mnu_Print_Factura_Click);
+            // 
             // Mnu_Incentivos
             // 
             this.Mnu_Incentivos.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
