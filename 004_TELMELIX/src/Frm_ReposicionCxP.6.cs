@@ -146,9 +146,7 @@ namespace TELMELIX
         /// </summary>
         private void Frm_ReposicionCxP_Load(object sender, EventArgs e)
         {
-            // Filling the MDI area by Dock Fill loops the layout under Mono; maximized fills it
-            // the same way.
-            this.WindowState = FormWindowState.Maximized;
+            this.Dock = DockStyle.Fill;
             _Pnl_Descontar.Left = (this.Width / 2 - _Pnl_Descontar.Width / 2);
             _Pnl_Descontar.Top = (this.Height / 2 - _Pnl_Descontar.Height / 2);
 
