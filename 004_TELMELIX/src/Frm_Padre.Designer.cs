@@ -14,6 +14,19 @@ namespace TELMELIX
         private System.Windows.Forms.StatusBarPanel statusBarPanel6;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Sistema;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Salir;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_CuentasPorPagar;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ReposicionCxP;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ReposicionCxP_Incompletas;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ReposicionCxP_PorAprobar;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Facturacion;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Print_Factura;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Incentivos;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_0;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_1;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_2;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Logistica;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ControlDespacho;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ControlDespacho_PS;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Reportes;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_Inf_ComprasResumidas2014;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_Inf_EfectEntrega;
@@ -34,6 +47,19 @@ namespace TELMELIX
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.Mnu_Sistema = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Salir = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_CuentasPorPagar = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_ReposicionCxP = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_ReposicionCxP_Incompletas = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_ReposicionCxP_PorAprobar = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Facturacion = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Print_Factura = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Incentivos = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_IncCopiar_0 = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_IncCopiar_1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_IncCopiar_2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Logistica = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_ControlDespacho = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_ControlDespacho_PS = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Reportes = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_Inf_ComprasResumidas2014 = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_Inf_EfectEntrega = new System.Windows.Forms.ToolStripMenuItem();
@@ -54,6 +80,10 @@ namespace TELMELIX
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.Mnu_Sistema,
+            this.Mnu_CuentasPorPagar,
+            this.Mnu_Facturacion,
+            this.Mnu_Incentivos,
+            this.Mnu_Logistica,
             this.Mnu_Reportes});
             this.menuStrip1.Name = "menuStrip1";
             // 
@@ -69,6 +99,93 @@ namespace TELMELIX
             this.Mnu_Salir.Name = "Mnu_Salir";
             this.Mnu_Salir.Text = "Salir";
             this.Mnu_Salir.Click += new System.EventHandler(this.Mnu_Salir_Click);
+            // 
+            // Mnu_CuentasPorPagar
+            // 
+            this.Mnu_CuentasPorPagar.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Frm_ReposicionCxP,
+            this.Mnu_Frm_ReposicionCxP_Incompletas,
+            this.Mnu_Frm_ReposicionCxP_PorAprobar});
+            this.Mnu_CuentasPorPagar.Name = "Mnu_CuentasPorPagar";
+            this.Mnu_CuentasPorPagar.Text = "Cuentas por pagar";
+            // 
+            // Mnu_Frm_ReposicionCxP
+            // 
+            this.Mnu_Frm_ReposicionCxP.Name = "Mnu_Frm_ReposicionCxP";
+            this.Mnu_Frm_ReposicionCxP.Text = "Reposiciones de gastos y caja chica";
+            this.Mnu_Frm_ReposicionCxP.Click += new System.EventHandler(this.Mnu_Frm_ReposicionCxP_Click);
+            // 
+            // Mnu_Frm_ReposicionCxP_Incompletas
+            // 
+            this.Mnu_Frm_ReposicionCxP_Incompletas.Name = "Mnu_Frm_ReposicionCxP_Incompletas";
+            this.Mnu_Frm_ReposicionCxP_Incompletas.Text = "Reposiciones incompletas";
+            this.Mnu_Frm_ReposicionCxP_Incompletas.Click += new System.EventHandler(this.Mnu_Frm_ReposicionCxP_Incompletas_Click);
+            // 
+            // Mnu_Frm_ReposicionCxP_PorAprobar
+            // 
+            this.Mnu_Frm_ReposicionCxP_PorAprobar.Name = "Mnu_Frm_ReposicionCxP_PorAprobar";
+            this.Mnu_Frm_ReposicionCxP_PorAprobar.Text = "Reposiciones por aprobar";
+            this.Mnu_Frm_ReposicionCxP_PorAprobar.Click += new System.EventHandler(this.Mnu_Frm_ReposicionCxP_PorAprobar_Click);
+            // 
+            // Mnu_Facturacion
+            // 
+            this.Mnu_Facturacion.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Print_Factura});
+            this.Mnu_Facturacion.Name = "Mnu_Facturacion";
+            this.Mnu_Facturacion.Text = "Facturación";
+            // 
+            // Mnu_Print_Factura
+            // 
+            this.Mnu_Print_Factura.Name = "Mnu_Print_Factura";
+            this.Mnu_Print_Factura.Text = "Vista previa de factura";
+            this.Mnu_Print_Factura.Click += new System.EventHandler(this.Mnu_Print_Factura_Click);
+            // 
+            // Mnu_Incentivos
+            // 
+            this.Mnu_Incentivos.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Frm_IncCopiar_0,
+            this.Mnu_Frm_IncCopiar_1,
+            this.Mnu_Frm_IncCopiar_2});
+            this.Mnu_Incentivos.Name = "Mnu_Incentivos";
+            this.Mnu_Incentivos.Text = "Incentivos";
+            // 
+            // Mnu_Frm_IncCopiar_0
+            // 
+            this.Mnu_Frm_IncCopiar_0.Name = "Mnu_Frm_IncCopiar_0";
+            this.Mnu_Frm_IncCopiar_0.Text = "Copiar incentivo de marcas foco";
+            this.Mnu_Frm_IncCopiar_0.Click += new System.EventHandler(this.Mnu_Frm_IncCopiar_0_Click);
+            // 
+            // Mnu_Frm_IncCopiar_1
+            // 
+            this.Mnu_Frm_IncCopiar_1.Name = "Mnu_Frm_IncCopiar_1";
+            this.Mnu_Frm_IncCopiar_1.Text = "Copiar incentivo de distribución";
+            this.Mnu_Frm_IncCopiar_1.Click += new System.EventHandler(this.Mnu_Frm_IncCopiar_1_Click);
+            // 
+            // Mnu_Frm_IncCopiar_2
+            // 
+            this.Mnu_Frm_IncCopiar_2.Name = "Mnu_Frm_IncCopiar_2";
+            this.Mnu_Frm_IncCopiar_2.Text = "Copiar incentivo trimestral (SI)";
+            this.Mnu_Frm_IncCopiar_2.Click += new System.EventHandler(this.Mnu_Frm_IncCopiar_2_Click);
+            // 
+            // Mnu_Logistica
+            // 
+            this.Mnu_Logistica.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Frm_ControlDespacho,
+            this.Mnu_Frm_ControlDespacho_PS});
+            this.Mnu_Logistica.Name = "Mnu_Logistica";
+            this.Mnu_Logistica.Text = "Logística";
+            // 
+            // Mnu_Frm_ControlDespacho
+            // 
+            this.Mnu_Frm_ControlDespacho.Name = "Mnu_Frm_ControlDespacho";
+            this.Mnu_Frm_ControlDespacho.Text = "Control de despacho";
+            this.Mnu_Frm_ControlDespacho.Click += new System.EventHandler(this.Mnu_Frm_ControlDespacho_Click);
+            // 
+            // Mnu_Frm_ControlDespacho_PS
+            // 
+            this.Mnu_Frm_ControlDespacho_PS.Name = "Mnu_Frm_ControlDespacho_PS";
+            this.Mnu_Frm_ControlDespacho_PS.Text = "Pre-cargas sin culminar";
+            this.Mnu_Frm_ControlDespacho_PS.Click += new System.EventHandler(this.Mnu_Frm_ControlDespacho_PS_Click);
             // 
             // Mnu_Reportes
             // 
@@ -146,6 +263,7 @@ namespace TELMELIX
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.Frm_Padre_Load);
             this.ControlRemoved += new System.Windows.Forms.ControlEventHandler(this.Frm_Padre_ControlRemoved);
+            this.MdiChildActivate += new System.EventHandler(this.Frm_Padre_MdiChildActivate);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.ResumeLayout(false);

@@ -88,10 +88,84 @@ namespace TELMELIX
             }
         }
 
+        /// <summary>
+        /// Mono maximiza la hija que se activa cuando otra está maximizada (la pantalla de inicio);
+        /// una hija acoplada (Dock) y maximizada a la vez cambia de tamaño sin fin. Queda en estado
+        /// normal: el Dock ya la hace llenar la ventana.
+        /// </summary>
+        private void Frm_Padre_MdiChildActivate(object sender, EventArgs e)
+        {
+            Form _Frm_Hijo = ActiveMdiChild;
+            if (_Frm_Hijo != null && _Frm_Hijo.Dock != DockStyle.None && _Frm_Hijo.WindowState == FormWindowState.Maximized)
+                _Frm_Hijo.WindowState = FormWindowState.Normal;
+        }
+
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
             Close();
         }
+
+        #region CuentasPorPagar
+        private void Mnu_Frm_ReposicionCxP_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_ReposicionCxP());
+        }
+
+        private void Mnu_Frm_ReposicionCxP_Incompletas_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_ReposicionCxP(1));
+        }
+
+        private void Mnu_Frm_ReposicionCxP_PorAprobar_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_ReposicionCxP(0));
+        }
+        #endregion
+
+        #region Facturación
+        /// <summary>
+        /// Pide el número de la factura de la compañía actual y muestra su vista previa de impresión.
+        /// </summary>
+        private void Mnu_Print_Factura_Click(object sender, EventArgs e)
+        {
+            InputBoxResult _Res = InputBox.Show("Número de la factura:", "Vista previa de factura");
+            if (_Res.ReturnCode != DialogResult.OK || _Res.Text.Trim().Length == 0) return;
+            new TELMELIX.Clases._Cls_Print_Factura(_Str_GroupComp, _Str_Comp, _Res.Text.Trim())._Mtd_Mostrar(true);
+        }
+        #endregion
+
+        #region Incentivos
+
+        private void Mnu_Frm_IncCopiar_0_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_IncCopiar(0));
+        }
+
+        private void Mnu_Frm_IncCopiar_1_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_IncCopiar(1));
+        }
+
+        private void Mnu_Frm_IncCopiar_2_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_IncCopiar(2));
+        }
+
+        #endregion
+
+        #region Logística
+
+        private void Mnu_Frm_ControlDespacho_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_ControlDespacho());
+        }
+
+        private void Mnu_Frm_ControlDespacho_PS_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_ControlDespacho("PS"));
+        }
+
+        #endregion
 
         #region Reportes
 

@@ -19,11 +19,11 @@ namespace Program.Tests
         {
             using (var s = new TelmelixSession())
             {
-                s.Execute("INSERT INTO VST_USERONLINELOG VALUES ('ADMIN', 'ADMINISTRADOR', '10.0.0.1', '2024-03-05 08:00', '35')");
-                s.Execute("INSERT INTO VST_USERONLINELOG VALUES ('ADMIN', 'ADMINISTRADOR', '10.0.0.2', '2024-03-31 18:00', 'CONECTADO')");
-                s.Execute("INSERT INTO VST_USERONLINELOG VALUES ('PEDRO', 'PEDRO PEREZ', '10.0.0.3', '2024-03-10 09:00', '20')");
-                s.Execute("INSERT INTO VST_USERONLINELOG VALUES ('ADMIN', 'ADMINISTRADOR', '10.0.0.1', '2024-04-01 08:00', '15')");
-                s.Execute("INSERT INTO VST_USERONLINELOG VALUES ('ADMIN', 'ADMINISTRADOR', '10.0.0.1', '2024-02-29 17:00', '10')");
+                s.Execute("INSERT INTO VST_USERONLINELOG (cuser, cname, cip, cfechaentrada, minutos) VALUES ('ADMIN', 'ADMINISTRADOR', '10.0.0.1', '2024-03-05 08:00', '35')");
+                s.Execute("INSERT INTO VST_USERONLINELOG (cuser, cname, cip, cfechaentrada, minutos) VALUES ('ADMIN', 'ADMINISTRADOR', '10.0.0.2', '2024-03-31 18:00', 'CONECTADO')");
+                s.Execute("INSERT INTO VST_USERONLINELOG (cuser, cname, cip, cfechaentrada, minutos) VALUES ('PEDRO', 'PEDRO PEREZ', '10.0.0.3', '2024-03-10 09:00', '20')");
+                s.Execute("INSERT INTO VST_USERONLINELOG (cuser, cname, cip, cfechaentrada, minutos) VALUES ('ADMIN', 'ADMINISTRADOR', '10.0.0.1', '2024-04-01 08:00', '15')");
+                s.Execute("INSERT INTO VST_USERONLINELOG (cuser, cname, cip, cfechaentrada, minutos) VALUES ('ADMIN', 'ADMINISTRADOR', '10.0.0.1', '2024-02-29 17:00', '10')");
                 var f = Informes.Abrir<TELMELIX.Frm_Inf_UsuariosEntSalLog>(s, "Mnu_Frm_Inf_UsuariosEntSalLog");
 
                 Ui.Find<CheckBox>(f, "_Chk_FiltrarFecha").Checked = true;
@@ -45,11 +45,11 @@ namespace Program.Tests
         {
             using (var s = new TelmelixSession())
             {
-                s.Execute("INSERT INTO VST_PRODUCTOS_A VALUES ('PR1', 'P1', 'UNO', 'S01', 0)");
-                s.Execute("INSERT INTO VST_PRODUCTOS_A VALUES ('PR2', 'P2', 'DOS', 'S01', 0)");
-                s.Execute("INSERT INTO VST_COMPRASRESUMEN VALUES ('S01', 'P1', 'UNO SA', '2024-03-10', 5, 60, 100.50, 16.08)");
-                s.Execute("INSERT INTO VST_COMPRASRESUMEN VALUES ('S01', 'P1', 'UNO SA', '2024-04-02', 1, 12, 20, 3.20)");
-                s.Execute("INSERT INTO VST_COMPRASRESUMEN VALUES ('S01', 'P2', 'DOS SA', '2024-03-11', 2, 24, 40, 6.40)");
+                s.Execute("INSERT INTO VST_PRODUCTOS_A (cproducto, cproveedor, c_nomb_abreviado, companyprov, cdelete) VALUES ('PR1', 'P1', 'UNO', 'S01', 0)");
+                s.Execute("INSERT INTO VST_PRODUCTOS_A (cproducto, cproveedor, c_nomb_abreviado, companyprov, cdelete) VALUES ('PR2', 'P2', 'DOS', 'S01', 0)");
+                s.Execute("INSERT INTO VST_COMPRASRESUMEN (ccompany, cproveedor, c_nomb_comer, cfechanotrecep, cempaquestotal, cunidadestotal, cmontosiTotal, cmontoimpTotal) VALUES ('S01', 'P1', 'UNO SA', '2024-03-10', 5, 60, 100.50, 16.08)");
+                s.Execute("INSERT INTO VST_COMPRASRESUMEN (ccompany, cproveedor, c_nomb_comer, cfechanotrecep, cempaquestotal, cunidadestotal, cmontosiTotal, cmontoimpTotal) VALUES ('S01', 'P1', 'UNO SA', '2024-04-02', 1, 12, 20, 3.20)");
+                s.Execute("INSERT INTO VST_COMPRASRESUMEN (ccompany, cproveedor, c_nomb_comer, cfechanotrecep, cempaquestotal, cunidadestotal, cmontosiTotal, cmontoimpTotal) VALUES ('S01', 'P2', 'DOS SA', '2024-03-11', 2, 24, 40, 6.40)");
                 var f = Informes.Abrir<TELMELIX.Frm_Inf_ComprasResumidas2014>(s, "Mnu_Frm_Inf_ComprasResumidas2014");
 
                 Ui.Find<Button>(f, "_Btn_FiltrarPor").PerformClick();
@@ -80,7 +80,7 @@ namespace Program.Tests
             using (var s = new TelmelixSession())
             using (var dialogs = new Dialogs())
             {
-                s.Execute("INSERT INTO VST_PRODUCTOS_A VALUES ('PR1', 'P1', 'UNO', 'S01', 0)");
+                s.Execute("INSERT INTO VST_PRODUCTOS_A (cproducto, cproveedor, c_nomb_abreviado, companyprov, cdelete) VALUES ('PR1', 'P1', 'UNO', 'S01', 0)");
                 var f = Informes.Abrir<TELMELIX.Frm_Inf_ComprasResumidas2014>(s, "Mnu_Frm_Inf_ComprasResumidas2014");
 
                 Ui.Find<Button>(f, "_Btn_FiltrarPor").PerformClick();
@@ -101,7 +101,7 @@ namespace Program.Tests
             using (var s = new TelmelixSession())
             using (var dialogs = new Dialogs(DialogResult.OK, d => Informes.Guardar(d, archivo)))
             {
-                s.Execute("INSERT INTO TPROVEEDOR VALUES ('P1', 'J-11111111-1', '0', 1, 'PAT-9', 'ACT-1', 'RUC-1')");
+                s.Execute("INSERT INTO TPROVEEDOR (cproveedor, c_rif, ccompany, cglobal, cnumpatente, ccodactividadecono, cnumruc) VALUES ('P1', 'J-11111111-1', '0', 1, 'PAT-9', 'ACT-1', 'RUC-1')");
                 string columnas = "INSERT INTO TCOMPROBANRETPAT (ccompany, cidcomprobret, cproveedor, cnumcomprobante, cfechaemiret, cfechaemidoc, ctdocumento, cnumdocumafec, " +
                     "cnumctrldocumafec, ctotcaomp_siva, ctotmontexcento, cporcnreten, cretenido, canulado, caprobado, cimpreso) VALUES ";
                 s.Execute(columnas + "('S01', 1, 'P1', '2024030001', '2024-03-05', '2024-03-01', 'FACT', 'F-100', '00-100', 1000, 50, 1.5, 15.75, 0, 1, 1)");
@@ -267,15 +267,15 @@ namespace Program.Tests
         /// <summary>Two of each: routes, drivers, customers; guides 55 and 57 settled, 56 not.</summary>
         public static void DatosDeDespacho(TelmelixSession s)
         {
-            s.Execute("INSERT INTO TRUTDESPACHOM VALUES (1, 7, 'RUTA ESTE')");
-            s.Execute("INSERT INTO TRUTDESPACHOM VALUES (1, 8, 'RUTA OESTE')");
-            s.Execute("INSERT INTO TTRANSPORTISTA VALUES ('V-123', 'JUAN PEREZ', 0)");
-            s.Execute("INSERT INTO TTRANSPORTISTA VALUES ('V-456', 'PEDRO GOMEZ', 0)");
-            s.Execute("INSERT INTO TCLIENTE VALUES (1, 'C1', 'BODEGA UNO', 0)");
-            s.Execute("INSERT INTO TCLIENTE VALUES (1, 'C2', 'BODEGA DOS', 0)");
-            s.Execute("INSERT INTO TGUIADESPACHOM VALUES (1, 55, 'ABC123', 1)");
-            s.Execute("INSERT INTO TGUIADESPACHOM VALUES (1, 56, 'XYZ999', 0)");
-            s.Execute("INSERT INTO TGUIADESPACHOM VALUES (1, 57, 'JKL555', 1)");
+            s.Execute("INSERT INTO TRUTDESPACHOM (cgroupcomp, cidrutdespacho, cdescripcion) VALUES (1, 7, 'RUTA ESTE')");
+            s.Execute("INSERT INTO TRUTDESPACHOM (cgroupcomp, cidrutdespacho, cdescripcion) VALUES (1, 8, 'RUTA OESTE')");
+            s.Execute("INSERT INTO TTRANSPORTISTA (ccedula, cnombre, cdelete) VALUES ('V-123', 'JUAN PEREZ', 0)");
+            s.Execute("INSERT INTO TTRANSPORTISTA (ccedula, cnombre, cdelete) VALUES ('V-456', 'PEDRO GOMEZ', 0)");
+            s.Execute("INSERT INTO TCLIENTE (cgroupcomp, ccliente, c_nomb_comer, cdelete) VALUES (1, 'C1', 'BODEGA UNO', 0)");
+            s.Execute("INSERT INTO TCLIENTE (cgroupcomp, ccliente, c_nomb_comer, cdelete) VALUES (1, 'C2', 'BODEGA DOS', 0)");
+            s.Execute("INSERT INTO TGUIADESPACHOM (cgroupcomp, cguiadesp, cplaca, cliqguidespacho) VALUES (1, 55, 'ABC123', 1)");
+            s.Execute("INSERT INTO TGUIADESPACHOM (cgroupcomp, cguiadesp, cplaca, cliqguidespacho) VALUES (1, 56, 'XYZ999', 0)");
+            s.Execute("INSERT INTO TGUIADESPACHOM (cgroupcomp, cguiadesp, cplaca, cliqguidespacho) VALUES (1, 57, 'JKL555', 1)");
         }
     }
 }
