@@ -16,3 +16,6 @@ INSERT INTO TTABS (cgroup, ctabs) VALUES ('ADMIN', 1);
 INSERT INTO TTABS (cgroup, ctabs) VALUES ('ADMIN', 2);
 INSERT INTO TTABS (cgroup, ctabs) VALUES ('ADMIN', 3);
 GO
+-- The processes group ADMIN may run (TGROUPPROC grants, checked by _Mtd_UsuarioProceso).
+INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_CUOTA_COBRO_MODI');
+GO

@@ -59,6 +59,9 @@ namespace TELMELIX
         {
             switch (_P_Int_Codigo)
             {
+                case 12:
+                    _P_Str_Titulo = "Usuarios";
+                    return "SELECT cuser AS [Usuario], cname AS [Nombre] FROM TUSER WHERE cdelete = 0 " + _P_Str_Filtro;
                 default:
                     throw new ArgumentException("Código de búsqueda desconocido: " + _P_Int_Codigo);
             }

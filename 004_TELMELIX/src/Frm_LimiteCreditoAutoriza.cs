@@ -79,8 +79,8 @@ namespace TELMELIX
                     // that does not count as "0", so such a row is inserted.
                     if (_Row.Cells["cuser_Editor"].Value.ToString() != "0" | _Row.Cells["cuser_Aprobador"].Value.ToString() != "0")
                     {
-                        _Sentencia = "Insert into TLIMITCREDITOP (cgroupcomp,ccodlimite,cusereditor,cuseraprobador,cdateadd,cuseradd,cdelete)" +
-                            " values ('" + _Mtd_Escapar(Frm_Padre._Str_GroupComp) + "','" + _Mtd_Escapar(_Row.Cells[0].Value) + "','" + _Mtd_Escapar(_Row.Cells["cuser_Editor"].Value) + "'," +
+                        _Sentencia = "Insert into TLIMITCREDITOP (cgroupcomp,ccompany,ccodlimite,cusereditor,cuseraprobador,cdateadd,cuseradd,cdelete)" +
+                            " values ('" + _Mtd_Escapar(Frm_Padre._Str_GroupComp) + "','" + _Mtd_Escapar(Frm_Padre._Str_Comp) + "','" + _Mtd_Escapar(_Row.Cells[0].Value) + "','" + _Mtd_Escapar(_Row.Cells["cuser_Editor"].Value) + "'," +
                                           "'" + _Mtd_Escapar(_Row.Cells["cuser_Aprobador"].Value) + "',GETDATE(),'" + _Mtd_Escapar(Frm_Padre._Str_Use) + "','0')";
                     }
                 }

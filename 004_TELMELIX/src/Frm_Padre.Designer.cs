@@ -14,6 +14,17 @@ namespace TELMELIX
         private System.Windows.Forms.StatusBarPanel statusBarPanel6;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Sistema;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Salir;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_VentasCobranza;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_CuotaCobranza;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_LimiteCreditoAutoriza;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_EstatusClientesDetalleCobros;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_RC_RetencionPatente_Nuevo;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_RC_RetencionPatente_Editar;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_Encuesta_Cliente;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_Encuesta_Prospecto;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_SubClasificacionColgate;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Proveedores;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_Proveedor_Transf;
 
         protected override void Dispose(bool disposing)
         {
@@ -29,6 +40,17 @@ namespace TELMELIX
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.Mnu_Sistema = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Salir = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_VentasCobranza = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_CuotaCobranza = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_LimiteCreditoAutoriza = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_EstatusClientesDetalleCobros = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_RC_RetencionPatente_Nuevo = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_RC_RetencionPatente_Editar = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_Encuesta_Cliente = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_Encuesta_Prospecto = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_SubClasificacionColgate = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Proveedores = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_Proveedor_Transf = new System.Windows.Forms.ToolStripMenuItem();
             this._Ctrl_Buscar1 = new TELMELIX.CONTROLES._Ctrl_Buscar();
             this.statusBar1 = new System.Windows.Forms.StatusBar();
             this.statusBarPanel1 = new System.Windows.Forms.StatusBarPanel();
@@ -43,7 +65,8 @@ namespace TELMELIX
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.Mnu_Sistema});
+            this.Mnu_Sistema,
+            this.Mnu_VentasCobranza});
             this.menuStrip1.Name = "menuStrip1";
             // 
             // Mnu_Sistema
@@ -58,6 +81,82 @@ namespace TELMELIX
             this.Mnu_Salir.Name = "Mnu_Salir";
             this.Mnu_Salir.Text = "Salir";
             this.Mnu_Salir.Click += new System.EventHandler(this.Mnu_Salir_Click);
+            // 
+            // Mnu_VentasCobranza
+            // 
+            this.Mnu_VentasCobranza.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Frm_CuotaCobranza,
+            this.Mnu_Frm_LimiteCreditoAutoriza,
+            this.Mnu_Frm_EstatusClientesDetalleCobros,
+            this.Mnu_Frm_RC_RetencionPatente_Nuevo,
+            this.Mnu_Frm_RC_RetencionPatente_Editar,
+            this.Mnu_Frm_Encuesta_Cliente,
+            this.Mnu_Frm_Encuesta_Prospecto,
+            this.Mnu_Frm_SubClasificacionColgate,
+            this.Mnu_Proveedores});
+            this.Mnu_VentasCobranza.Name = "Mnu_VentasCobranza";
+            this.Mnu_VentasCobranza.Text = "Ventas y Cobranza";
+            // 
+            // Mnu_Frm_CuotaCobranza
+            // 
+            this.Mnu_Frm_CuotaCobranza.Name = "Mnu_Frm_CuotaCobranza";
+            this.Mnu_Frm_CuotaCobranza.Text = "Cuota de cobranza";
+            this.Mnu_Frm_CuotaCobranza.Click += new System.EventHandler(this.Mnu_Frm_CuotaCobranza_Click);
+            // 
+            // Mnu_Frm_LimiteCreditoAutoriza
+            // 
+            this.Mnu_Frm_LimiteCreditoAutoriza.Name = "Mnu_Frm_LimiteCreditoAutoriza";
+            this.Mnu_Frm_LimiteCreditoAutoriza.Text = "Autorización de límite de crédito";
+            this.Mnu_Frm_LimiteCreditoAutoriza.Click += new System.EventHandler(this.Mnu_Frm_LimiteCreditoAutoriza_Click);
+            // 
+            // Mnu_Frm_EstatusClientesDetalleCobros
+            // 
+            this.Mnu_Frm_EstatusClientesDetalleCobros.Name = "Mnu_Frm_EstatusClientesDetalleCobros";
+            this.Mnu_Frm_EstatusClientesDetalleCobros.Text = "Cobros abiertos de un cliente...";
+            this.Mnu_Frm_EstatusClientesDetalleCobros.Click += new System.EventHandler(this.Mnu_Frm_EstatusClientesDetalleCobros_Click);
+            // 
+            // Mnu_Frm_RC_RetencionPatente_Nuevo
+            // 
+            this.Mnu_Frm_RC_RetencionPatente_Nuevo.Name = "Mnu_Frm_RC_RetencionPatente_Nuevo";
+            this.Mnu_Frm_RC_RetencionPatente_Nuevo.Text = "Agregar retención de patente a una factura...";
+            this.Mnu_Frm_RC_RetencionPatente_Nuevo.Click += new System.EventHandler(this.Mnu_Frm_RC_RetencionPatente_Nuevo_Click);
+            // 
+            // Mnu_Frm_RC_RetencionPatente_Editar
+            // 
+            this.Mnu_Frm_RC_RetencionPatente_Editar.Name = "Mnu_Frm_RC_RetencionPatente_Editar";
+            this.Mnu_Frm_RC_RetencionPatente_Editar.Text = "Modificar retención de patente de una factura...";
+            this.Mnu_Frm_RC_RetencionPatente_Editar.Click += new System.EventHandler(this.Mnu_Frm_RC_RetencionPatente_Editar_Click);
+            // 
+            // Mnu_Frm_Encuesta_Cliente
+            // 
+            this.Mnu_Frm_Encuesta_Cliente.Name = "Mnu_Frm_Encuesta_Cliente";
+            this.Mnu_Frm_Encuesta_Cliente.Text = "Encuesta de un cliente...";
+            this.Mnu_Frm_Encuesta_Cliente.Click += new System.EventHandler(this.Mnu_Frm_Encuesta_Cliente_Click);
+            // 
+            // Mnu_Frm_Encuesta_Prospecto
+            // 
+            this.Mnu_Frm_Encuesta_Prospecto.Name = "Mnu_Frm_Encuesta_Prospecto";
+            this.Mnu_Frm_Encuesta_Prospecto.Text = "Encuesta de un prospecto...";
+            this.Mnu_Frm_Encuesta_Prospecto.Click += new System.EventHandler(this.Mnu_Frm_Encuesta_Prospecto_Click);
+            // 
+            // Mnu_Frm_SubClasificacionColgate
+            // 
+            this.Mnu_Frm_SubClasificacionColgate.Name = "Mnu_Frm_SubClasificacionColgate";
+            this.Mnu_Frm_SubClasificacionColgate.Text = "Sub-clasificación Colgate de un cliente...";
+            this.Mnu_Frm_SubClasificacionColgate.Click += new System.EventHandler(this.Mnu_Frm_SubClasificacionColgate_Click);
+            // 
+            // Mnu_Proveedores
+            // 
+            this.Mnu_Proveedores.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Frm_Proveedor_Transf});
+            this.Mnu_Proveedores.Name = "Mnu_Proveedores";
+            this.Mnu_Proveedores.Text = "Proveedores";
+            // 
+            // Mnu_Frm_Proveedor_Transf
+            // 
+            this.Mnu_Frm_Proveedor_Transf.Name = "Mnu_Frm_Proveedor_Transf";
+            this.Mnu_Frm_Proveedor_Transf.Text = "Transferencia de una orden de pago...";
+            this.Mnu_Frm_Proveedor_Transf.Click += new System.EventHandler(this.Mnu_Frm_Proveedor_Transf_Click);
             // 
             // _Ctrl_Buscar1
             // 

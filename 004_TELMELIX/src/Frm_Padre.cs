@@ -1,8 +1,10 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Windows.Forms;
 using TELMELIX.CLASES;
+using TELMELIX.Cobranza;
 
 namespace TELMELIX
 {
@@ -69,5 +71,197 @@ namespace TELMELIX
         {
             Close();
         }
+
+        #region Ventas y Cobranza
+
+        /// <summary>Pide un valor con InputBox; null si se cancela o se deja vacío.</summary>
+        private string _Mtd_PedirValor(string _P_Str_Mensaje, string _P_Str_Titulo)
+        {
+            InputBoxResult _Res = InputBox.Show(_P_Str_Mensaje, _P_Str_Titulo);
+            return _Res.ReturnCode == DialogResult.OK && _Res.Text.Trim().Length > 0 ? _Res.Text.Trim() : null;
+        }
+
+        private void Mnu_Frm_CuotaCobranza_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_CuotaCobranza());
+        }
+
+        private void Mnu_Frm_LimiteCreditoAutoriza_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_LimiteCreditoAutoriza());
+        }
+
+        private void Mnu_Frm_EstatusClientesDetalleCobros_Click(object sender, EventArgs e)
+        {
+            string _Str_Cliente = _Mtd_PedirValor("Código del cliente:", "Cobros abiertos de un cliente");
+            if (_Str_Cliente == null)
+                return;
+            using (Frm_EstatusClientesDetalleCobros _Frm = new Frm_EstatusClientesDetalleCobros(_Str_Cliente))
+                _Frm.ShowDialog(this);
+        }
+
+        private void Mnu_Frm_Encuesta_Cliente_Click(object sender, EventArgs e)
+        {
+            string _Str_Cliente = _Mtd_PedirValor("Código del cliente:", "Encuesta de un cliente");
+            if (_Str_Cliente == null)
+                return;
+            using (Frm_Encuesta _Frm = new Frm_Encuesta(_Str_Cliente, true))
+                _Frm.ShowDialog(this);
+        }
+
+        private void Mnu_Frm_Encuesta_Prospecto_Click(object sender, EventArgs e)
+        {
+            string _Str_Prospecto = _Mtd_PedirValor("Código del prospecto:", "Encuesta de un prospecto");
+            if (_Str_Prospecto == null)
+                return;
+            using (Frm_Encuesta _Frm = new Frm_Encuesta(_Str_Prospecto, false))
+                _Frm.ShowDialog(this);
+        }
+
+        /// <summary>
+        /// Pide el cliente y abre su sub-clasificación con el nombre y el tipo de establecimiento
+        /// que tiene en TCLIENTE.
+        /// </summary>
+        private void Mnu_Frm_SubClasificacionColgate_Click(object sender, EventArgs e)
+        {
+            string _Str_Cliente = _Mtd_PedirValor("Código del cliente:", "Sub-clasificación Colgate");
+            if (_Str_Cliente == null)
+                return;
+            DataTable _Dt = _Cls_Varios_Metodos._Mtd_Consulta("SELECT TCLIENTE.c_nomb_comer, TCLIENTE.ctestablecim, TTESTABLECIM.cname FROM TCLIENTE " +
+                "LEFT OUTER JOIN TTESTABLECIM ON TCLIENTE.ctestablecim = TTESTABLECIM.ctestablecim WHERE TCLIENTE.cgroupcomp = @grupo AND TCLIENTE.ccliente = @cliente",
+                new SqlParameter("@grupo", _Str_GroupComp), new SqlParameter("@cliente", _Str_Cliente));
+            if (_Dt.Rows.Count == 0)
+            {
+                MessageBox.Show("No existe el cliente " + _Str_Cliente + ".", "Validación", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            using (Frm_SubClasificacionColgate _Frm = new Frm_SubClasificacionColgate(_Str_Cliente, Convert.ToString(_Dt.Rows[0]["ctestablecim"]).Trim(),
+                Convert.ToString(_Dt.Rows[0]["cname"]).Trim(), Convert.ToString(_Dt.Rows[0]["c_nomb_comer"]).Trim()))
+                _Frm.ShowDialog(this);
+        }
+
+        /// <summary>
+        /// Pide la factura y abre, dentro de la ventana principal, el pago de la factura (sus
+        /// grillas). Null si se cancela, si la factura no está en una guía de cobranza, si su
+        /// cliente no es contribuyente especial (sus facturas no llevan retención de patente) o si,
+        /// para modificar, no tiene retención guardada.
+        /// </summary>
+        private Frm_RC_PagoFactura _Mtd_AbrirPagoFactura(bool _P_Bol_ConRetencion)
+        {
+            string _Str_Factura = _Mtd_PedirValor("Número de la factura:", "Retención de patente");
+            if (_Str_Factura == null)
+                return null;
+            Frm_RC_PagoFactura _Frm_Pago = Frm_RC_PagoFactura._Mtd_Cargar(_Str_Factura);
+            if (_Frm_Pago == null)
+                return null;
+            string _Str_Aviso = null;
+            if (!Frm_RC_Pago._Mtd_ClienteEsContribuyenteEspecial(_Frm_Pago._Pago.Cliente))
+                _Str_Aviso = "El cliente " + _Frm_Pago._Pago.Cliente + " no es contribuyente especial: sus facturas no llevan retención de patente.";
+            else if (_P_Bol_ConRetencion && _Frm_Pago._Dg_Retenciones.Rows.Count == 0)
+                _Str_Aviso = "La factura " + _Frm_Pago._Str_Factura + " no tiene retención de patente guardada.";
+            if (_Str_Aviso != null)
+            {
+                _Frm_Pago.Dispose();
+                MessageBox.Show(_Str_Aviso, "Validación", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return null;
+            }
+            _Mtd_AbrirHijo(_Frm_Pago);
+            return _Frm_Pago;
+        }
+
+        /// <summary>Muestra el diálogo de retención sobre las grillas del pago.</summary>
+        private void _Mtd_MostrarRetencionPatente(Frm_RC_PagoFactura _P_Frm_Pago, Frm_RC_RetencionPatente _P_Frm_Retencion)
+        {
+            _P_Frm_Retencion.Facturas = _P_Frm_Pago._Dg_Facturas;
+            _P_Frm_Retencion.NotasCredito = _P_Frm_Pago._Dg_NotasCredito;
+            _P_Frm_Retencion.Retencion = _P_Frm_Pago._Dg_Retenciones;
+            _P_Frm_Retencion.IdPago = "";
+            _P_Frm_Retencion.ClienteId = _P_Frm_Pago._Pago.Cliente;
+            using (_P_Frm_Retencion)
+                _P_Frm_Retencion.ShowDialog(this);
+        }
+
+        private void Mnu_Frm_RC_RetencionPatente_Nuevo_Click(object sender, EventArgs e)
+        {
+            Frm_RC_PagoFactura _Frm_Pago = _Mtd_AbrirPagoFactura(false);
+            if (_Frm_Pago == null)
+                return;
+            _Mtd_MostrarRetencionPatente(_Frm_Pago, new Frm_RC_RetencionPatente(TiposEstadoRetencionPatente.EstadoRetencionNuevo, _Frm_Pago._Pago.Compañia, _Frm_Pago._Pago.Guia));
+        }
+
+        /// <summary>
+        /// Modifica la retención guardada de la factura. El número va precedido del año y mes de
+        /// su fecha (yyyyMM), que el diálogo quita al mostrarlo.
+        /// </summary>
+        private void Mnu_Frm_RC_RetencionPatente_Editar_Click(object sender, EventArgs e)
+        {
+            Frm_RC_PagoFactura _Frm_Pago = _Mtd_AbrirPagoFactura(true);
+            if (_Frm_Pago == null)
+                return;
+            DataGridViewRow _Row = _Frm_Pago._Dg_Retenciones.Rows[0];
+            DateTime _Dtm_Fecha = Convert.ToDateTime(_Row.Cells["colRetencionFechapat"].Value);
+            _Mtd_MostrarRetencionPatente(_Frm_Pago, new Frm_RC_RetencionPatente(TiposEstadoRetencionPatente.EstadoRetencionEditar, _Frm_Pago._Pago.Compañia, _Frm_Pago._Str_Factura,
+                _Dtm_Fecha.ToString("yyyyMM") + Convert.ToString(_Row.Cells["colRetencionpat"].Value), _Dtm_Fecha, Convert.ToDouble(_Row.Cells["colRetencionMontopat"].Value)));
+        }
+
+        /// <summary>
+        /// Pide la orden de pago y abre la transferencia a quien la recibe: el beneficiario de la
+        /// orden si tiene uno, si no el proveedor, con sus cuentas. Una cuenta que falta va como
+        /// "0".
+        /// </summary>
+        private void Mnu_Frm_Proveedor_Transf_Click(object sender, EventArgs e)
+        {
+            string _Str_Orden = _Mtd_PedirValor("Número de la orden de pago:", "Transferencia");
+            if (_Str_Orden == null)
+                return;
+            int _Int_Orden;
+            DataTable _Dt = new DataTable();
+            if (int.TryParse(_Str_Orden, out _Int_Orden))
+                _Dt = _Cls_Varios_Metodos._Mtd_Consulta("SELECT cproveedor, cidbeneficiario, cmontototal FROM TPAGOSCXPM WHERE ccompany = @compania AND cidordpago = @orden",
+                    new SqlParameter("@compania", _Str_Comp), new SqlParameter("@orden", _Int_Orden));
+            if (_Dt.Rows.Count == 0)
+            {
+                MessageBox.Show("No existe la orden de pago " + _Str_Orden + ".", "Validación", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            _Cls_Varios_Metodos.DATOS_TRANSFERENCIA _Datos = new _Cls_Varios_Metodos.DATOS_TRANSFERENCIA();
+            _Datos.Monto = Convert.ToDecimal(_Dt.Rows[0]["cmontototal"]).ToString("0.00", CultureInfo.InvariantCulture);
+            DataTable _Dt_Cuentas;
+            if (_Dt.Rows[0]["cidbeneficiario"] != DBNull.Value && Convert.ToInt32(_Dt.Rows[0]["cidbeneficiario"]) > 0)
+            {
+                _Datos.Tipo = "beneficiario";
+                _Dt_Cuentas = _Cls_Varios_Metodos._Mtd_Consulta("SELECT cbeneficiario, crif, RTRIM(ISNULL(cnombre, '') + ' ' + ISNULL(capellido, '')) AS cnombre, cemail, " +
+                    "cbanco AS cbanco1, cnumcuenta AS ccuenta1, '' AS cbanco2, '' AS ccuenta2, '' AS cbanco3, '' AS ccuenta3 FROM TBENEFICIARIO WHERE cbeneficiario = @id",
+                    new SqlParameter("@id", Convert.ToInt32(_Dt.Rows[0]["cidbeneficiario"])));
+            }
+            else
+            {
+                _Datos.Tipo = "proveedor";
+                _Dt_Cuentas = _Cls_Varios_Metodos._Mtd_Consulta("SELECT cproveedor, c_rif, c_nomb_fiscal, c_email, c_banco_1, c_cuenta_1, c_banco_2, c_cuenta_2, c_banco_3, c_cuenta_3 " +
+                    "FROM TPROVEEDOR WHERE cproveedor = @proveedor AND ccompany = @compania",
+                    new SqlParameter("@proveedor", Convert.ToString(_Dt.Rows[0]["cproveedor"])), new SqlParameter("@compania", _Str_Comp));
+            }
+            if (_Dt_Cuentas.Rows.Count == 0)
+            {
+                MessageBox.Show("No existe el " + _Datos.Tipo + " de la orden de pago " + _Str_Orden + ".", "Validación", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            object[] _Obj_Campos = _Dt_Cuentas.Rows[0].ItemArray;
+            string[] _Str_Campos = Array.ConvertAll(_Obj_Campos, _Obj => Convert.ToString(_Obj).Trim());
+            _Datos.Id = _Str_Campos[0];
+            _Datos.Rif = _Str_Campos[1];
+            _Datos.Benef = _Str_Campos[2];
+            _Datos.Email = _Str_Campos[3];
+            _Datos.Banco1 = _Str_Campos[4];
+            _Datos.BancoCN1 = _Str_Campos[5].Length > 0 ? _Str_Campos[5] : "0";
+            _Datos.Banco2 = _Str_Campos[6];
+            _Datos.BancoCN2 = _Str_Campos[7].Length > 0 ? _Str_Campos[7] : "0";
+            _Datos.Banco3 = _Str_Campos[8];
+            _Datos.BancoCN3 = _Str_Campos[9].Length > 0 ? _Str_Campos[9] : "0";
+            using (Frm_Proveedor_Transf _Frm = new Frm_Proveedor_Transf(_Datos, _Int_Orden))
+                _Frm.ShowDialog(this);
+        }
+
+        #endregion
     }
 }

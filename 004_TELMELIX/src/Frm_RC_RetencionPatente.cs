@@ -107,7 +107,7 @@ namespace TELMELIX
         {
             String _Str_Facturas = "";
             // The '0' placeholder row is what SelectedIndex 0 points at, and Guardar rejects that
-            // index.
+            // value.
             String _Str_SQL = "select '0' as cfactura, '...' as cdescripcion UNION ";
             _Str_SQL += "select distinct convert(varchar, TFACTURAM.cfactura) as cfactura, ('Factura: ' + convert(varchar, TFACTURAM.cfactura) + ' - Bs F. ' + dbo.Fnc_Formatear(Abs(cmontosaldo))) as cdescripcion from TFACTURAM";
             _Str_SQL += " inner join TTRCDOCUMENTO on TFACTURAM.ccompany = TTRCDOCUMENTO.ccompany and TFACTURAM.cfactura = TTRCDOCUMENTO.cfactura ";
@@ -381,7 +381,7 @@ namespace TELMELIX
             Double _Dbl_MontoPorcentajeRetencionPatente = 0.0;
             Double _Dbl_MontoParcialRetencion = 0.0;
 
-            if (this._Cmb_Factura.SelectedIndex == 0)
+            if (this._Cmb_Factura.SelectedValue.ToString() == "0")
             {
                 MessageBox.Show("Debe seleccionar una factura.", "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 this._Cmb_Factura.Focus();

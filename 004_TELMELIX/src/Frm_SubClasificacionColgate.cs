@@ -6,7 +6,7 @@ namespace TELMELIX
     using System.Drawing;
     using System.Linq;
     using System.Windows.Forms;
-    using T3.CLASES;
+    using TELMELIX.CLASES;
 
     /// <summary>
     /// Dialog that assigns a client's segment and account type. It closes with DialogResult.Yes
