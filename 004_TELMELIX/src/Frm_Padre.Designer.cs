@@ -199,6 +199,7 @@ namespace TELMELIX
             this.Text = "TELMELIX";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.Frm_Padre_Load);
+            this.ControlRemoved += new System.Windows.Forms.ControlEventHandler(this.Frm_Padre_ControlRemoved);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.ResumeLayout(false);
