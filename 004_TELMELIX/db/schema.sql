@@ -513,25 +513,6 @@ CREATE TABLE VST_RELCOBRANZA_CAJ (
     ccerrada TinyInt NOT NULL DEFAULT 0
 );
 GO
--- Read through _mtd_conexion_T3WEB_Local (catalog T3WEB_LOCAL): the collection items of the
--- customers whose orders are held.
-CREATE TABLE VST_RELCOBRANZA_CLIENTESCONPEDIDOSBLOQUEADOS (
-    cgroupcompany Int NOT NULL,
-    ccompany VarChar(10) NOT NULL,
-    ccliente VarChar(10) NOT NULL,
-    cidrelacobro Int NOT NULL,
-    ctipodocument VarChar(10),
-    ctpodocdescrip VarChar(50),
-    cnumdocu VarChar(20),
-    ctpocanceldescrip VarChar(50),
-    csaldofactura Decimal(18,2),
-    cmontodeefectivo Decimal(18,2),
-    cvendedor VarChar(10),
-    caprobado TinyInt NOT NULL DEFAULT 0,
-    caprobadocredito TinyInt NOT NULL DEFAULT 0,
-    crelalista TinyInt NOT NULL DEFAULT 0
-);
-GO
 -- The Colgate customer segments each establishment type can take, by company.
 CREATE TABLE VST_T3_SUBTIPOESTABLECIMIENTOCOLGATE (
     ccompany VarChar(10) NOT NULL,
@@ -565,4 +546,26 @@ AS
 BEGIN
     RETURN REPLACE(REPLACE(REPLACE(CONVERT(VarChar(30), CONVERT(Money, @monto), 1), ',', '#'), '.', ','), '#', '.')
 END
+GO
+
+-- Catalog T3WEB_LOCAL, read through _mtd_conexion_T3WEB_Local.
+USE T3WEB_LOCAL
+GO
+-- The collection items of the customers whose orders are held.
+CREATE TABLE VST_RELCOBRANZA_CLIENTESCONPEDIDOSBLOQUEADOS (
+    cgroupcompany Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    ccliente VarChar(10) NOT NULL,
+    cidrelacobro Int NOT NULL,
+    ctipodocument VarChar(10),
+    ctpodocdescrip VarChar(50),
+    cnumdocu VarChar(20),
+    ctpocanceldescrip VarChar(50),
+    csaldofactura Decimal(18,2),
+    cmontodeefectivo Decimal(18,2),
+    cvendedor VarChar(10),
+    caprobado TinyInt NOT NULL DEFAULT 0,
+    caprobadocredito TinyInt NOT NULL DEFAULT 0,
+    crelalista TinyInt NOT NULL DEFAULT 0
+);
 GO
