@@ -230,7 +230,7 @@ namespace TELMELIX
         /// <summary>
         /// Pide la orden de pago y abre la transferencia a quien la recibe: el beneficiario de la
         /// orden si tiene uno, si no el proveedor, con sus cuentas. Una cuenta que falta va como
-        /// "0".
+        /// "-" (un solo carácter: el formulario ofrece entonces corregirla).
         /// </summary>
         private void Mnu_Frm_Proveedor_Transf_Click(object sender, EventArgs e)
         {
@@ -276,11 +276,11 @@ namespace TELMELIX
             _Datos.Benef = _Str_Campos[2];
             _Datos.Email = _Str_Campos[3];
             _Datos.Banco1 = _Str_Campos[4];
-            _Datos.BancoCN1 = _Str_Campos[5].Length > 0 ? _Str_Campos[5] : "0";
+            _Datos.BancoCN1 = _Str_Campos[5].Length > 0 ? _Str_Campos[5] : "-";
             _Datos.Banco2 = _Str_Campos[6];
-            _Datos.BancoCN2 = _Str_Campos[7].Length > 0 ? _Str_Campos[7] : "0";
+            _Datos.BancoCN2 = _Str_Campos[7].Length > 0 ? _Str_Campos[7] : "-";
             _Datos.Banco3 = _Str_Campos[8];
-            _Datos.BancoCN3 = _Str_Campos[9].Length > 0 ? _Str_Campos[9] : "0";
+            _Datos.BancoCN3 = _Str_Campos[9].Length > 0 ? _Str_Campos[9] : "-";
             using (Frm_Proveedor_Transf _Frm = new Frm_Proveedor_Transf(_Datos, _Int_Orden))
                 _Frm.ShowDialog(this);
         }

@@ -41,6 +41,8 @@ namespace TELMELIX
             _Mtd_Grilla(_Dg_Facturas, DockStyle.Top, true, "colSeleccionFactura", "", "colGuiaFactura", "Guía", "colFactura", "Factura", "colClienteFactura", "Cliente",
                 "colNumeroControlFactura", "Nº control", "colSaldoFactura", "Saldo", "colMontoFactura", "Monto", "colRetencionesFactura", "Retenciones");
             _Dg_Facturas.Height = 70;
+            foreach (string _Str_Columna in new[] { "colSaldoFactura", "colMontoFactura", "colRetencionesFactura" })
+                _Dg_Facturas.Columns[_Str_Columna].DefaultCellStyle.Format = "#,##0.00";
             _Mtd_Grilla(_Dg_NotasCredito, DockStyle.None, true, "colSeleccionNC", "", "colFacturaNC", "Factura", "colNotaCredito", "Nota de crédito", "colFechaNC", "Fecha", "colMontoNC", "Monto");
             _Mtd_Grilla(_Dg_Retenciones, DockStyle.Fill, false, "colRetencionpat", "Retención de patente", "colRetencionFacturapat", "Factura", "colRetencionMontopat", "Monto", "colRetencionFechapat", "Fecha");
             _Dg_Retenciones.AutoGenerateColumns = false;

@@ -86,7 +86,7 @@ namespace TELMELIX.CLASES
             string _Str_Archivo = Path.Combine(_Str_Carpeta, "TRANSF_" + (_P_Str_Rif ?? "").Trim().Replace("-", "") + "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".txt");
             string _Str_Linea = string.Join("\t", new[] { _P_Str_Cuenta, _P_Str_Rif, _P_Str_Monto, _P_Str_Benef, _P_Str_Email }
                 .Select(_Str => (_Str ?? "").Trim()).ToArray());
-            File.WriteAllText(_Str_Archivo, _Str_Linea + Environment.NewLine, Encoding.Default);
+            File.WriteAllText(_Str_Archivo, _Str_Linea + Environment.NewLine, new UTF8Encoding(false));
             MessageBox.Show("Archivo de transferencia generado:\n" + _Str_Archivo, "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
