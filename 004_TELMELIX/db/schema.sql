@@ -40,10 +40,24 @@ CREATE TABLE TCAMBIOREFERENCIAL (
     PRIMARY KEY (cidmoneda, cfecha)
 );
 GO
+CREATE TABLE TCARGOSNOM (
+    cidcargonom VarChar(20) NOT NULL PRIMARY KEY,
+    cgercomer TinyInt,
+    cgerarea TinyInt,
+    cvendedor TinyInt,
+    cgventas TinyInt
+);
+GO
 CREATE TABLE TCLIENTE (
     cgroupcomp Int NOT NULL,
     ccliente VarChar(10) NOT NULL,
     c_nomb_comer VarChar(255),
+    c_razsocial_1 VarChar(255),
+    c_direcc_fiscal VarChar(255),
+    c_rif VarChar(20),
+    c_nit VarChar(20),
+    c_telefono VarChar(50),
+    cdelete TinyInt NOT NULL DEFAULT 0,
     c_tip_contribuy VarChar(10),
     cporcretpatente Decimal(18,2),
     ctestablecim VarChar(10),
@@ -63,6 +77,7 @@ CREATE TABLE TCOMPANY (
     cname VarChar(100),
     cabreviado VarChar(20),
     crif VarChar(20),
+    cnit VarChar(20),
     caddressl VarChar(255),
     cphone1 VarChar(30),
     cemail VarChar(100),
@@ -109,9 +124,106 @@ CREATE TABLE TCOMPROBANC (
     PRIMARY KEY (ccompany, cidcomprob)
 );
 GO
+CREATE TABLE TCOMPROBAND (
+    ccompany NVarChar(10) NOT NULL,
+    cidcomprob Decimal(10,0) NOT NULL,
+    corder Int NOT NULL,
+    ccount NVarChar(20),
+    cdescrip VarChar(255),
+    comentary NVarChar(100),
+    ctdocument NVarChar(10),
+    cnumdocu NVarChar(30),
+    cdatedocu DateTime,
+    ctotdebe Decimal(18,2),
+    ctothaber Decimal(18,2),
+    ctotdebeo Float,
+    ctothabero Float,
+    cfield1 NVarChar(20),
+    cfield2 NVarChar(20),
+    cfield3 NVarChar(20),
+    cfield4 Float,
+    cfield5 Float,
+    cdateadd DateTime,
+    cuseradd NVarChar(20),
+    cdateupd DateTime,
+    cuserupd NVarChar(20),
+    cstatus Decimal(10,0),
+    cnivel1 Decimal(10,0),
+    cnivel2 Decimal(10,0),
+    cnive3 Decimal(10,0),
+    cnivel4 Decimal(10,0),
+    cnivel5 Decimal(10,0),
+    cnivel6 Decimal(10,0),
+    cnivel7 Decimal(10,0),
+    cnivel8 Decimal(10,0),
+    cnivel9 Decimal(10,0),
+    cnivel10 Decimal(10,0),
+    cgenerardd Decimal(10,0),
+    cidauxiliadid VarChar(20),
+    cclasificauxiliar Decimal(10,0),
+    PRIMARY KEY (ccompany, cidcomprob, corder)
+);
+GO
+CREATE TABLE TCOMPROBANISLRC (
+    ccompany VarChar(10) NOT NULL,
+    cidcomprobislr Int NOT NULL,
+    cproveedor VarChar(10),
+    cfechaemiislr DateTime,
+    ctotretenido Decimal(18,2),
+    cnumdocumafec VarChar(50),
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (ccompany, cidcomprobislr)
+);
+GO
+CREATE TABLE TCOMPROBANRETC (
+    ccompany VarChar(10) NOT NULL,
+    cidcomprobret Int NOT NULL,
+    cproveedor VarChar(10),
+    cfechaemiret DateTime,
+    cretenido Decimal(18,2),
+    cnumdocumafec VarChar(50),
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (ccompany, cidcomprobret)
+);
+GO
+CREATE TABLE TCOMPROBANRETPAT (
+    ccompany VarChar(10) NOT NULL,
+    cidcomprobret Int NOT NULL,
+    cproveedor VarChar(10),
+    cfechaemiret DateTime,
+    cretenido Decimal(18,2),
+    cnumdocumafec VarChar(50),
+    caprobado TinyInt NOT NULL DEFAULT 0,
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (ccompany, cidcomprobret)
+);
+GO
 CREATE TABLE TCONFIGCXC (
     ccompany VarChar(10) NOT NULL PRIMARY KEY,
+    ctipdocfact VarChar(10),
     climitefaltante Decimal(18,2)
+);
+GO
+-- cactivoreintegros, cactivoretpatente: 1 when the company works with refunds (withholdings
+-- discounted in reimbursements) and with municipal-tax withholdings.
+CREATE TABLE TCONFIGCXP (
+    ccompany NVarChar(10) NOT NULL,
+    ctipdocfact VarChar(4),
+    ctipdocretiva VarChar(10),
+    ctipdocretislr VarChar(10),
+    ctipodocretpat VarChar(10),
+    cfactormaxfacrepos Decimal(18,0),
+    cactivoreintegros TinyInt NOT NULL DEFAULT 0,
+    cactivoretpatente TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (ccompany)
+);
+GO
+CREATE TABLE TCOUNT (
+    ccompany NVarChar(10) NOT NULL,
+    ccount NVarChar(20) NOT NULL,
+    cname NVarChar(60),
+    cdelete SmallInt,
+    PRIMARY KEY (ccompany, ccount)
 );
 GO
 CREATE TABLE TCUOTACOB (
@@ -200,14 +312,41 @@ CREATE TABLE TENCUESTA (
     clpc_estacionamiento TinyInt NOT NULL DEFAULT 0
 );
 GO
+CREATE TABLE TFACTPPAGARM (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cproveedor VarChar(10) NOT NULL,
+    ctipodocument VarChar(10) NOT NULL,
+    cnumdocu VarChar(50) NOT NULL,
+    cordenpaghecha TinyInt NOT NULL DEFAULT 0,
+    cdateupd DateTime,
+    cuserupd NVarChar(20),
+    PRIMARY KEY (cgroupcomp, ccompany, cproveedor, ctipodocument, cnumdocu)
+);
+GO
 CREATE TABLE TFACTURAM (
+    cgroupcomp Int NOT NULL,
     ccompany VarChar(10) NOT NULL,
     cfactura Int NOT NULL,
     ccliente VarChar(10),
-    c_numerocontrol VarChar(20),
+    cpfactura Int,
+    cfpago VarChar(10),
+    cvendedor VarChar(10),
+    cvendedorc VarChar(10),
+    c_fecha_factura DateTime,
     c_montotot_si_bs Decimal(18,2),
+    c_impuesto_bs Decimal(18,2),
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    c_numerocontrol VarChar(20),
     cmontosaldo Decimal(18,2),
     PRIMARY KEY (ccompany, cfactura)
+);
+GO
+CREATE TABLE TFPAGO (
+    cfpago VarChar(10) NOT NULL PRIMARY KEY,
+    cname VarChar(100),
+    cdias Int,
+    cporcdes Decimal(18,2)
 );
 GO
 CREATE TABLE TGROUP (
@@ -226,6 +365,174 @@ CREATE TABLE TGROUPPROC (
     cgroup VarChar(10) NOT NULL,
     cproceso VarChar(50) NOT NULL,
     PRIMARY KEY (cgroup, cproceso)
+);
+GO
+CREATE TABLE TGRUPOIV (
+    cgroupcomp Int NOT NULL,
+    ccompany NVarChar(10) NOT NULL,
+    cidgrupincentivar Int IDENTITY(1,1) NOT NULL,
+    cidcargonom VarChar(20) NOT NULL,
+    cgrupovta VarChar(10) NOT NULL,
+    cdescripcion VarChar(100),
+    PRIMARY KEY (cgroupcomp, ccompany, cidgrupincentivar, cidcargonom)
+);
+GO
+CREATE TABLE TGRUPPROVEE (
+    ccompany VarChar(10) NOT NULL,
+    cgrupovta VarChar(10) NOT NULL,
+    cproveedor VarChar(5) NOT NULL,
+    PRIMARY KEY (ccompany, cgrupovta, cproveedor)
+);
+GO
+CREATE TABLE TGUIADESPACHOD (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cguiadesp Int NOT NULL,
+    cfactura Int NOT NULL,
+    c_estatus VarChar(3),
+    c_cancelaciontot TinyInt,
+    c_fact_anul TinyInt NOT NULL DEFAULT 0,
+    csinretencion TinyInt,
+    cpagotransferencia TinyInt,
+    PRIMARY KEY (cgroupcomp, ccompany, cguiadesp, cfactura)
+);
+GO
+CREATE TABLE TICCOBRAD_CXC (
+    ccompany VarChar(10) NOT NULL,
+    cidcobranzaic Int NOT NULL,
+    ctipodocument VarChar(10) NOT NULL,
+    cnumdocu VarChar(20) NOT NULL,
+    PRIMARY KEY (ccompany, cidcobranzaic, ctipodocument, cnumdocu)
+);
+GO
+CREATE TABLE TICCOBRAD_CXP (
+    ccompany VarChar(10) NOT NULL,
+    cidcobranzaic Int NOT NULL,
+    cproveedor VarChar(10) NOT NULL,
+    ctipodocument VarChar(10) NOT NULL,
+    cnumdocu VarChar(20) NOT NULL,
+    PRIMARY KEY (ccompany, cidcobranzaic, cproveedor, ctipodocument, cnumdocu)
+);
+GO
+CREATE TABLE TICCOBRAM (
+    ccompany VarChar(10) NOT NULL,
+    cidcobranzaic Int NOT NULL,
+    cproveedor VarChar(10),
+    PRIMARY KEY (ccompany, cidcobranzaic)
+);
+GO
+CREATE TABLE TINCDISTRIBU (
+    cgroupcomp Int NOT NULL,
+    ccompany NVarChar(10) NOT NULL,
+    cidincdistribu Int NOT NULL,
+    cidgrupincentivar Int NOT NULL,
+    cporcpromedio Decimal(18,2),
+    cporcindividual Decimal(18,2),
+    cdateadd DateTime,
+    cuseradd NVarChar(20),
+    cdateupd DateTime,
+    cuserupd NVarChar(20),
+    cporcvolventas Decimal(18,2),
+    PRIMARY KEY (cgroupcomp, ccompany, cidincdistribu, cidgrupincentivar)
+);
+GO
+CREATE TABLE TINCDISTRIBUD (
+    cgroupcomp Int NOT NULL,
+    ccompany NVarChar(10) NOT NULL,
+    cidincdistribu Int NOT NULL,
+    cidincdistribud Int NOT NULL,
+    cproveedor VarChar(5) NOT NULL,
+    cgrupo VarChar(5) NOT NULL,
+    cano Decimal(4,0) NOT NULL,
+    cmes Decimal(2,0) NOT NULL,
+    ccomision Decimal(18,2),
+    cdateadd DateTime,
+    cuseradd NVarChar(20),
+    PRIMARY KEY (cgroupcomp, ccompany, cidincdistribu, cidincdistribud, cproveedor, cgrupo, cano, cmes)
+);
+GO
+CREATE TABLE TINCMARCAFOCO (
+    cgroupcomp Int NOT NULL,
+    ccompany NVarChar(10) NOT NULL,
+    cidincmarcafoco Int NOT NULL,
+    cidgrupincentivar Int NOT NULL,
+    casesorgerente VarChar(1),
+    ccomisiontotal Decimal(18,2),
+    ccondicionobjvtas1 VarChar(100),
+    ccondicionobjvtas2 VarChar(100),
+    ccondicionobjvtas3 VarChar(100),
+    ccomision1pag Decimal(18,2),
+    ccomision2pag Decimal(18,2),
+    ccomision3pag Decimal(18,2),
+    cdateadd DateTime,
+    cuseradd NVarChar(20),
+    cdateupd DateTime,
+    cuserupd NVarChar(20),
+    cporcvolventas Decimal(18,2),
+    PRIMARY KEY (cgroupcomp, ccompany, cidincmarcafoco, cidgrupincentivar)
+);
+GO
+CREATE TABLE TINCMARCAFOCOD (
+    cgroupcomp Int NOT NULL,
+    ccompany NVarChar(10) NOT NULL,
+    cidincmarcafoco Int NOT NULL,
+    cidincmarcafocod Int NOT NULL,
+    cano Decimal(4,0) NOT NULL,
+    cmes Decimal(2,0) NOT NULL,
+    ccanal VarChar(10) NOT NULL,
+    cestable VarChar(10) NOT NULL,
+    cproveedor VarChar(5),
+    cgrupo VarChar(5),
+    csubgrupo VarChar(10),
+    cproducto VarChar(20),
+    cmarca VarChar(10),
+    ctodos VarChar(1),
+    cporcactivamin Decimal(18,2),
+    cdateadd DateTime,
+    cuseradd NVarChar(20),
+    cconjunto Int,
+    cconjuntodesc VarChar(50),
+    PRIMARY KEY (cgroupcomp, ccompany, cidincmarcafoco, cidincmarcafocod, cano, cmes, ccanal, cestable)
+);
+GO
+CREATE TABLE TINCMARCAFOCODD (
+    cconjunto Int NOT NULL,
+    cproducto VarChar(20) NOT NULL,
+    PRIMARY KEY (cconjunto, cproducto)
+);
+GO
+CREATE TABLE TINCSID (
+    cidincsid Decimal(18,0) IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    cidincsim Decimal(18,0) NOT NULL,
+    cano Decimal(18,0) NOT NULL,
+    ccuarto TinyInt NOT NULL,
+    ctestable VarChar(10) NOT NULL,
+    cproducto VarChar(20) NOT NULL,
+    ccanal VarChar(10) NOT NULL,
+    cdateadd DateTime NOT NULL,
+    cuseradd VarChar(20) NOT NULL,
+    cdateupd DateTime,
+    cuserupd VarChar(20),
+    cdelete TinyInt NOT NULL,
+    cdatedel DateTime,
+    cuserdel VarChar(20)
+);
+GO
+CREATE TABLE TINCSIM (
+    cidincsim Decimal(18,0) IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ccompany VarChar(10) NOT NULL,
+    cidgrupincentivar Decimal(18,0) NOT NULL,
+    ccomisionmensual Decimal(18,2) NOT NULL,
+    ctipovendedor TinyInt NOT NULL,
+    cvvporcmin Decimal(18,2) NOT NULL,
+    csiporcmin Decimal(18,2) NOT NULL,
+    cdateadd DateTime NOT NULL,
+    cuseradd VarChar(20) NOT NULL,
+    cdateupd DateTime,
+    cuserupd VarChar(20),
+    cdelete TinyInt NOT NULL,
+    cdatedel DateTime,
+    cuserdel VarChar(20)
 );
 GO
 CREATE TABLE TITTCUSTOMERSEGMENT (
@@ -265,33 +572,44 @@ CREATE TABLE TMONEDA (
     ccoddivisa VarChar(10)
 );
 GO
+CREATE TABLE TNOTACREDICC (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cidnotcredicc Int NOT NULL,
+    ccliente VarChar(10),
+    ctotaldocu Decimal(18,2),
+    cdateadd DateTime,
+    cactivo TinyInt,
+    canulado TinyInt NOT NULL DEFAULT 0,
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (cgroupcomp, ccompany, cidnotcredicc)
+);
+GO
+CREATE TABLE TPAGOSCXCD (
+    ccompany VarChar(10) NOT NULL,
+    cidordpago Int NOT NULL,
+    ctipodocument VarChar(10) NOT NULL,
+    cnumdocu VarChar(20) NOT NULL,
+    PRIMARY KEY (ccompany, cidordpago, ctipodocument, cnumdocu)
+);
+GO
+CREATE TABLE TPAGOSCXPD (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cidordpago Int NOT NULL,
+    cproveedor VarChar(10) NOT NULL,
+    ctipodocument VarChar(10) NOT NULL,
+    cnumdocu VarChar(20) NOT NULL,
+    PRIMARY KEY (cgroupcomp, ccompany, cidordpago, cproveedor, ctipodocument, cnumdocu)
+);
+GO
 CREATE TABLE TPAGOSCXPM (
     cgroupcomp Int NOT NULL,
     ccompany VarChar(10) NOT NULL,
     cidordpago Int NOT NULL,
     cproveedor VarChar(10) NOT NULL,
-    ctippago VarChar(10),
-    cfpago VarChar(10),
-    cfecha DateTime,
-    cuserfirmante VarChar(20),
-    cmontototal Decimal(18,3),
-    cdescpppago Decimal(18,3),
-    cbanco VarChar(10),
-    ccaja VarChar(20),
-    cnumcuentad VarChar(30),
-    ccancelado TinyInt,
     canulado TinyInt,
-    cidemisioncheq Int,
-    cidemisioncaja Int,
-    cmontototaltext Text,
-    cidcomprob Int,
-    cotrospago TinyInt,
-    cconcepto NVarChar(255),
-    cbeneficiario NVarChar(255),
-    ctipotrospago Decimal(18,0),
-    antidescontado TinyInt,
-    cidordpagodesc Int,
-    crif VarChar(50),
+    cmontototal Decimal(18,3),
     cidbeneficiario Int,
     PRIMARY KEY (cgroupcomp, ccompany, cidordpago, cproveedor)
 );
@@ -304,103 +622,160 @@ CREATE TABLE TPRECARGAM (
     PRIMARY KEY (cgroupcomp, cprecarga)
 );
 GO
+CREATE TABLE TPREFACTURAM (
+    ccompany VarChar(10) NOT NULL,
+    cpfactura Int NOT NULL,
+    cpedido Int,
+    c_fecha_pedido DateTime,
+    PRIMARY KEY (ccompany, cpfactura)
+);
+GO
+CREATE TABLE TPRODUCTO (
+    cproveedor NVarChar(5) NOT NULL,
+    cproducto NVarChar(20) NOT NULL,
+    cimpuesto1 TinyInt,
+    ctax1 NVarChar(3),
+    PRIMARY KEY (cproveedor, cproducto)
+);
+GO
 CREATE TABLE TPROVEEDOR (
     cproveedor VarChar(10) NOT NULL,
     c_rif VarChar(20) NOT NULL,
-    c_nit VarChar(20),
-    clinea VarChar(1),
     c_nomb_comer VarChar(255),
-    c_nomb_fiscal VarChar(255),
     c_nomb_abreviado VarChar(50),
-    c_direcc_comer VarChar(255),
-    c_direcc_fiscal VarChar(255),
-    c_telefono VarChar(100),
-    c_fax VarChar(100),
+    ccompany VarChar(10) NOT NULL,
+    cdelete TinyInt,
+    c_nomb_fiscal VarChar(255),
     c_email VarChar(100),
-    c_www VarChar(100),
-    c_inf_replegal VarChar(255),
-    c_fech_inicio DateTime,
-    c_tip_contribuy VarChar(10),
-    c_saldo Int,
-    c_dia_credito Int,
-    c_des_ppago Int,
-    c_lun_visita VarChar(50),
-    c_mar_visita VarChar(50),
-    c_mie_visita VarChar(50),
-    c_jue_visita VarChar(50),
-    c_vie_visita VarChar(50),
-    c_sab_visita VarChar(50),
-    c_dom_visita VarChar(50),
-    c_lun_despa VarChar(50),
-    c_mar_despa VarChar(50),
-    c_mie_despa VarChar(50),
-    c_juev_despa VarChar(50),
-    c_vie_despa VarChar(50),
-    c_sab_despa VarChar(50),
-    c_dom_despa VarChar(50),
-    c_activo TinyInt,
-    c_info_cont_1 VarChar(255),
-    c_info_cont_2 VarChar(255),
-    c_info_cont_3 VarChar(255),
-    ctcount VarChar(50),
-    cauxiliar VarChar(50),
     c_banco_1 VarChar(30),
     c_banco_2 VarChar(30),
     c_banco_3 VarChar(30),
     c_cuenta_1 VarChar(50),
     c_cuenta_2 VarChar(50),
     c_cuenta_3 VarChar(50),
-    c_notas NVarChar(255),
-    c_nuevo_web TinyInt,
-    c_nuevo_win TinyInt,
-    cdelete TinyInt,
-    cuserdel NVarChar(50),
-    cdatedel DateTime,
-    cdateupd DateTime,
-    cuserupd NVarChar(50),
-    cdateadd DateTime,
-    cuseradd NVarChar(50),
-    c_num_pedi Int,
-    c_edit_2 TinyInt,
-    c_limt_credit Int,
-    c_edit_1 TinyInt,
-    cporcinvendible Decimal(18,2),
-    cporincvolcomp Decimal(18,2),
-    c_tipvisita Int,
-    c_inventminp Int,
-    cdiasdespa Decimal(18,0),
-    cfrecuenciatmpo Decimal(18,0),
-    c_fech_ultimo DateTime,
-    ccompany VarChar(10) NOT NULL,
-    cgrupovta VarChar(10),
-    cglobal TinyInt,
-    ccliente Decimal(18,0),
-    ccatproveedor NVarChar(10),
-    cpjuridica TinyInt,
-    cdomiciliada TinyInt,
-    ctcountcxc VarChar(20),
-    cporcenreteniva Decimal(18,0),
-    casignado TinyInt,
-    cpordevmalestado Decimal(18,2),
-    cnotarecojo TinyInt,
-    cporcmalsodica Decimal(10,2),
-    cidauxiliarcont Decimal(18,0),
-    cfactorinvmin Decimal(18,0),
-    cfactorinvmax Decimal(18,0),
-    c_interfaz_nestle TinyInt NOT NULL,
-    c_interfaz_nestle_usuario TinyInt NOT NULL,
     PRIMARY KEY (cproveedor, c_rif, ccompany)
 );
 GO
-CREATE TABLE TRELACCOBDD (
+CREATE TABLE TRECMONETARIA (
+    ccompany VarChar(10) NOT NULL,
+    cfecha_activo DateTime NOT NULL,
+    cfecha_fin DateTime,
+    cfactor Decimal(18,6),
+    PRIMARY KEY (ccompany, cfecha_activo)
+);
+GO
+CREATE TABLE TRELACCOBD (
+    cgroupcompany Int NOT NULL,
     ccompany VarChar(10) NOT NULL,
     cidrelacobro Int NOT NULL,
-    cidrelaciondetalle Int NOT NULL,
-    cnumdocu VarChar(20),
+    ctipodocument VarChar(10) NOT NULL,
+    cnumdocu VarChar(20) NOT NULL,
+    ccliente VarChar(10),
+    cmontocancel Decimal(18,2),
+    cnotacred1 Int,
+    cnotacred2 Int,
+    cnotacred3 Int,
+    cretencioniva TinyInt,
+    cnumcomproclie VarChar(20),
+    cmontcompretiva Decimal(18,2),
+    cretencionpat TinyInt,
+    cmontcompretpat Decimal(18,2),
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (cgroupcompany, ccompany, cidrelacobro, ctipodocument, cnumdocu)
+);
+GO
+CREATE TABLE TRELACCOBDCHEQ (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cidrelacobro Int NOT NULL,
+    ciddrelacobro_cheq Int NOT NULL,
+    cnumcheque VarChar(20),
+    cbancocheque VarChar(10),
+    ccliente VarChar(10),
+    cmontocheq Decimal(18,2),
+    cvendedor VarChar(10),
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (cgroupcomp, ccompany, cidrelacobro, ciddrelacobro_cheq)
+);
+GO
+-- One line per payment applied to a document of the relation: by cheque in transit
+-- (ctipocancelado 2, cidrelaciondetalle = the cheque's ciddrelacobro_cheq), by deposit
+-- (ctipocancelado 1, cidrelaciondep / cidrelaciondetalle = the deposit and its detail line) or
+-- a balance left under the limit (ctipocancelado 0). A cheque may pay several documents.
+CREATE TABLE TRELACCOBDD (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cidrelacobro Int NOT NULL,
+    ctipodocument VarChar(10) NOT NULL,
+    cnumdocu VarChar(20) NOT NULL,
+    ctipocancelado TinyInt NOT NULL,
+    cidrelaciondep Int NOT NULL DEFAULT 0,
+    cidrelaciondetalle Int NOT NULL DEFAULT 0,
+    cmontodeefectivo Decimal(18,2)
+);
+GO
+CREATE TABLE TRELACCOBDDEPD (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cidrelacobro Int NOT NULL,
+    ciddrelacobrodep Int NOT NULL,
+    ciddrelacobro_depd Int NOT NULL,
+    cnumdepo VarChar(20),
+    cefectivocheq TinyInt,
+    cnumcheque VarChar(20),
+    cbancocheque VarChar(10),
+    ccliente VarChar(10),
+    cmontocheq Decimal(18,2),
+    cvendedor VarChar(10),
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (cgroupcomp, ccompany, cidrelacobro, ciddrelacobrodep, ciddrelacobro_depd)
+);
+GO
+CREATE TABLE TRELACCOBDDEPM (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cidrelacobro Int NOT NULL,
+    ciddrelacobro_dep Int NOT NULL,
+    cnumdepo VarChar(20),
+    cbancodepo VarChar(10),
+    cmontodepo Decimal(18,2),
+    PRIMARY KEY (cgroupcomp, ccompany, cidrelacobro, ciddrelacobro_dep)
+);
+GO
+CREATE TABLE TRELACCOBM (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cidrelacobro Int NOT NULL,
+    cguiacobro Int,
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (cgroupcomp, ccompany, cidrelacobro)
+);
+GO
+CREATE TABLE TREPOSICIONESD (
+    cgroupcomp Int NOT NULL,
+    ccompany NVarChar(10) NOT NULL,
+    cidreposiciones Int NOT NULL,
+    ciddreposiciones Int NOT NULL,
+    cproveedor VarChar(10),
     ctipodocument VarChar(10),
-    ctipocancelado TinyInt,
-    cmontodeefectivo Decimal(18,2),
-    PRIMARY KEY (ccompany, cidrelacobro, cidrelaciondetalle)
+    cnumdocu VarChar(50),
+    cglobal TinyInt,
+    ccatproveedor NVarChar(10),
+    cnumdocuctrl VarChar(20),
+    cfechaemision DateTime,
+    cconcepto VarChar(100),
+    cfactunolibcomp TinyInt,
+    ccuentaexep VarChar(50),
+    cmontototal Decimal(18,2),
+    cmontosi Decimal(18,2),
+    cmontoimp Decimal(18,2),
+    cimpuesto Decimal(18,2),
+    cmontoexento Decimal(18,2),
+    canticipogasto TinyInt,
+    cidordpagoanticipo Int,
+    ctipodocumentodetalle TinyInt NOT NULL DEFAULT 0,
+    cnumdocumafec VarChar(50),
+    PRIMARY KEY (cgroupcomp, ccompany, cidreposiciones, ciddreposiciones)
 );
 GO
 CREATE TABLE TREPOSICIONESM (
@@ -441,10 +816,26 @@ CREATE TABLE TREPOSICIONESM (
     PRIMARY KEY (cgroupcomp, ccompany, cidreposiciones)
 );
 GO
+CREATE TABLE TSALDOCLIENTED (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    ccliente VarChar(10) NOT NULL,
+    ctipodocument VarChar(10) NOT NULL,
+    cnumdocu VarChar(20) NOT NULL,
+    csaldofactura Decimal(18,2),
+    PRIMARY KEY (cgroupcomp, ccompany, ccliente, ctipodocument, cnumdocu)
+);
+GO
 CREATE TABLE TTABS (
     cgroup VarChar(10) NOT NULL,
     ctabs Int NOT NULL,
     PRIMARY KEY (cgroup, ctabs)
+);
+GO
+CREATE TABLE TTAX (
+    ctax NVarChar(3) NOT NULL PRIMARY KEY,
+    cpercent Decimal(18,2),
+    cdelete TinyInt NOT NULL DEFAULT 0
 );
 GO
 CREATE TABLE TTESTABLECIM (
@@ -462,6 +853,41 @@ CREATE TABLE TTRCDOCUMENTO (
     PRIMARY KEY (ccompany, cguia, cfactura)
 );
 GO
+CREATE TABLE TTRCNOTACREDD (
+    cidpago Int NOT NULL,
+    cfactura Int NOT NULL,
+    cnotacredito Int NOT NULL,
+    PRIMARY KEY (cidpago, cfactura, cnotacredito)
+);
+GO
+CREATE TABLE TTRCPAGOD (
+    cidpago Int NOT NULL,
+    cfactura Int NOT NULL,
+    cmontoabono Decimal(18,2),
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (cidpago, cfactura)
+);
+GO
+CREATE TABLE TTRCPAGOM (
+    cidpago Int NOT NULL PRIMARY KEY,
+    ccompany VarChar(10) NOT NULL,
+    cguia Int,
+    ccliente VarChar(10),
+    ctipodoc VarChar(1),
+    cnumerodoc VarChar(20),
+    cbanco VarChar(10),
+    cmontototal Decimal(18,2),
+    cdelete TinyInt NOT NULL DEFAULT 0
+);
+GO
+CREATE TABLE TTRCRETENCION (
+    cidpago Int NOT NULL,
+    cfactura Int NOT NULL,
+    cnumretencion VarChar(20),
+    cmonto Decimal(18,2),
+    PRIMARY KEY (cidpago, cfactura)
+);
+GO
 CREATE TABLE TTRCRETENCIONPAT (
     ccompany VarChar(10) NOT NULL,
     cguia Int NOT NULL,
@@ -471,6 +897,12 @@ CREATE TABLE TTRCRETENCIONPAT (
     cfecharetencion DateTime,
     cmontoretencion Decimal(18,2),
     cdelete TinyInt NOT NULL DEFAULT 0
+);
+GO
+CREATE TABLE TUNITRIBUTUPD (
+    cbegindate DateTime NOT NULL PRIMARY KEY,
+    cfinisdate DateTime,
+    cvalor Decimal(18,2)
 );
 GO
 CREATE TABLE TUSER (
@@ -497,6 +929,65 @@ CREATE TABLE TZONAVENTA (
     PRIMARY KEY (ccompany, c_zona)
 );
 GO
+CREATE TABLE VST_CHEQUES_EMITIDOS (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cidemisioncheq Int NOT NULL,
+    cidordpago Int NOT NULL,
+    cfechaemision DateTime,
+    cbeneficiario NVarChar(255),
+    cconcepto NVarChar(255),
+    cname NVarChar(100),
+    cnumcheqtransac Int,
+    cmontototal Decimal(18,3),
+    canulado TinyInt,
+    antidescontado TinyInt,
+    PRIMARY KEY (cgroupcomp, ccompany, cidemisioncheq)
+);
+GO
+CREATE TABLE VST_DOCSCXCENCOBRANZA (
+    ccompany VarChar(10) NOT NULL,
+    cidcobranzaic Int NOT NULL,
+    ccliente VarChar(10) NOT NULL
+);
+GO
+CREATE TABLE VST_DOCSCXCENORDENPAGO (
+    ccompany VarChar(10) NOT NULL,
+    cidordpago Int NOT NULL,
+    ccliente VarChar(10) NOT NULL
+);
+GO
+CREATE TABLE VST_FACTURAD (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cfactura Int NOT NULL,
+    cproducto NVarChar(20) NOT NULL,
+    produc_descrip VarChar(255),
+    produc_descrip_2 VarChar(100),
+    cpresentaciondescrip VarChar(100),
+    cempaques Int,
+    cunidades Int,
+    ccostoneto_u1_bs Decimal(18,2),
+    cdesc1 Decimal(18,2),
+    cdesc2 Decimal(18,2),
+    c_monto_si_bs Decimal(18,2),
+    ctasa Decimal(18,2),
+    ccostodescuento Decimal(18,2),
+    ccostosindescimp Decimal(18,2),
+    ccostodescimp Decimal(18,2),
+    ccostototalsindesc Decimal(18,2)
+);
+GO
+CREATE TABLE VST_RC_COBROSCONTRACAMION_MONTOCOBRADO (
+    cguiacobro Int NOT NULL,
+    ccliente VarChar(10) NOT NULL,
+    cmontocancelado Decimal(18,2),
+    cmontoretencion Decimal(18,2),
+    cmontodescuentos Decimal(18,2),
+    cmontonotascredito Decimal(18,2),
+    cmontoretencionpatente Decimal(18,2)
+);
+GO
 -- The open collection items at the cash desk, one row per document of a collection relation.
 CREATE TABLE VST_RELCOBRANZA_CAJ (
     cgroupcompany Int NOT NULL,
@@ -511,6 +1002,51 @@ CREATE TABLE VST_RELCOBRANZA_CAJ (
     cmontodeefectivo Decimal(18,2),
     cvendedor VarChar(10),
     ccerrada TinyInt NOT NULL DEFAULT 0
+);
+GO
+CREATE TABLE VST_REPOS_ANTI_COUNT (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cidordpago Int NOT NULL,
+    ccount NVarChar(20),
+    ctdocument NVarChar(10),
+    cnumdocu NVarChar(30)
+);
+GO
+CREATE TABLE VST_T3_BENEFICIARIOS (
+    cbeneficiario Int NOT NULL PRIMARY KEY,
+    crif VarChar(50),
+    cnombre VarChar(100),
+    capellido VarChar(100),
+    cdescripcion VarChar(100),
+    cnumcuenta VarChar(30),
+    ctipobeneficiarioid Int,
+    cnumcuentaaprob TinyInt,
+    cdelete TinyInt NOT NULL DEFAULT 0
+);
+GO
+CREATE TABLE VST_T3_PRECIOLISTA_COMP (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    ccliente Int NOT NULL,
+    cproducto NVarChar(20) NOT NULL,
+    cprecioventamax Decimal(18,2),
+    ccostobruto_u1 Decimal(18,2),
+    ccostoneto_u1 Decimal(18,2),
+    ccostobruto_u2 Decimal(18,2),
+    ccostoneto_u2 Decimal(18,2)
+);
+GO
+CREATE TABLE VST_T3_PRECIOLISTA_PROD (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    ccliente Int NOT NULL,
+    cproducto NVarChar(20) NOT NULL,
+    cprecioventamax Decimal(18,2),
+    ccostobruto_u1 Decimal(18,2),
+    ccostoneto_u1 Decimal(18,2),
+    ccostobruto_u2 Decimal(18,2),
+    ccostoneto_u2 Decimal(18,2)
 );
 GO
 -- The Colgate customer segments each establishment type can take, by company.
@@ -539,6 +1075,88 @@ CREATE TABLE VST_TCUOTACOBCAL (
 );
 GO
 
+-- The invoice header with the name and days of its payment form.
+CREATE VIEW VST_FACTURAM AS
+SELECT TFACTURAM.cgroupcomp, TFACTURAM.ccompany, TFACTURAM.cfactura, TFACTURAM.c_fecha_factura,
+       TFACTURAM.cvendedor, TFPAGO.cname AS cfpagoname, TFPAGO.cdias
+FROM TFACTURAM LEFT JOIN TFPAGO ON TFPAGO.cfpago = TFACTURAM.cfpago
+GO
+-- The detail lines of each incentive plan with the plan's company and incentive group. The
+-- descriptions come from tables the incentive copy does not use, so they stay empty here.
+CREATE VIEW VST_INC_DISTRIBU_D AS
+SELECT d.cgroupcomp, d.ccompany, m.cidgrupincentivar, d.cidincdistribu, d.cidincdistribud, d.cproveedor, d.cgrupo,
+       d.cano, d.cmes, CAST(NULL AS VarChar(30)) AS ccomision, CAST(NULL AS VarChar(100)) AS cname,
+       CAST(NULL AS VarChar(50)) AS c_nomb_abreviado, c.cvendedor, c.cgercomer, c.cgventas, c.cgerarea
+FROM TINCDISTRIBU m
+INNER JOIN TINCDISTRIBUD d ON d.cgroupcomp = m.cgroupcomp AND d.ccompany = m.ccompany AND d.cidincdistribu = m.cidincdistribu
+LEFT JOIN TGRUPOIV g ON g.cgroupcomp = m.cgroupcomp AND g.ccompany = m.ccompany AND g.cidgrupincentivar = m.cidgrupincentivar
+LEFT JOIN TCARGOSNOM c ON c.cidcargonom = g.cidcargonom
+GO
+CREATE VIEW VST_INC_MARCF_D AS
+SELECT m.cidgrupincentivar, d.cgroupcomp, d.ccompany, d.cidincmarcafoco, d.cidincmarcafocod, d.cano, d.cmes, d.ccanal,
+       d.cestable, d.cproveedor, d.cgrupo, d.csubgrupo, d.cproducto, d.ctodos, d.cporcactivamin,
+       CAST(NULL AS VarChar(255)) AS cdescripcion, CAST(NULL AS NVarChar(50)) AS cdesccanal,
+       CAST(NULL AS NVarChar(50)) AS cdesctestable, CAST(NULL AS VarChar(9)) AS cdesctelemento,
+       CAST(NULL AS VarChar(30)) AS ccodelemento
+FROM TINCMARCAFOCO m
+INNER JOIN TINCMARCAFOCOD d ON d.cgroupcomp = m.cgroupcomp AND d.ccompany = m.ccompany AND d.cidincmarcafoco = m.cidincmarcafoco
+GO
+CREATE VIEW VST_INC_SI_D AS
+SELECT d.cidincsid, d.cidincsim, d.cano, d.ccuarto, d.ctestable, d.cproducto, d.ccanal,
+       CAST(NULL AS VarChar(255)) AS cdescripcion, m.cidgrupincentivar, m.ccompany, p.cproveedor,
+       CAST(NULL AS NVarChar(50)) AS cdesccanal, CAST(NULL AS NVarChar(50)) AS cdesctestable
+FROM TINCSIM m
+INNER JOIN TINCSID d ON d.cidincsim = m.cidincsim
+INNER JOIN TPRODUCTO p ON p.cproducto = d.cproducto
+GO
+-- The lines of the reimbursements (TREPOSICIONESD) with the supplier's names and the account's.
+CREATE VIEW VST_REPOSICIONES_DET AS
+SELECT D.cgroupcomp, D.ccompany, D.cidreposiciones, D.ciddreposiciones, P.c_nomb_comer, P.c_nomb_abreviado,
+    D.cnumdocu, D.cnumdocuctrl, D.cconcepto, D.cmontototal, D.ccuentaexep, C.cname, D.cfechaemision,
+    D.ctipodocument, D.canticipogasto, D.cmontosi, D.cmontoexento, D.cmontoimp, D.cidordpagoanticipo,
+    D.ctipodocumentodetalle, D.cnumdocumafec, D.cproveedor
+FROM TREPOSICIONESD AS D
+LEFT JOIN TPROVEEDOR AS P ON P.cproveedor = D.cproveedor AND P.ccompany = D.ccompany
+LEFT JOIN TCOUNT AS C ON C.ccount = D.ccuentaexep AND C.ccompany = D.ccompany
+GO
+-- The accounting voucher as its reports print it (REPORTESS with T3.Report.rInfcomprobante and
+-- rcomprobante): the header with each detail line, as Frm_AprobAnulComprobCont reads it.
+CREATE VIEW VST_REPORTECOMPROBANTE AS
+SELECT TCOMPROBANC.cidcomprob, TCOMPROBANC.ccompany, TCOMPROBANC.cname, TCOMPROBANC.cregdate,
+    TCOMPROBAND.corder, TCOMPROBAND.ccount, TCOMPROBAND.cdescrip, TCOMPROBAND.ctotdebe, TCOMPROBAND.ctothaber,
+    TCOMPROBAND.cnumdocu, TCOMPROBAND.ctdocument, TCOMPROBANC.ctotdebe AS TotalDebe, TCOMPROBANC.ctothaber AS TotalHaber,
+    TCOMPROBANC.cyearacco, TCOMPROBANC.cmontacco, TCOMPROBANC.ctypcomp, TCOMPROBANC.cidcorrel
+FROM TCOMPROBANC
+INNER JOIN TCOMPROBAND ON TCOMPROBANC.ccompany = TCOMPROBAND.ccompany AND TCOMPROBANC.cidcomprob = TCOMPROBAND.cidcomprob
+GO
+-- Each deposit of a relation with the sum of its detail lines (cash and cheques).
+CREATE VIEW VST_VERIFICARDEPOSITOSRELACION AS
+SELECT TRELACCOBDDEPM.ccompany, TRELACCOBDDEPM.cidrelacobro, TRELACCOBDDEPM.cmontodepo,
+       SUM(TRELACCOBDDEPD.cmontocheq) AS montodetalle
+FROM TRELACCOBDDEPM INNER JOIN TRELACCOBDDEPD ON TRELACCOBDDEPD.cgroupcomp = TRELACCOBDDEPM.cgroupcomp
+     AND TRELACCOBDDEPD.ccompany = TRELACCOBDDEPM.ccompany AND TRELACCOBDDEPD.cidrelacobro = TRELACCOBDDEPM.cidrelacobro
+     AND TRELACCOBDDEPD.ciddrelacobrodep = TRELACCOBDDEPM.ciddrelacobro_dep
+WHERE TRELACCOBDDEPD.cdelete = 0
+GROUP BY TRELACCOBDDEPM.cgroupcomp, TRELACCOBDDEPM.ccompany, TRELACCOBDDEPM.cidrelacobro, TRELACCOBDDEPM.ciddrelacobro_dep,
+         TRELACCOBDDEPM.cmontodepo
+GO
+-- Cheques in transit and deposits of a relation that pay no document line (TRELACCOBDD).
+CREATE VIEW VST_VERIFYRELACOBM AS
+SELECT TRELACCOBDCHEQ.ccompany, TRELACCOBDCHEQ.cidrelacobro
+FROM TRELACCOBDCHEQ
+WHERE TRELACCOBDCHEQ.cdelete = 0 AND NOT EXISTS (SELECT 1 FROM TRELACCOBDD
+      WHERE TRELACCOBDD.cgroupcomp = TRELACCOBDCHEQ.cgroupcomp AND TRELACCOBDD.ccompany = TRELACCOBDCHEQ.ccompany
+        AND TRELACCOBDD.cidrelacobro = TRELACCOBDCHEQ.cidrelacobro AND TRELACCOBDD.ctipocancelado = 2
+        AND TRELACCOBDD.cidrelaciondep = 0 AND TRELACCOBDD.cidrelaciondetalle = TRELACCOBDCHEQ.ciddrelacobro_cheq)
+UNION ALL
+SELECT TRELACCOBDDEPM.ccompany, TRELACCOBDDEPM.cidrelacobro
+FROM TRELACCOBDDEPM
+WHERE NOT EXISTS (SELECT 1 FROM TRELACCOBDD
+      WHERE TRELACCOBDD.cgroupcomp = TRELACCOBDDEPM.cgroupcomp AND TRELACCOBDD.ccompany = TRELACCOBDDEPM.ccompany
+        AND TRELACCOBDD.cidrelacobro = TRELACCOBDDEPM.cidrelacobro AND TRELACCOBDD.ctipocancelado = 1
+        AND TRELACCOBDD.cidrelaciondep = TRELACCOBDDEPM.ciddrelacobro_dep)
+GO
+
 -- A money amount as text, with the Venezuelan separators: 1234567.5 -> '1.234.567,50'.
 CREATE FUNCTION dbo.Fnc_Formatear (@monto Decimal(18,2))
 RETURNS VarChar(30)
@@ -546,6 +1164,50 @@ AS
 BEGIN
     RETURN REPLACE(REPLACE(REPLACE(CONVERT(VarChar(30), CONVERT(Money, @monto), 1), ',', '#'), '.', ','), '#', '.')
 END
+GO
+
+-- Checks a collection relation: what its documents cancelled (TRELACCOBD.cmontocancel) must equal
+-- what it received (cheques in transit plus deposits). One row: '' when it balances, else the
+-- message to show.
+CREATE PROCEDURE PA_VALIDAR_RELACION_COBRANZA
+    @cidrelacobro VarChar(20),
+    @ccompany VarChar(10),
+    @cgroupcomp VarChar(10)
+AS
+BEGIN
+    SELECT CASE WHEN ABS(
+        ISNULL((SELECT SUM(cmontocancel) FROM TRELACCOBD WHERE cgroupcompany = @cgroupcomp AND ccompany = @ccompany
+                AND cidrelacobro = @cidrelacobro AND cdelete = 0), 0)
+      - ISNULL((SELECT SUM(cmontocheq) FROM TRELACCOBDCHEQ WHERE cgroupcomp = @cgroupcomp AND ccompany = @ccompany
+                AND cidrelacobro = @cidrelacobro AND cdelete = 0), 0)
+      - ISNULL((SELECT SUM(cmontodepo) FROM TRELACCOBDDEPM WHERE cgroupcomp = @cgroupcomp AND ccompany = @ccompany
+                AND cidrelacobro = @cidrelacobro), 0)) < 0.01
+    THEN ''
+    ELSE 'El monto cancelado en los documentos de la relación de cobranza ' + @cidrelacobro + ' no cuadra con sus depósitos y cheques en tránsito. Verifique.'
+    END AS cmensaje
+END
+GO
+-- The expense documents (canticipogasto 0) of the reimbursements with this number and supplier,
+-- with their amounts: the invoice a withholding line (cnumdocumafec, cproveedor) affects.
+-- ctipodocumento is 2 for an invoice (the company's TCONFIGCXP.ctipdocfact), else 1.
+CREATE PROCEDURE PRO_T3REPOSICIONESCXP_CONSULTA_X_NRO_DOCU
+    @cnumdocu VarChar(50),
+    @cproveedor VarChar(10)
+AS
+SELECT CASE WHEN D.ctipodocument = F.ctipdocfact THEN 2 ELSE 1 END AS ctipodocumento, D.cnumdocu,
+    D.cfechaemision AS cfecdocu, D.cmontoimp AS civa, D.cimpuesto, D.cmontosi, D.cmontototal
+FROM TREPOSICIONESD AS D
+LEFT JOIN TCONFIGCXP AS F ON F.ccompany = D.ccompany
+WHERE D.cnumdocu = @cnumdocu AND D.cproveedor = @cproveedor AND D.canticipogasto = 0
+GO
+-- Whether that invoice is in a reimbursement: its lines, without amounts.
+CREATE PROCEDURE PRO_T3REPOSICIONESCXP_CONSULTA_X_NRO_DOCU_AFEC
+    @cnumdocu VarChar(50),
+    @cproveedor VarChar(10)
+AS
+SELECT D.cgroupcomp, D.ccompany, D.cidreposiciones, D.ciddreposiciones, D.cnumdocu, D.cproveedor
+FROM TREPOSICIONESD AS D
+WHERE D.cnumdocu = @cnumdocu AND D.cproveedor = @cproveedor AND D.canticipogasto = 0
 GO
 
 -- Catalog T3WEB_LOCAL, read through _mtd_conexion_T3WEB_Local.

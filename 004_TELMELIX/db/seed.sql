@@ -18,6 +18,9 @@ INSERT INTO TTABS (cgroup, ctabs) VALUES ('ADMIN', 1);
 INSERT INTO TTABS (cgroup, ctabs) VALUES ('ADMIN', 2);
 INSERT INTO TTABS (cgroup, ctabs) VALUES ('ADMIN', 3);
 GO
--- The processes group ADMIN may run (TGROUPPROC grants, checked by _Mtd_UsuarioProceso).
+-- Expense and petty-cash reimbursements (Frm_ReposicionCxP): load them (N1), approve or reject them (N2).
+INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_N1_REPOSICIONES');
+INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_N2_REPOSICIONES');
+-- Collection quotas (Frm_CuotaCobranza): change the current month's quota of a zone.
 INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_CUOTA_COBRO_MODI');
 GO

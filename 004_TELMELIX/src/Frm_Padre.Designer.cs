@@ -14,6 +14,16 @@ namespace TELMELIX
         private System.Windows.Forms.StatusBarPanel statusBarPanel6;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Sistema;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Salir;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_CuentasPorPagar;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ReposicionCxP;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ReposicionCxP_Incompletas;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ReposicionCxP_PorAprobar;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Facturacion;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Print_Factura;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Incentivos;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_0;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_1;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_2;
         private System.Windows.Forms.ToolStripMenuItem Mnu_VentasCobranza;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_CuotaCobranza;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_LimiteCreditoAutoriza;
@@ -40,6 +50,16 @@ namespace TELMELIX
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.Mnu_Sistema = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Salir = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_CuentasPorPagar = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_ReposicionCxP = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_ReposicionCxP_Incompletas = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_ReposicionCxP_PorAprobar = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Facturacion = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Print_Factura = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Incentivos = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_IncCopiar_0 = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_IncCopiar_1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_IncCopiar_2 = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_VentasCobranza = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_CuotaCobranza = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_LimiteCreditoAutoriza = new System.Windows.Forms.ToolStripMenuItem();
@@ -66,6 +86,9 @@ namespace TELMELIX
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.Mnu_Sistema,
+            this.Mnu_CuentasPorPagar,
+            this.Mnu_Facturacion,
+            this.Mnu_Incentivos,
             this.Mnu_VentasCobranza});
             this.menuStrip1.Name = "menuStrip1";
             // 
@@ -82,6 +105,72 @@ namespace TELMELIX
             this.Mnu_Salir.Text = "Salir";
             this.Mnu_Salir.Click += new System.EventHandler(this.Mnu_Salir_Click);
             // 
+            // Mnu_CuentasPorPagar
+            // 
+            this.Mnu_CuentasPorPagar.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Frm_ReposicionCxP,
+            this.Mnu_Frm_ReposicionCxP_Incompletas,
+            this.Mnu_Frm_ReposicionCxP_PorAprobar});
+            this.Mnu_CuentasPorPagar.Name = "Mnu_CuentasPorPagar";
+            this.Mnu_CuentasPorPagar.Text = "Cuentas por pagar";
+            // 
+            // Mnu_Frm_ReposicionCxP
+            // 
+            this.Mnu_Frm_ReposicionCxP.Name = "Mnu_Frm_ReposicionCxP";
+            this.Mnu_Frm_ReposicionCxP.Text = "Reposiciones de gastos y caja chica";
+            this.Mnu_Frm_ReposicionCxP.Click += new System.EventHandler(this.Mnu_Frm_ReposicionCxP_Click);
+            // 
+            // Mnu_Frm_ReposicionCxP_Incompletas
+            // 
+            this.Mnu_Frm_ReposicionCxP_Incompletas.Name = "Mnu_Frm_ReposicionCxP_Incompletas";
+            this.Mnu_Frm_ReposicionCxP_Incompletas.Text = "Reposiciones incompletas";
+            this.Mnu_Frm_ReposicionCxP_Incompletas.Click += new System.EventHandler(this.Mnu_Frm_ReposicionCxP_Incompletas_Click);
+            // 
+            // Mnu_Frm_ReposicionCxP_PorAprobar
+            // 
+            this.Mnu_Frm_ReposicionCxP_PorAprobar.Name = "Mnu_Frm_ReposicionCxP_PorAprobar";
+            this.Mnu_Frm_ReposicionCxP_PorAprobar.Text = "Reposiciones por aprobar";
+            this.Mnu_Frm_ReposicionCxP_PorAprobar.Click += new System.EventHandler(this.Mnu_Frm_ReposicionCxP_PorAprobar_Click);
+            // 
+            // Mnu_Facturacion
+            // 
+            this.Mnu_Facturacion.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Print_Factura});
+            this.Mnu_Facturacion.Name = "Mnu_Facturacion";
+            this.Mnu_Facturacion.Text = "Facturación";
+            // 
+            // Mnu_Print_Factura
+            // 
+            this.Mnu_Print_Factura.Name = "Mnu_Print_Factura";
+            this.Mnu_Print_Factura.Text = "Vista previa de factura";
+            this.Mnu_Print_Factura.Click += new System.EventHandler(this.Mnu_Print_Factura_Click);
+            // 
+            // Mnu_Incentivos
+            // 
+            this.Mnu_Incentivos.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Frm_IncCopiar_0,
+            this.Mnu_Frm_IncCopiar_1,
+            this.Mnu_Frm_IncCopiar_2});
+            this.Mnu_Incentivos.Name = "Mnu_Incentivos";
+            this.Mnu_Incentivos.Text = "Incentivos";
+            // 
+            // Mnu_Frm_IncCopiar_0
+            // 
+            this.Mnu_Frm_IncCopiar_0.Name = "Mnu_Frm_IncCopiar_0";
+            this.Mnu_Frm_IncCopiar_0.Text = "Copiar incentivo de marcas foco";
+            this.Mnu_Frm_IncCopiar_0.Click += new System.EventHandler(this.Mnu_Frm_IncCopiar_0_Click);
+            // 
+            // Mnu_Frm_IncCopiar_1
+            // 
+            this.Mnu_Frm_IncCopiar_1.Name = "Mnu_Frm_IncCopiar_1";
+            this.Mnu_Frm_IncCopiar_1.Text = "Copiar incentivo de distribución";
+            this.Mnu_Frm_IncCopiar_1.Click += new System.EventHandler(this.Mnu_Frm_IncCopiar_1_Click);
+            // 
+            // Mnu_Frm_IncCopiar_2
+            // 
+            this.Mnu_Frm_IncCopiar_2.Name = "Mnu_Frm_IncCopiar_2";
+            this.Mnu_Frm_IncCopiar_2.Text = "Copiar incentivo trimestral (SI)";
+            this.Mnu_Frm_IncCopiar_2.Click += new System.EventHandler(this.Mnu_Frm_IncCopiar_2_Click);
             // Mnu_VentasCobranza
             // 
             this.Mnu_VentasCobranza.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {

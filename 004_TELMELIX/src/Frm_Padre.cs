@@ -95,6 +95,54 @@ namespace TELMELIX
             Close();
         }
 
+        #region CuentasPorPagar
+        private void Mnu_Frm_ReposicionCxP_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_ReposicionCxP());
+        }
+
+        private void Mnu_Frm_ReposicionCxP_Incompletas_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_ReposicionCxP(1));
+        }
+
+        private void Mnu_Frm_ReposicionCxP_PorAprobar_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_ReposicionCxP(0));
+        }
+        #endregion
+
+        #region Facturación
+        /// <summary>
+        /// Pide el número de la factura de la compañía actual y muestra su vista previa de impresión.
+        /// </summary>
+        private void Mnu_Print_Factura_Click(object sender, EventArgs e)
+        {
+            InputBoxResult _Res = InputBox.Show("Número de la factura:", "Vista previa de factura");
+            if (_Res.ReturnCode != DialogResult.OK || _Res.Text.Trim().Length == 0) return;
+            new TELMELIX.Clases._Cls_Print_Factura(_Str_GroupComp, _Str_Comp, _Res.Text.Trim())._Mtd_Mostrar(true);
+        }
+        #endregion
+
+        #region Incentivos
+
+        private void Mnu_Frm_IncCopiar_0_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_IncCopiar(0));
+        }
+
+        private void Mnu_Frm_IncCopiar_1_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_IncCopiar(1));
+        }
+
+        private void Mnu_Frm_IncCopiar_2_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_IncCopiar(2));
+        }
+
+        #endregion
+
         #region Ventas y Cobranza
 
         /// <summary>Pide un valor con InputBox; null si se cancela o se deja vacío.</summary>

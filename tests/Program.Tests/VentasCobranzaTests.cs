@@ -159,8 +159,8 @@ namespace Program.Tests
                     "VALUES (1, 'S01', 'C001', 6, 'FACT', 'FACTURA', '999', 'DEPÓSITO', 300, 300, 'V09', 1, 1, 1)", "T3WEB_LOCAL");
                 s.Execute("INSERT INTO VST_RELCOBRANZA_CAJ (cgroupcompany, ccompany, ccliente, cidrelacobro, ctipodocument, ctpodocdescrip, cnumdocu, ctpocanceldescrip, csaldofactura, cmontodeefectivo, cvendedor, ccerrada) " +
                     "VALUES (1, 'S01', 'C001', 8, 'FACT', 'FACTURA', '1002', 'CHEQUE', 2000, 2000, 'V02', 0)");
-                s.Execute("INSERT INTO TRELACCOBDD (ccompany, cidrelacobro, cidrelaciondetalle, cnumdocu, ctipodocument, ctipocancelado, cmontodeefectivo) VALUES ('S01', 8, 1, '1002', 'FACT', 2, 1500)");
-                s.Execute("INSERT INTO TRELACCOBDD (ccompany, cidrelacobro, cidrelaciondetalle, cnumdocu, ctipodocument, ctipocancelado, cmontodeefectivo) VALUES ('S01', 8, 2, '1002', 'FACT', 1, 500)");
+                s.Execute("INSERT INTO TRELACCOBDD (cgroupcomp, ccompany, cidrelacobro, cidrelaciondetalle, cnumdocu, ctipodocument, ctipocancelado, cmontodeefectivo) VALUES (1, 'S01', 8, 1, '1002', 'FACT', 2, 1500)");
+                s.Execute("INSERT INTO TRELACCOBDD (cgroupcomp, ccompany, cidrelacobro, cidrelaciondetalle, cnumdocu, ctipodocument, ctipocancelado, cmontodeefectivo) VALUES (1, 'S01', 8, 2, '1002', 'FACT', 1, 500)");
 
                 string[] detalle = null;
                 string totalDetalle = null;
@@ -198,8 +198,8 @@ namespace Program.Tests
         {
             s.Execute("INSERT INTO TCLIENTE (cgroupcomp, ccliente, c_nomb_comer, c_tip_contribuy, cporcretpatente) VALUES (1, 'C001', 'BODEGA LA ESQUINA', 'ESPECIAL', 1.5)");
             s.Execute("INSERT INTO TCONFIGCXC (ccompany, climitefaltante) VALUES ('S01', 0.5)");
-            s.Execute("INSERT INTO TFACTURAM (ccompany, cfactura, ccliente, c_numerocontrol, c_montotot_si_bs, cmontosaldo) VALUES ('S01', 1001, 'C001', '00-1001', 10000, 11600)");
-            s.Execute("INSERT INTO TFACTURAM (ccompany, cfactura, ccliente, c_numerocontrol, c_montotot_si_bs, cmontosaldo) VALUES ('S01', 1002, 'C001', '00-1002', 6000, 6960)");
+            s.Execute("INSERT INTO TFACTURAM (cgroupcomp, ccompany, cfactura, ccliente, c_numerocontrol, c_montotot_si_bs, cmontosaldo) VALUES (1, 'S01', 1001, 'C001', '00-1001', 10000, 11600)");
+            s.Execute("INSERT INTO TFACTURAM (cgroupcomp, ccompany, cfactura, ccliente, c_numerocontrol, c_montotot_si_bs, cmontosaldo) VALUES (1, 'S01', 1002, 'C001', '00-1002', 6000, 6960)");
             s.Execute("INSERT INTO TTRCDOCUMENTO (ccompany, cguia, cfactura, cmontodocumento, cmontonotacredito, cdelete) VALUES ('S01', 55, 1001, 11600, 0, 0)");
             s.Execute("INSERT INTO TTRCDOCUMENTO (ccompany, cguia, cfactura, cmontodocumento, cmontonotacredito, cdelete) VALUES ('S01', 55, 1002, 6960, 0, 0)");
         }
@@ -389,8 +389,8 @@ namespace Program.Tests
         {
             s.Execute("INSERT INTO TBANCO (cbanco, cname) VALUES ('0102', 'Banco de Venezuela')");
             s.Execute("INSERT INTO TBANCO (cbanco, cname) VALUES ('0134', 'Banesco')");
-            s.Execute("INSERT INTO TPROVEEDOR (cproveedor, c_rif, ccompany, c_nomb_fiscal, c_email, c_banco_1, c_cuenta_1, c_banco_2, c_cuenta_2, c_interfaz_nestle, c_interfaz_nestle_usuario) " +
-                "VALUES ('P001', 'J-12345678-9', 'S01', 'DISTRIBUIDORA UNO', 'pagos@uno.example', '0102', '01020000000000000001', '0134', '01340000000000000002', 0, 0)");
+            s.Execute("INSERT INTO TPROVEEDOR (cproveedor, c_rif, ccompany, c_nomb_fiscal, c_email, c_banco_1, c_cuenta_1, c_banco_2, c_cuenta_2) " +
+                "VALUES ('P001', 'J-12345678-9', 'S01', 'DISTRIBUIDORA UNO', 'pagos@uno.example', '0102', '01020000000000000001', '0134', '01340000000000000002')");
             s.Execute("INSERT INTO TBENEFICIARIO (cbeneficiario, crif, cnombre, capellido, cemail) VALUES (7, 'V-11111111', 'JUAN', 'PEREZ', 'juan@example.com')");
             s.Execute("INSERT INTO TPAGOSCXPM (cgroupcomp, ccompany, cidordpago, cproveedor, cmontototal) VALUES (1, 'S01', 501, 'P001', 1500)");
             s.Execute("INSERT INTO TPAGOSCXPM (cgroupcomp, ccompany, cidordpago, cproveedor, cmontototal, cidbeneficiario) VALUES (1, 'S01', 502, '', 250.5, 7)");
