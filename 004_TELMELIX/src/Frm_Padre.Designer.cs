@@ -24,6 +24,9 @@ namespace TELMELIX
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_0;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_1;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_2;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Logistica;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ControlDespacho;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ControlDespacho_PS;
         private System.Windows.Forms.ToolStripMenuItem Mnu_VentasCobranza;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_CuotaCobranza;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_LimiteCreditoAutoriza;
@@ -60,6 +63,9 @@ namespace TELMELIX
             this.Mnu_Frm_IncCopiar_0 = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_IncCopiar_1 = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_IncCopiar_2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Logistica = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_ControlDespacho = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_ControlDespacho_PS = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_VentasCobranza = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_CuotaCobranza = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_LimiteCreditoAutoriza = new System.Windows.Forms.ToolStripMenuItem();
@@ -89,6 +95,7 @@ namespace TELMELIX
             this.Mnu_CuentasPorPagar,
             this.Mnu_Facturacion,
             this.Mnu_Incentivos,
+            this.Mnu_Logistica,
             this.Mnu_VentasCobranza});
             this.menuStrip1.Name = "menuStrip1";
             // 
@@ -247,6 +254,26 @@ namespace TELMELIX
             this.Mnu_Frm_Proveedor_Transf.Text = "Transferencia de una orden de pago...";
             this.Mnu_Frm_Proveedor_Transf.Click += new System.EventHandler(this.Mnu_Frm_Proveedor_Transf_Click);
             // 
+            // Mnu_Logistica
+            // 
+            this.Mnu_Logistica.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Frm_ControlDespacho,
+            this.Mnu_Frm_ControlDespacho_PS});
+            this.Mnu_Logistica.Name = "Mnu_Logistica";
+            this.Mnu_Logistica.Text = "Logística";
+            // 
+            // Mnu_Frm_ControlDespacho
+            // 
+            this.Mnu_Frm_ControlDespacho.Name = "Mnu_Frm_ControlDespacho";
+            this.Mnu_Frm_ControlDespacho.Text = "Control de despacho";
+            this.Mnu_Frm_ControlDespacho.Click += new System.EventHandler(this.Mnu_Frm_ControlDespacho_Click);
+            // 
+            // Mnu_Frm_ControlDespacho_PS
+            // 
+            this.Mnu_Frm_ControlDespacho_PS.Name = "Mnu_Frm_ControlDespacho_PS";
+            this.Mnu_Frm_ControlDespacho_PS.Text = "Pre-cargas sin culminar";
+            this.Mnu_Frm_ControlDespacho_PS.Click += new System.EventHandler(this.Mnu_Frm_ControlDespacho_PS_Click);
+            // 
             // _Ctrl_Buscar1
             // 
             this._Ctrl_Buscar1.Dock = System.Windows.Forms.DockStyle.Top;
@@ -289,6 +316,7 @@ namespace TELMELIX
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.Frm_Padre_Load);
             this.ControlRemoved += new System.Windows.Forms.ControlEventHandler(this.Frm_Padre_ControlRemoved);
+            this.MdiChildActivate += new System.EventHandler(this.Frm_Padre_MdiChildActivate);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.ResumeLayout(false);

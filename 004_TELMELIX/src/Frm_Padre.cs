@@ -90,6 +90,18 @@ namespace TELMELIX
             }
         }
 
+        /// <summary>
+        /// Mono maximiza la hija que se activa cuando otra está maximizada (la pantalla de inicio);
+        /// una hija acoplada (Dock) y maximizada a la vez cambia de tamaño sin fin. Queda en estado
+        /// normal: el Dock ya la hace llenar la ventana.
+        /// </summary>
+        private void Frm_Padre_MdiChildActivate(object sender, EventArgs e)
+        {
+            Form _Frm_Hijo = ActiveMdiChild;
+            if (_Frm_Hijo != null && _Frm_Hijo.Dock != DockStyle.None && _Frm_Hijo.WindowState == FormWindowState.Maximized)
+                _Frm_Hijo.WindowState = FormWindowState.Normal;
+        }
+
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
             Close();
@@ -139,6 +151,20 @@ namespace TELMELIX
         private void Mnu_Frm_IncCopiar_2_Click(object sender, EventArgs e)
         {
             _Mtd_AbrirHijo(new Frm_IncCopiar(2));
+        }
+
+        #endregion
+
+        #region Logística
+
+        private void Mnu_Frm_ControlDespacho_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_ControlDespacho());
+        }
+
+        private void Mnu_Frm_ControlDespacho_PS_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_ControlDespacho("PS"));
         }
 
         #endregion
@@ -198,15 +224,15 @@ namespace TELMELIX
             string _Str_Cliente = _Mtd_PedirValor("Código del cliente:", "Sub-clasificación Colgate");
             if (_Str_Cliente == null)
                 return;
-            DataTable _Dt = _Cls_Varios_Metodos._Mtd_Consulta("SELECT TCLIENTE.c_nomb_comer, TCLIENTE.ctestablecim, TTESTABLECIM.cname FROM TCLIENTE " +
-                "LEFT OUTER JOIN TTESTABLECIM ON TCLIENTE.ctestablecim = TTESTABLECIM.ctestablecim WHERE TCLIENTE.cgroupcomp = @grupo AND TCLIENTE.ccliente = @cliente",
+            DataTable _Dt = _Cls_Varios_Metodos._Mtd_Consulta("SELECT TCLIENTE.c_nomb_comer, TCLIENTE.c_estable, TTESTABLECIM.cname FROM TCLIENTE " +
+                "LEFT OUTER JOIN TTESTABLECIM ON TCLIENTE.c_estable = TTESTABLECIM.ctestablecim WHERE TCLIENTE.cgroupcomp = @grupo AND TCLIENTE.ccliente = @cliente",
                 new SqlParameter("@grupo", _Str_GroupComp), new SqlParameter("@cliente", _Str_Cliente));
             if (_Dt.Rows.Count == 0)
             {
                 MessageBox.Show("No existe el cliente " + _Str_Cliente + ".", "Validación", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            using (Frm_SubClasificacionColgate _Frm = new Frm_SubClasificacionColgate(_Str_Cliente, Convert.ToString(_Dt.Rows[0]["ctestablecim"]).Trim(),
+            using (Frm_SubClasificacionColgate _Frm = new Frm_SubClasificacionColgate(_Str_Cliente, Convert.ToString(_Dt.Rows[0]["c_estable"]).Trim(),
                 Convert.ToString(_Dt.Rows[0]["cname"]).Trim(), Convert.ToString(_Dt.Rows[0]["c_nomb_comer"]).Trim()))
                 _Frm.ShowDialog(this);
         }

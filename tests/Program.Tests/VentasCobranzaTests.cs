@@ -350,8 +350,8 @@ namespace Program.Tests
             using (var m = new Modales())
             {
                 s.Execute("INSERT INTO TTESTABLECIM (ctestablecim, cname) VALUES ('AB', 'AUTOSERVICIO')");
-                s.Execute("INSERT INTO TCLIENTE (cgroupcomp, ccliente, c_nomb_comer, ctestablecim) VALUES (1, 'C001', 'BODEGA LA ESQUINA', 'AB')");
-                s.Execute("INSERT INTO TCLIENTE (cgroupcomp, ccliente, c_nomb_comer, ctestablecim) VALUES (1, 'C002', 'MERCADITO', 'AB')");
+                s.Execute("INSERT INTO TCLIENTE (cgroupcomp, ccliente, c_nomb_comer, c_estable) VALUES (1, 'C001', 'BODEGA LA ESQUINA', 'AB')");
+                s.Execute("INSERT INTO TCLIENTE (cgroupcomp, ccliente, c_nomb_comer, c_estable) VALUES (1, 'C002', 'MERCADITO', 'AB')");
                 s.Execute("INSERT INTO VST_T3_SUBTIPOESTABLECIMIENTOCOLGATE (ccompany, ctestablecim, ccustomersegment, cdescripcion) VALUES ('S01', 'AB', 'SEG1', 'SEGMENTO UNO')");
                 s.Execute("INSERT INTO VST_T3_SUBTIPOESTABLECIMIENTOCOLGATE (ccompany, ctestablecim, ccustomersegment, cdescripcion) VALUES ('S01', 'AB', 'SEG2', 'SEGMENTO DOS')");
                 s.Execute("INSERT INTO TITTCUSTOMERSEGMENT (ccustomersegment, caccounttype) VALUES ('SEG1', 'ACC1')");
