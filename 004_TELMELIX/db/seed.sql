@@ -21,6 +21,8 @@ GO
 -- Expense and petty-cash reimbursements (Frm_ReposicionCxP): load them (N1), approve or reject them (N2).
 INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_N1_REPOSICIONES');
 INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_N2_REPOSICIONES');
+-- Collection quotas (Frm_CuotaCobranza): change the current month's quota of a zone.
+INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_CUOTA_COBRO_MODI');
 GO
 -- Dispatch control (Frm_ControlDespacho): the establishment types of the customers that go on
 -- their own pre-loads, and the group's rights to print and edit pre-loads and to free vehicles.

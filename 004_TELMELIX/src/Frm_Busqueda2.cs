@@ -78,6 +78,9 @@ namespace TELMELIX
                     _P_Str_Titulo = "Retenciones de patente";
                     return "SELECT cretenido AS Monto, cidcomprobret AS Comprobante, cproveedor AS Proveedor, cnumdocumafec AS [Documento afectado], cfechaemiret AS Fecha " +
                         "FROM TCOMPROBANRETPAT WHERE " + CLASES._Cls_Varios_Metodos._Mtd_SQL_Comp() + " AND caprobado='1' AND cdelete='0' " + _P_Str_Filtro + " ORDER BY cidcomprobret";
+                case 12:
+                    _P_Str_Titulo = "Usuarios";
+                    return "SELECT cuser AS [Usuario], cname AS [Nombre] FROM TUSER WHERE cdelete = 0 " + _P_Str_Filtro;
                 // 13 a 16: control de despacho (Frm_ControlDespacho).
                 case 13:
                     // Los transportes que esperan carga; el filtro del llamador excluye la placa que ya tiene.

@@ -27,6 +27,17 @@ namespace TELMELIX
         private System.Windows.Forms.ToolStripMenuItem Mnu_Logistica;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ControlDespacho;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ControlDespacho_PS;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_VentasCobranza;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_CuotaCobranza;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_LimiteCreditoAutoriza;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_EstatusClientesDetalleCobros;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_RC_RetencionPatente_Nuevo;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_RC_RetencionPatente_Editar;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_Encuesta_Cliente;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_Encuesta_Prospecto;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_SubClasificacionColgate;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Proveedores;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_Proveedor_Transf;
 
         protected override void Dispose(bool disposing)
         {
@@ -55,6 +66,17 @@ namespace TELMELIX
             this.Mnu_Logistica = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_ControlDespacho = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_ControlDespacho_PS = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_VentasCobranza = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_CuotaCobranza = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_LimiteCreditoAutoriza = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_EstatusClientesDetalleCobros = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_RC_RetencionPatente_Nuevo = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_RC_RetencionPatente_Editar = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_Encuesta_Cliente = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_Encuesta_Prospecto = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_SubClasificacionColgate = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Proveedores = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_Proveedor_Transf = new System.Windows.Forms.ToolStripMenuItem();
             this._Ctrl_Buscar1 = new TELMELIX.CONTROLES._Ctrl_Buscar();
             this.statusBar1 = new System.Windows.Forms.StatusBar();
             this.statusBarPanel1 = new System.Windows.Forms.StatusBarPanel();
@@ -73,7 +95,8 @@ namespace TELMELIX
             this.Mnu_CuentasPorPagar,
             this.Mnu_Facturacion,
             this.Mnu_Incentivos,
-            this.Mnu_Logistica});
+            this.Mnu_Logistica,
+            this.Mnu_VentasCobranza});
             this.menuStrip1.Name = "menuStrip1";
             // 
             // Mnu_Sistema
@@ -155,6 +178,81 @@ namespace TELMELIX
             this.Mnu_Frm_IncCopiar_2.Name = "Mnu_Frm_IncCopiar_2";
             this.Mnu_Frm_IncCopiar_2.Text = "Copiar incentivo trimestral (SI)";
             this.Mnu_Frm_IncCopiar_2.Click += new System.EventHandler(this.Mnu_Frm_IncCopiar_2_Click);
+            // Mnu_VentasCobranza
+            // 
+            this.Mnu_VentasCobranza.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Frm_CuotaCobranza,
+            this.Mnu_Frm_LimiteCreditoAutoriza,
+            this.Mnu_Frm_EstatusClientesDetalleCobros,
+            this.Mnu_Frm_RC_RetencionPatente_Nuevo,
+            this.Mnu_Frm_RC_RetencionPatente_Editar,
+            this.Mnu_Frm_Encuesta_Cliente,
+            this.Mnu_Frm_Encuesta_Prospecto,
+            this.Mnu_Frm_SubClasificacionColgate,
+            this.Mnu_Proveedores});
+            this.Mnu_VentasCobranza.Name = "Mnu_VentasCobranza";
+            this.Mnu_VentasCobranza.Text = "Ventas y Cobranza";
+            // 
+            // Mnu_Frm_CuotaCobranza
+            // 
+            this.Mnu_Frm_CuotaCobranza.Name = "Mnu_Frm_CuotaCobranza";
+            this.Mnu_Frm_CuotaCobranza.Text = "Cuota de cobranza";
+            this.Mnu_Frm_CuotaCobranza.Click += new System.EventHandler(this.Mnu_Frm_CuotaCobranza_Click);
+            // 
+            // Mnu_Frm_LimiteCreditoAutoriza
+            // 
+            this.Mnu_Frm_LimiteCreditoAutoriza.Name = "Mnu_Frm_LimiteCreditoAutoriza";
+            this.Mnu_Frm_LimiteCreditoAutoriza.Text = "Autorización de límite de crédito";
+            this.Mnu_Frm_LimiteCreditoAutoriza.Click += new System.EventHandler(this.Mnu_Frm_LimiteCreditoAutoriza_Click);
+            // 
+            // Mnu_Frm_EstatusClientesDetalleCobros
+            // 
+            this.Mnu_Frm_EstatusClientesDetalleCobros.Name = "Mnu_Frm_EstatusClientesDetalleCobros";
+            this.Mnu_Frm_EstatusClientesDetalleCobros.Text = "Cobros abiertos de un cliente...";
+            this.Mnu_Frm_EstatusClientesDetalleCobros.Click += new System.EventHandler(this.Mnu_Frm_EstatusClientesDetalleCobros_Click);
+            // 
+            // Mnu_Frm_RC_RetencionPatente_Nuevo
+            // 
+            this.Mnu_Frm_RC_RetencionPatente_Nuevo.Name = "Mnu_Frm_RC_RetencionPatente_Nuevo";
+            this.Mnu_Frm_RC_RetencionPatente_Nuevo.Text = "Agregar retención de patente a una factura...";
+            this.Mnu_Frm_RC_RetencionPatente_Nuevo.Click += new System.EventHandler(this.Mnu_Frm_RC_RetencionPatente_Nuevo_Click);
+            // 
+            // Mnu_Frm_RC_RetencionPatente_Editar
+            // 
+            this.Mnu_Frm_RC_RetencionPatente_Editar.Name = "Mnu_Frm_RC_RetencionPatente_Editar";
+            this.Mnu_Frm_RC_RetencionPatente_Editar.Text = "Modificar retención de patente de una factura...";
+            this.Mnu_Frm_RC_RetencionPatente_Editar.Click += new System.EventHandler(this.Mnu_Frm_RC_RetencionPatente_Editar_Click);
+            // 
+            // Mnu_Frm_Encuesta_Cliente
+            // 
+            this.Mnu_Frm_Encuesta_Cliente.Name = "Mnu_Frm_Encuesta_Cliente";
+            this.Mnu_Frm_Encuesta_Cliente.Text = "Encuesta de un cliente...";
+            this.Mnu_Frm_Encuesta_Cliente.Click += new System.EventHandler(this.Mnu_Frm_Encuesta_Cliente_Click);
+            // 
+            // Mnu_Frm_Encuesta_Prospecto
+            // 
+            this.Mnu_Frm_Encuesta_Prospecto.Name = "Mnu_Frm_Encuesta_Prospecto";
+            this.Mnu_Frm_Encuesta_Prospecto.Text = "Encuesta de un prospecto...";
+            this.Mnu_Frm_Encuesta_Prospecto.Click += new System.EventHandler(this.Mnu_Frm_Encuesta_Prospecto_Click);
+            // 
+            // Mnu_Frm_SubClasificacionColgate
+            // 
+            this.Mnu_Frm_SubClasificacionColgate.Name = "Mnu_Frm_SubClasificacionColgate";
+            this.Mnu_Frm_SubClasificacionColgate.Text = "Sub-clasificación Colgate de un cliente...";
+            this.Mnu_Frm_SubClasificacionColgate.Click += new System.EventHandler(this.Mnu_Frm_SubClasificacionColgate_Click);
+            // 
+            // Mnu_Proveedores
+            // 
+            this.Mnu_Proveedores.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Frm_Proveedor_Transf});
+            this.Mnu_Proveedores.Name = "Mnu_Proveedores";
+            this.Mnu_Proveedores.Text = "Proveedores";
+            // 
+            // Mnu_Frm_Proveedor_Transf
+            // 
+            this.Mnu_Frm_Proveedor_Transf.Name = "Mnu_Frm_Proveedor_Transf";
+            this.Mnu_Frm_Proveedor_Transf.Text = "Transferencia de una orden de pago...";
+            this.Mnu_Frm_Proveedor_Transf.Click += new System.EventHandler(this.Mnu_Frm_Proveedor_Transf_Click);
             // 
             // Mnu_Logistica
             // 
