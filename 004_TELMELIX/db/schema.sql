@@ -4,6 +4,21 @@
 USE TELMELIX
 GO
 
+CREATE TABLE TBANCO (
+    cbanco VarChar(10) NOT NULL PRIMARY KEY,
+    cname VarChar(100)
+);
+GO
+CREATE TABLE TBENEFICIARIO (
+    cbeneficiario Int NOT NULL PRIMARY KEY,
+    crif VarChar(20),
+    cnombre VarChar(100),
+    capellido VarChar(100),
+    cemail VarChar(100),
+    cbanco VarChar(10),
+    cnumcuenta VarChar(30)
+);
+GO
 CREATE TABLE TCAJACXC (
     ccaja Int NOT NULL,
     cgroupcomp Int NOT NULL,
@@ -11,6 +26,11 @@ CREATE TABLE TCAJACXC (
     ccerrada TinyInt NOT NULL DEFAULT 0,
     ccerrando TinyInt NOT NULL DEFAULT 0,
     PRIMARY KEY (cgroupcomp, ccompany, ccaja)
+);
+GO
+CREATE TABLE TCALENDVTA (
+    canocalend Int NOT NULL,
+    cdelete TinyInt NOT NULL DEFAULT 0
 );
 GO
 CREATE TABLE TCAMBIOREFERENCIAL (
@@ -41,6 +61,16 @@ CREATE TABLE TCLIENTE (
     cestate VarChar(10),
     ccity VarChar(10),
     cdelete TinyInt NOT NULL DEFAULT 0,
+    c_tip_contribuy VarChar(10),
+    cporcretpatente Decimal(18,2),
+    PRIMARY KEY (cgroupcomp, ccliente)
+);
+GO
+CREATE TABLE TCLIENTECUSTOMERSEGITT (
+    cgroupcomp Int NOT NULL,
+    ccliente VarChar(10) NOT NULL,
+    caccounttype VarChar(10),
+    ccustomersegment VarChar(10),
     PRIMARY KEY (cgroupcomp, ccliente)
 );
 GO
@@ -224,6 +254,92 @@ CREATE TABLE TCOUNT (
     PRIMARY KEY (ccompany, ccount)
 );
 GO
+CREATE TABLE TCUOTACOB (
+    ccompany VarChar(10) NOT NULL,
+    czona VarChar(10) NOT NULL,
+    canocuota Int NOT NULL,
+    cmescuota Int NOT NULL,
+    cuotacobra Decimal(18,2),
+    PRIMARY KEY (ccompany, czona, canocuota, cmescuota)
+);
+GO
+CREATE TABLE TENCUESTA (
+    cgroupcomp Int NOT NULL,
+    ccliente VarChar(10),
+    cclientep VarChar(10),
+    ccm_beb_inst TinyInt NOT NULL DEFAULT 0,
+    ccm_bombillos TinyInt NOT NULL DEFAULT 0,
+    ccm_cerealinf TinyInt NOT NULL DEFAULT 0,
+    ccm_colados TinyInt NOT NULL DEFAULT 0,
+    ccm_cosmeticos TinyInt NOT NULL DEFAULT 0,
+    ccm_cuidadobebe TinyInt NOT NULL DEFAULT 0,
+    ccm_cuidadohogar TinyInt NOT NULL DEFAULT 0,
+    ccm_cuidadoperso TinyInt NOT NULL DEFAULT 0,
+    ccm_detergentes TinyInt NOT NULL DEFAULT 0,
+    ccm_enlatados TinyInt NOT NULL DEFAULT 0,
+    ccm_ferreteria TinyInt NOT NULL DEFAULT 0,
+    ccn_insecticida TinyInt NOT NULL DEFAULT 0,
+    ccm_juguetes TinyInt NOT NULL DEFAULT 0,
+    ccm_lineablanca TinyInt NOT NULL DEFAULT 0,
+    ccm_papeltoalet TinyInt NOT NULL DEFAULT 0,
+    ccm_productomed TinyInt NOT NULL DEFAULT 0,
+    ccm_untables TinyInt NOT NULL DEFAULT 0,
+    ccm_velas TinyInt NOT NULL DEFAULT 0,
+    cde_carniceria TinyInt NOT NULL DEFAULT 0,
+    cde_charcuteria TinyInt NOT NULL DEFAULT 0,
+    cde_desarrolladoep TinyInt NOT NULL DEFAULT 0,
+    cde_pocodesarroep TinyInt NOT NULL DEFAULT 0,
+    cde_mtscp_20 TinyInt NOT NULL DEFAULT 0,
+    cde_mtscp_40mas TinyInt NOT NULL DEFAULT 0,
+    cde_mtscp_60mas TinyInt NOT NULL DEFAULT 0,
+    cde_mtscp_80mas TinyInt NOT NULL DEFAULT 0,
+    cde_mtscp_100mas TinyInt NOT NULL DEFAULT 0,
+    cde_autoservice_p TinyInt NOT NULL DEFAULT 0,
+    cde_autoservice_t TinyInt NOT NULL DEFAULT 0,
+    cde_pisodevta_20a50 TinyInt NOT NULL DEFAULT 0,
+    cde_pisodevta_60a100 TinyInt NOT NULL DEFAULT 0,
+    cde_pisodevta_200a300 TinyInt NOT NULL DEFAULT 0,
+    cde_pisodevta_400a600 TinyInt NOT NULL DEFAULT 0,
+    cde_pasillodvta_2a4 TinyInt NOT NULL DEFAULT 0,
+    cde_pasillodvta_5a7 TinyInt NOT NULL DEFAULT 0,
+    cde_pasillodvta_8a10 TinyInt NOT NULL DEFAULT 0,
+    cde_pasillodvta_11a12 TinyInt NOT NULL DEFAULT 0,
+    clpc_colgatepalmolive TinyInt NOT NULL DEFAULT 0,
+    clpc_consemencey TinyInt NOT NULL DEFAULT 0,
+    clpc_drocosca TinyInt NOT NULL DEFAULT 0,
+    clpc_energizer TinyInt NOT NULL DEFAULT 0,
+    clpc_pfizer TinyInt NOT NULL DEFAULT 0,
+    clpc_prodalic TinyInt NOT NULL DEFAULT 0,
+    clpc_scjhonson TinyInt NOT NULL DEFAULT 0,
+    clpc_velasvirg TinyInt NOT NULL DEFAULT 0,
+    clpc_escoberiamejor TinyInt NOT NULL DEFAULT 0,
+    clpc_gruponibra TinyInt NOT NULL DEFAULT 0,
+    clpc_jyj TinyInt NOT NULL DEFAULT 0,
+    clpc_kelloggs TinyInt NOT NULL DEFAULT 0,
+    clpc_kc TinyInt NOT NULL DEFAULT 0,
+    clpc_kraft TinyInt NOT NULL DEFAULT 0,
+    clpc_nestle TinyInt NOT NULL DEFAULT 0,
+    clpc_novartis TinyInt NOT NULL DEFAULT 0,
+    clpc_catman_20 TinyInt NOT NULL DEFAULT 0,
+    clpc_catman_50 TinyInt NOT NULL DEFAULT 0,
+    clpc_catman_70 TinyInt NOT NULL DEFAULT 0,
+    clpc_catman_90 TinyInt NOT NULL DEFAULT 0,
+    clpc_catman_100 TinyInt NOT NULL DEFAULT 0,
+    clpc_presproman_p TinyInt NOT NULL DEFAULT 0,
+    clpc_presproman_m TinyInt NOT NULL DEFAULT 0,
+    clpc_presproman_g TinyInt NOT NULL DEFAULT 0,
+    clpc_frecuenciaofert_f TinyInt NOT NULL DEFAULT 0,
+    clpc_frecuenciaofert_o TinyInt NOT NULL DEFAULT 0,
+    clpc_frecuenciaofert_c TinyInt NOT NULL DEFAULT 0,
+    clpc_frecuenciaofert_n TinyInt NOT NULL DEFAULT 0,
+    clpc_cajasregistra_1a2 TinyInt NOT NULL DEFAULT 0,
+    clpc_cajasregistra_3a5 TinyInt NOT NULL DEFAULT 0,
+    clpc_cajasregistra_6a9 TinyInt NOT NULL DEFAULT 0,
+    clpc_cajasregistra_10 TinyInt NOT NULL DEFAULT 0,
+    clpc_puntodevtas TinyInt NOT NULL DEFAULT 0,
+    clpc_estacionamiento TinyInt NOT NULL DEFAULT 0
+);
+GO
 CREATE TABLE TFACTPPAGARM (
     cgroupcomp Int NOT NULL,
     ccompany VarChar(10) NOT NULL,
@@ -249,6 +365,8 @@ CREATE TABLE TFACTURAM (
     c_montotot_si_bs Decimal(18,2),
     c_impuesto_bs Decimal(18,2),
     cdelete TinyInt NOT NULL DEFAULT 0,
+    c_numerocontrol VarChar(20),
+    cmontosaldo Decimal(18,2),
     PRIMARY KEY (ccompany, cfactura)
 );
 GO
@@ -461,6 +579,30 @@ CREATE TABLE TINCSIM (
     cuserdel VarChar(20)
 );
 GO
+CREATE TABLE TITTCUSTOMERSEGMENT (
+    ccustomersegment VarChar(10) NOT NULL PRIMARY KEY,
+    caccounttype VarChar(10)
+);
+GO
+CREATE TABLE TLIMITCREDITO (
+    ccodlimite VarChar(10) NOT NULL PRIMARY KEY,
+    climtehasta Decimal(18,2)
+);
+GO
+CREATE TABLE TLIMITCREDITOP (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10),
+    ccodlimite VarChar(10) NOT NULL,
+    cusereditor VarChar(20),
+    cuseraprobador VarChar(20),
+    cdateadd DateTime,
+    cuseradd VarChar(20),
+    cdateupd DateTime,
+    cuserupd VarChar(20),
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (cgroupcomp, ccodlimite)
+);
+GO
 CREATE TABLE TMENUGROUP (
     cgroup VarChar(10) NOT NULL,
     c_menuId VarChar(100) NOT NULL,
@@ -511,6 +653,8 @@ CREATE TABLE TPAGOSCXPM (
     cidordpago Int NOT NULL,
     cproveedor VarChar(10) NOT NULL,
     canulado TinyInt,
+    cmontototal Decimal(18,3),
+    cidbeneficiario Int,
     PRIMARY KEY (cgroupcomp, ccompany, cidordpago, cproveedor)
 );
 GO
@@ -639,6 +783,14 @@ CREATE TABLE TPROVEEDOR (
     cnumpatente VarChar(30),
     ccodactividadecono VarChar(20),
     cnumruc VarChar(20),
+    c_nomb_fiscal VarChar(255),
+    c_email VarChar(100),
+    c_banco_1 VarChar(30),
+    c_banco_2 VarChar(30),
+    c_banco_3 VarChar(30),
+    c_cuenta_1 VarChar(50),
+    c_cuenta_2 VarChar(50),
+    c_cuenta_3 VarChar(50),
     PRIMARY KEY (cproveedor, c_rif, ccompany)
 );
 GO
@@ -982,6 +1134,17 @@ CREATE TABLE TTRCRETENCION (
     PRIMARY KEY (cidpago, cfactura)
 );
 GO
+CREATE TABLE TTRCRETENCIONPAT (
+    ccompany VarChar(10) NOT NULL,
+    cguia Int NOT NULL,
+    cidpago Int NOT NULL,
+    cfactura Int NOT NULL,
+    cnumretencion VarChar(14),
+    cfecharetencion DateTime,
+    cmontoretencion Decimal(18,2),
+    cdelete TinyInt NOT NULL DEFAULT 0
+);
+GO
 -- A vehicle type with its amount limit (Bs.).
 CREATE TABLE TTTRANSPORTE (
     cttransporte VarChar(10) NOT NULL PRIMARY KEY,
@@ -1010,6 +1173,14 @@ CREATE TABLE TUSERCOMP (
     cuser VarChar(20) NOT NULL,
     ccompany VarChar(10) NOT NULL,
     PRIMARY KEY (cuser, ccompany)
+);
+GO
+CREATE TABLE TZONAVENTA (
+    ccompany VarChar(10) NOT NULL,
+    c_zona VarChar(10) NOT NULL,
+    cname VarChar(100),
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (ccompany, c_zona)
 );
 GO
 CREATE TABLE VST_CHEQUES_EMITIDOS (
@@ -1092,6 +1263,22 @@ CREATE TABLE VST_RC_COBROSCONTRACAMION_MONTOCOBRADO (
     cmontoretencionpatente Decimal(18,2)
 );
 GO
+-- The open collection items at the cash desk, one row per document of a collection relation.
+CREATE TABLE VST_RELCOBRANZA_CAJ (
+    cgroupcompany Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    ccliente VarChar(10) NOT NULL,
+    cidrelacobro Int NOT NULL,
+    ctipodocument VarChar(10),
+    ctpodocdescrip VarChar(50),
+    cnumdocu VarChar(20),
+    ctpocanceldescrip VarChar(50),
+    csaldofactura Decimal(18,2),
+    cmontodeefectivo Decimal(18,2),
+    cvendedor VarChar(10),
+    ccerrada TinyInt NOT NULL DEFAULT 0
+);
+GO
 CREATE TABLE VST_REPOS_ANTI_COUNT (
     cgroupcomp Int NOT NULL,
     ccompany VarChar(10) NOT NULL,
@@ -1135,6 +1322,31 @@ CREATE TABLE VST_T3_PRECIOLISTA_PROD (
     ccostoneto_u1 Decimal(18,2),
     ccostobruto_u2 Decimal(18,2),
     ccostoneto_u2 Decimal(18,2)
+);
+GO
+-- The Colgate customer segments each establishment type can take, by company.
+CREATE TABLE VST_T3_SUBTIPOESTABLECIMIENTOCOLGATE (
+    ccompany VarChar(10) NOT NULL,
+    ctestablecim VarChar(10) NOT NULL,
+    ccustomersegment VarChar(10) NOT NULL,
+    cdescripcion VarChar(100),
+    PRIMARY KEY (ccompany, ctestablecim, ccustomersegment)
+);
+GO
+-- The sales calendar's quotas of each zone and product group, by year and month.
+CREATE TABLE VST_TCUOTACOBCAL (
+    ccompany VarChar(10) NOT NULL,
+    czona VarChar(10) NOT NULL,
+    czonaname VarChar(100),
+    cgrupo VarChar(10) NOT NULL,
+    cgruponame VarChar(100),
+    canocuota Int NOT NULL,
+    cmescuota Int NOT NULL,
+    cestatuscal TinyInt NOT NULL DEFAULT 0,
+    ccuotacaja Decimal(18,2),
+    cpromesant Decimal(18,2),
+    proyecvent Decimal(18,2),
+    PRIMARY KEY (ccompany, czona, cgrupo, canocuota, cmescuota)
 );
 GO
 -- The users' log-in history: MINUTOS is 'CONECTADO' while the session is open.
@@ -1393,4 +1605,26 @@ AS
 SELECT D.cgroupcomp, D.ccompany, D.cidreposiciones, D.ciddreposiciones, D.cnumdocu, D.cproveedor
 FROM TREPOSICIONESD AS D
 WHERE D.cnumdocu = @cnumdocu AND D.cproveedor = @cproveedor AND D.canticipogasto = 0
+GO
+
+-- Catalog T3WEB_LOCAL, read through _mtd_conexion_T3WEB_Local.
+USE T3WEB_LOCAL
+GO
+-- The collection items of the customers whose orders are held.
+CREATE TABLE VST_RELCOBRANZA_CLIENTESCONPEDIDOSBLOQUEADOS (
+    cgroupcompany Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    ccliente VarChar(10) NOT NULL,
+    cidrelacobro Int NOT NULL,
+    ctipodocument VarChar(10),
+    ctpodocdescrip VarChar(50),
+    cnumdocu VarChar(20),
+    ctpocanceldescrip VarChar(50),
+    csaldofactura Decimal(18,2),
+    cmontodeefectivo Decimal(18,2),
+    cvendedor VarChar(10),
+    caprobado TinyInt NOT NULL DEFAULT 0,
+    caprobadocredito TinyInt NOT NULL DEFAULT 0,
+    crelalista TinyInt NOT NULL DEFAULT 0
+);
 GO
