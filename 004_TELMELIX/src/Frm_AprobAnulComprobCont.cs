@@ -96,7 +96,9 @@ namespace TELMELIX
         {
             try
             {
-                Dock = DockStyle.Fill;
+                // Maximized rather than docked: under Mono a docked MDI child and the maximized
+                // window beside it resize each other without end.
+                WindowState = FormWindowState.Maximized;
                 _Mtd_VistaConsultaPrincipal();
             }
             catch (Exception ex)

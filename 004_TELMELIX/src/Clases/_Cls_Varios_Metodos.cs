@@ -80,9 +80,15 @@ namespace TELMELIX.CLASES
         /// <summary>True si la base de datos principal responde.</summary>
         public static bool _Mtd_VerificarCnn()
         {
+            return _Mtd_ConexionResponde(Program._MyClsCnn._mtd_conexion._g_Str_Stringconex);
+        }
+
+        /// <summary>True si se puede abrir una conexión con esa cadena.</summary>
+        private static bool _Mtd_ConexionResponde(string _P_Str_Conexion)
+        {
             try
             {
-                using (SqlConnection _Cnn = new SqlConnection(Program._MyClsCnn._mtd_conexion._g_Str_Stringconex))
+                using (SqlConnection _Cnn = new SqlConnection(_P_Str_Conexion))
                 {
                     _Cnn.Open();
                     return true;

@@ -1,0 +1,26 @@
+using System.Drawing;
+
+namespace TELMELIX.Properties
+{
+    /// <summary>
+    /// Las imágenes de los botones que nombran los formularios. No viene ningún archivo de imagen:
+    /// cada una es null, como la de un recurso vacío, y el botón muestra solo su texto.
+    /// </summary>
+    internal partial class Resources
+    {
+        internal static Bitmap cross_icon
+        {
+            get { return null; }
+        }
+
+        internal static Bitmap arrow_circle_135
+        {
+            get { return null; }
+        }
+
+        internal static Bitmap check
+        {
+            get { return null; }
+        }
+    }
+}
