@@ -19,6 +19,27 @@ CREATE TABLE TBENEFICIARIO (
     cnumcuenta VarChar(30)
 );
 GO
+-- The auxiliary entries of the voucher lines (supplier or other auxiliary, document, amount and
+-- D/H nature), which a voucher that annuls another gets reversed.
+CREATE TABLE TAUXILIARCONT (
+    cidauxiliarcont Int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ccompany NVarChar(10) NOT NULL,
+    cidcomprob Decimal(10,0) NOT NULL,
+    ccount NVarChar(20),
+    cidauxiliar VarChar(20),
+    cdescrip VarChar(255),
+    ctdocument NVarChar(10),
+    cnumdocu NVarChar(30),
+    cfechaemision DateTime,
+    cfechavencimiento DateTime,
+    cmonto Decimal(18,2),
+    cmontacco Int,
+    cyearacco Int,
+    cnaturaleza Char(1),
+    cdateadd DateTime,
+    cuseradd NVarChar(20)
+);
+GO
 CREATE TABLE TCAJACXC (
     ccaja Int NOT NULL,
     cgroupcomp Int NOT NULL,
@@ -177,15 +198,49 @@ CREATE TABLE TCOMPROBANISLRC (
     PRIMARY KEY (ccompany, cidcomprobislr)
 );
 GO
+-- The IVA withholding vouchers. cporcretiene: 75 or 100 (% of the tax withheld); canulado and
+-- cidcomprobanul: annulled, and the voucher that reversed its accounting voucher cidcomprob.
 CREATE TABLE TCOMPROBANRETC (
     ccompany VarChar(10) NOT NULL,
     cidcomprobret Int NOT NULL,
     cproveedor VarChar(10),
     cfechaemiret DateTime,
+    cporcretiene Decimal(18,0),
+    ctotcaomp_iva Decimal(18,2),
+    ctotcaomp_siva Decimal(18,2),
+    ctotmontexcento Decimal(18,2),
+    cimpuesto Decimal(18,2),
     cretenido Decimal(18,2),
     cnumdocumafec VarChar(50),
+    cidcomprob Decimal(10,0),
+    cimpreso TinyInt NOT NULL DEFAULT 0,
+    cmanual TinyInt NOT NULL DEFAULT 0,
+    canulado TinyInt NOT NULL DEFAULT 0,
+    cidcomprobanul Decimal(10,0),
+    cdateupd DateTime,
+    cuserupd NVarChar(20),
     cdelete TinyInt NOT NULL DEFAULT 0,
     PRIMARY KEY (ccompany, cidcomprobret)
+);
+GO
+-- One line per document a withholding voucher covers (invoice, debit or credit note).
+CREATE TABLE TCOMPROBANRETD (
+    ccompany VarChar(10) NOT NULL,
+    cidcomprobret Int NOT NULL,
+    cproveedor VarChar(10) NOT NULL,
+    ciddetalleret Int NOT NULL,
+    ctdocument VarChar(10),
+    cnumdocu VarChar(50),
+    cfechadocu DateTime,
+    cnumcontrolfact VarChar(20),
+    ctipotransacc VarChar(10),
+    ctotcaomp_iva Decimal(18,2),
+    cbaseimponible Decimal(18,2),
+    calicuotaporc Decimal(18,2),
+    cimpuesto Decimal(18,2),
+    cretenido Decimal(18,2),
+    ctotmontexcento Decimal(18,2),
+    PRIMARY KEY (ccompany, cidcomprobret, cproveedor, ciddetalleret)
 );
 GO
 CREATE TABLE TCOMPROBANRETPAT (
@@ -217,15 +272,23 @@ CREATE TABLE TCONFIGCXC (
 GO
 -- cactivoreintegros, cactivoretpatente: 1 when the company works with refunds (withholdings
 -- discounted in reimbursements) and with municipal-tax withholdings.
+-- The accounts-payable document types: debit and credit notes, invoice, withholdings, credit note
+-- by supplier. cretencionexterna: 1 when the company's IVA withholdings are also kept in the
+-- external withholding database (catalog RETENCIONES), under the company code ccompanyretenexterna.
 CREATE TABLE TCONFIGCXP (
     ccompany NVarChar(10) NOT NULL,
+    ctipodocnd VarChar(4),
+    ctipodocnc VarChar(4),
     ctipdocfact VarChar(4),
     ctipdocretiva VarChar(10),
     ctipdocretislr VarChar(10),
+    ctipodocncp VarChar(4),
     ctipodocretpat VarChar(10),
     cfactormaxfacrepos Decimal(18,0),
     cactivoreintegros TinyInt NOT NULL DEFAULT 0,
     cactivoretpatente TinyInt NOT NULL DEFAULT 0,
+    cretencionexterna TinyInt NOT NULL DEFAULT 0,
+    ccompanyretenexterna VarChar(10),
     PRIMARY KEY (ccompany)
 );
 GO
@@ -246,10 +309,12 @@ CREATE TABLE TCOTPEDFACM (
     PRIMARY KEY (ccompany, cpedido)
 );
 GO
+-- cactivate 0: an inactive account, to be replaced before a voucher that uses it is annulled.
 CREATE TABLE TCOUNT (
     ccompany NVarChar(10) NOT NULL,
     ccount NVarChar(20) NOT NULL,
     cname NVarChar(60),
+    cactivate SmallInt,
     cdelete SmallInt,
     PRIMARY KEY (ccompany, ccount)
 );
@@ -261,6 +326,16 @@ CREATE TABLE TCUOTACOB (
     cmescuota Int NOT NULL,
     cuotacobra Decimal(18,2),
     PRIMARY KEY (ccompany, czona, canocuota, cmescuota)
+);
+GO
+-- Document types; ccomprobanret 1: it can go in a withholding voucher; ctdocumentgov: its
+-- transaction type for the tax office.
+CREATE TABLE TDOCUMENT (
+    ctdocument VarChar(10) NOT NULL PRIMARY KEY,
+    cname VarChar(100),
+    ctdocumentgov VarChar(10),
+    ccomprobanret TinyInt NOT NULL DEFAULT 0,
+    cdelete TinyInt NOT NULL DEFAULT 0
 );
 GO
 CREATE TABLE TENCUESTA (
@@ -340,13 +415,23 @@ CREATE TABLE TENCUESTA (
     clpc_estacionamiento TinyInt NOT NULL DEFAULT 0
 );
 GO
+-- An IVA withholding stands twice (type TCONFIGCXP.ctipdocretiva, number = the withholding
+-- voucher): owed less to the supplier and owed to the tax office.
 CREATE TABLE TFACTPPAGARM (
     cgroupcomp Int NOT NULL,
     ccompany VarChar(10) NOT NULL,
     cproveedor VarChar(10) NOT NULL,
     ctipodocument VarChar(10) NOT NULL,
     cnumdocu VarChar(50) NOT NULL,
+    cidfactxp Int,
+    cfechaemision DateTime,
+    cfechavencimiento DateTime,
+    csaldo Decimal(18,2),
+    cidcomprobret Int,
     cordenpaghecha TinyInt NOT NULL DEFAULT 0,
+    cestatusfirma TinyInt NOT NULL DEFAULT 0,
+    cactivo TinyInt NOT NULL DEFAULT 1,
+    canulado TinyInt NOT NULL DEFAULT 0,
     cdateupd DateTime,
     cuserupd NVarChar(20),
     PRIMARY KEY (cgroupcomp, ccompany, cproveedor, ctipodocument, cnumdocu)
@@ -417,6 +502,7 @@ CREATE TABLE TGRUPPROVEE (
     ccompany VarChar(10) NOT NULL,
     cgrupovta VarChar(10) NOT NULL,
     cproveedor VarChar(5) NOT NULL,
+    cdelete TinyInt NOT NULL DEFAULT 0,
     PRIMARY KEY (ccompany, cgrupovta, cproveedor)
 );
 GO
@@ -610,10 +696,33 @@ CREATE TABLE TMENUGROUP (
     PRIMARY KEY (cgroup, c_menuId)
 );
 GO
+-- The accounting months of each company; ccerrado 1: closed, its vouchers can't be annulled.
+CREATE TABLE TMESCONTABLE (
+    ccompany VarChar(10) NOT NULL,
+    cyearacco Int NOT NULL,
+    cmontacco Int NOT NULL,
+    ccerrado TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (ccompany, cyearacco, cmontacco)
+);
+GO
 CREATE TABLE TMONEDA (
     cid Int NOT NULL PRIMARY KEY,
     cdescripcion VarChar(50),
     ccoddivisa VarChar(10)
+);
+GO
+-- The accounts-payable movements of each document.
+CREATE TABLE TMOVCXPM (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cproveedor VarChar(10) NOT NULL,
+    ctipodocument VarChar(10) NOT NULL,
+    cnumdocu VarChar(50) NOT NULL,
+    cactivo TinyInt NOT NULL DEFAULT 1,
+    canulado TinyInt NOT NULL DEFAULT 0,
+    cdateupd DateTime,
+    cuserupd NVarChar(20),
+    PRIMARY KEY (cgroupcomp, ccompany, cproveedor, ctipodocument, cnumdocu)
 );
 GO
 CREATE TABLE TNOTACREDICC (
@@ -627,6 +736,43 @@ CREATE TABLE TNOTACREDICC (
     canulado TinyInt NOT NULL DEFAULT 0,
     cdelete TinyInt NOT NULL DEFAULT 0,
     PRIMARY KEY (cgroupcomp, ccompany, cidnotcredicc)
+);
+GO
+-- Suppliers' credit and debit notes (cnumdocu: the invoice they affect).
+CREATE TABLE TNOTACREDICP (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cidnotacreditocxp Int NOT NULL,
+    cproveedor VarChar(10) NOT NULL,
+    ctipodocument VarChar(10),
+    cnumdocu VarChar(50),
+    cnumcontrolnc VarChar(20),
+    cfechanc DateTime,
+    cfvfnotacredp DateTime,
+    cmontototsi Decimal(18,2),
+    cimpuesto Decimal(18,2),
+    ctotaldocu Decimal(18,2),
+    cimpresa TinyInt NOT NULL DEFAULT 0,
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (cgroupcomp, ccompany, cidnotacreditocxp)
+);
+GO
+CREATE TABLE TNOTADEBITOCP (
+    cgroupcomp Int NOT NULL,
+    ccompany VarChar(10) NOT NULL,
+    cidnotadebitocxp Int NOT NULL,
+    cproveedor VarChar(10) NOT NULL,
+    ctipodocument VarChar(10),
+    cnumdocu VarChar(50),
+    cnumcontrolnd VarChar(20),
+    cfechand DateTime,
+    cfvfnotadebitop DateTime,
+    cmontototsi Decimal(18,2),
+    cimpuesto Decimal(18,2),
+    ctotaldocu Decimal(18,2),
+    cimpresa TinyInt NOT NULL DEFAULT 0,
+    cdelete TinyInt NOT NULL DEFAULT 0,
+    PRIMARY KEY (cgroupcomp, ccompany, cidnotadebitocxp)
 );
 GO
 CREATE TABLE TPAGOSCXCD (
@@ -772,14 +918,19 @@ CREATE TABLE TPRODUCTO (
     PRIMARY KEY (cproveedor, cproducto)
 );
 GO
+-- cglobal 1: one supplier for every company; cporcenreteniva: % of IVA withheld; ctcount: its account.
 CREATE TABLE TPROVEEDOR (
     cproveedor VarChar(10) NOT NULL,
     c_rif VarChar(20) NOT NULL,
     c_nomb_comer VarChar(255),
     c_nomb_abreviado VarChar(50),
+    c_direcc_fiscal VarChar(255),
+    c_activo TinyInt,
+    ctcount VarChar(50),
     ccompany VarChar(10) NOT NULL,
     cdelete TinyInt,
     cglobal TinyInt,
+    cporcenreteniva Decimal(18,0),
     cnumpatente VarChar(30),
     ccodactividadecono VarChar(20),
     cnumruc VarChar(20),
@@ -792,6 +943,27 @@ CREATE TABLE TPROVEEDOR (
     c_cuenta_2 VarChar(50),
     c_cuenta_3 VarChar(50),
     PRIMARY KEY (cproveedor, c_rif, ccompany)
+);
+GO
+-- The reception of a supplier's invoice (its total and tax) and its lines' tax rates.
+CREATE TABLE TRECEPCIONDFD (
+    cgroupcomp Int NOT NULL,
+    cidrecepcion Int NOT NULL,
+    cproveedor VarChar(10) NOT NULL,
+    cnfacturapro VarChar(50) NOT NULL,
+    ctasaimp Decimal(18,2)
+);
+GO
+CREATE TABLE TRECEPCIONDFM (
+    cgroupcomp Int NOT NULL,
+    cidrecepcion Int NOT NULL,
+    cproveedor VarChar(10) NOT NULL,
+    cnfacturapro VarChar(50) NOT NULL,
+    cdateemifactura DateTime,
+    cdatevencimiento DateTime,
+    ctotfactura Decimal(18,2),
+    ctotalimp Decimal(18,2),
+    PRIMARY KEY (cgroupcomp, cidrecepcion, cproveedor, cnfacturapro)
 );
 GO
 CREATE TABLE TRECMONETARIA (
@@ -1359,6 +1531,33 @@ CREATE TABLE VST_USERONLINELOG (
 );
 GO
 
+-- The withholding vouchers with the supplier's name.
+CREATE VIEW VST_COMPROBANRETC AS
+SELECT R.ccompany, R.cidcomprobret, R.cproveedor, P.c_nomb_comer, R.cfechaemiret, R.cporcretiene, R.cretenido, R.cidcomprob,
+    R.cimpreso, CASE WHEN R.cimpreso = 1 THEN 'SI' ELSE 'NO' END AS cimpreso_descrip, R.cmanual, R.canulado
+FROM TCOMPROBANRETC AS R
+LEFT JOIN TPROVEEDOR AS P ON P.cproveedor = R.cproveedor AND (P.ccompany = R.ccompany OR P.cglobal = 1)
+GO
+-- The documents of each withholding voucher with their type's name.
+CREATE VIEW VST_COMPROBANRET_FACT AS
+SELECT D.ccompany, D.cidcomprobret, D.cproveedor, T.cname AS ctdocumentname, D.cnumdocu, D.cnumcontrolfact, D.cfechadocu,
+    D.cretenido, D.ctdocument, D.ctotmontexcento, D.calicuotaporc, D.cbaseimponible, D.cimpuesto, D.ctotcaomp_iva
+FROM TCOMPROBANRETD AS D
+LEFT JOIN TDOCUMENT AS T ON T.ctdocument = D.ctdocument
+GO
+-- The same as the voucher prints them: a debit note's amounts (_doc) count against the voucher,
+-- as Frm_CompRetencion shows and totals them.
+CREATE VIEW VST_COMPROBANRET_REPORT AS
+SELECT D.ccompany, D.cidcomprobret, D.cproveedor, D.ciddetalleret, T.cname AS ctdocumentname, D.cnumdocu, D.cnumcontrolfact,
+    D.cfechadocu, D.ctdocument, D.ctotmontexcento, D.calicuotaporc,
+    CASE WHEN D.ctdocument = C.ctipodocnd THEN -D.cretenido ELSE D.cretenido END AS cretenido_doc,
+    CASE WHEN D.ctdocument = C.ctipodocnd THEN -D.cbaseimponible ELSE D.cbaseimponible END AS cbaseimponible_doc,
+    CASE WHEN D.ctdocument = C.ctipodocnd THEN -D.cimpuesto ELSE D.cimpuesto END AS cimpuesto_doc,
+    CASE WHEN D.ctdocument = C.ctipodocnd THEN -D.ctotcaomp_iva ELSE D.ctotcaomp_iva END AS ctotcaomp_iva_doc
+FROM TCOMPROBANRETD AS D
+LEFT JOIN TDOCUMENT AS T ON T.ctdocument = D.ctdocument
+LEFT JOIN TCONFIGCXP AS C ON C.ccompany = D.ccompany
+GO
 -- The invoice header with the name and days of its payment form.
 CREATE VIEW VST_FACTURAM AS
 SELECT TFACTURAM.cgroupcomp, TFACTURAM.ccompany, TFACTURAM.cfactura, TFACTURAM.c_fecha_factura,
@@ -1626,5 +1825,21 @@ CREATE TABLE VST_RELCOBRANZA_CLIENTESCONPEDIDOSBLOQUEADOS (
     caprobado TinyInt NOT NULL DEFAULT 0,
     caprobadocredito TinyInt NOT NULL DEFAULT 0,
     crelalista TinyInt NOT NULL DEFAULT 0
+);
+GO
+
+-- The external withholding database (Program._MyClsCnn._Mtd_ConexionExterna): the withholding
+-- vouchers of the companies that keep them there, under their code in it.
+USE RETENCIONES
+GO
+CREATE TABLE TCOMPROBANRETC (
+    ccompany VarChar(10) NOT NULL,
+    cidcomprobret Int NOT NULL,
+    cimpreso TinyInt NOT NULL DEFAULT 0,
+    canulado TinyInt NOT NULL DEFAULT 0,
+    cidcomprobanul Decimal(10,0),
+    cdateupd DateTime,
+    cuserupd NVarChar(20),
+    PRIMARY KEY (ccompany, cidcomprobret)
 );
 GO

@@ -38,3 +38,6 @@ INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_IMP_PRECARGA');
 INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_EDITA_PRECARGA');
 INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_TRANS_LIBRE');
 GO
+-- IVA withholding vouchers (Frm_CompRetencion): annul them.
+INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_ANULAR_RETENCIONES');
+GO
