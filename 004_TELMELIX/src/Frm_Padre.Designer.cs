@@ -14,6 +14,11 @@ namespace TELMELIX
         private System.Windows.Forms.StatusBarPanel statusBarPanel6;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Sistema;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Salir;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Contabilidad;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_AprobAnulComprobCont;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_CompRetencion;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_CompRetencion_Id;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_CompRetencion_Recepcion;
         private System.Windows.Forms.ToolStripMenuItem Mnu_CuentasPorPagar;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ReposicionCxP;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ReposicionCxP_Incompletas;
@@ -58,6 +63,11 @@ namespace TELMELIX
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.Mnu_Sistema = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Salir = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Contabilidad = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_AprobAnulComprobCont = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_CompRetencion = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_CompRetencion_Id = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_CompRetencion_Recepcion = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_CuentasPorPagar = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_ReposicionCxP = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_ReposicionCxP_Incompletas = new System.Windows.Forms.ToolStripMenuItem();
@@ -102,6 +112,7 @@ namespace TELMELIX
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.Mnu_Sistema,
+            this.Mnu_Contabilidad,
             this.Mnu_CuentasPorPagar,
             this.Mnu_Facturacion,
             this.Mnu_Incentivos,
@@ -122,6 +133,40 @@ namespace TELMELIX
             this.Mnu_Salir.Name = "Mnu_Salir";
             this.Mnu_Salir.Text = "Salir";
             this.Mnu_Salir.Click += new System.EventHandler(this.Mnu_Salir_Click);
+            // 
+            // Mnu_Contabilidad
+            // 
+            this.Mnu_Contabilidad.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Frm_AprobAnulComprobCont,
+            this.Mnu_Frm_CompRetencion,
+            this.Mnu_Frm_CompRetencion_Id,
+            this.Mnu_Frm_CompRetencion_Recepcion});
+            this.Mnu_Contabilidad.Name = "Mnu_Contabilidad";
+            this.Mnu_Contabilidad.Text = "Contabilidad";
+            // 
+            // Mnu_Frm_AprobAnulComprobCont
+            // 
+            this.Mnu_Frm_AprobAnulComprobCont.Name = "Mnu_Frm_AprobAnulComprobCont";
+            this.Mnu_Frm_AprobAnulComprobCont.Text = "Solicitudes de anulación de comprobantes contables";
+            this.Mnu_Frm_AprobAnulComprobCont.Click += new System.EventHandler(this.Mnu_Frm_AprobAnulComprobCont_Click);
+            // 
+            // Mnu_Frm_CompRetencion
+            // 
+            this.Mnu_Frm_CompRetencion.Name = "Mnu_Frm_CompRetencion";
+            this.Mnu_Frm_CompRetencion.Text = "Comprobantes de retención de IVA";
+            this.Mnu_Frm_CompRetencion.Click += new System.EventHandler(this.Mnu_Frm_CompRetencion_Click);
+            // 
+            // Mnu_Frm_CompRetencion_Id
+            // 
+            this.Mnu_Frm_CompRetencion_Id.Name = "Mnu_Frm_CompRetencion_Id";
+            this.Mnu_Frm_CompRetencion_Id.Text = "Ver un comprobante de retención de IVA...";
+            this.Mnu_Frm_CompRetencion_Id.Click += new System.EventHandler(this.Mnu_Frm_CompRetencion_Id_Click);
+            // 
+            // Mnu_Frm_CompRetencion_Recepcion
+            // 
+            this.Mnu_Frm_CompRetencion_Recepcion.Name = "Mnu_Frm_CompRetencion_Recepcion";
+            this.Mnu_Frm_CompRetencion_Recepcion.Text = "Comprobante de retención de IVA de una recepción...";
+            this.Mnu_Frm_CompRetencion_Recepcion.Click += new System.EventHandler(this.Mnu_Frm_CompRetencion_Recepcion_Click);
             // 
             // Mnu_CuentasPorPagar
             // 

@@ -107,6 +107,56 @@ namespace TELMELIX
             Close();
         }
 
+        #region Contabilidad
+
+        private void Mnu_Frm_AprobAnulComprobCont_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_AprobAnulComprobCont());
+        }
+
+        private void Mnu_Frm_CompRetencion_Click(object sender, EventArgs e)
+        {
+            _Mtd_AbrirHijo(new Frm_CompRetencion());
+        }
+
+        /// <summary>Pide el número del comprobante de retención y lo abre.</summary>
+        private void Mnu_Frm_CompRetencion_Id_Click(object sender, EventArgs e)
+        {
+            string _Str_Comprobante = _Mtd_PedirValor("Número del comprobante de retención:", "Comprobante de retención de IVA");
+            if (_Str_Comprobante != null)
+                _Mtd_AbrirHijo(new Frm_CompRetencion(_Str_Comprobante));
+        }
+
+        /// <summary>
+        /// Pide el número de un comprobante de retención hecho por la recepción de una factura y lo
+        /// abre para agregarle documentos, con lo que la recepción le pasa: su proveedor, su fecha de
+        /// emisión, la factura y la recepción.
+        /// </summary>
+        private void Mnu_Frm_CompRetencion_Recepcion_Click(object sender, EventArgs e)
+        {
+            string _Str_Comprobante = _Mtd_PedirValor("Número del comprobante de retención:", "Comprobante de retención de una recepción");
+            if (_Str_Comprobante == null)
+                return;
+            int _Int_Comprobante;
+            DataTable _Dt = !int.TryParse(_Str_Comprobante, out _Int_Comprobante) ? new DataTable() : _Cls_Varios_Metodos._Mtd_Consulta(
+                "SELECT R.cproveedor, R.cfechaemiret, M.cnfacturapro, M.cidrecepcion FROM TCOMPROBANRETC R " +
+                "INNER JOIN TCOMPROBANRETD D ON D.ccompany = R.ccompany AND D.cidcomprobret = R.cidcomprobret AND D.cproveedor = R.cproveedor " +
+                "INNER JOIN TCONFIGCXP C ON C.ccompany = R.ccompany AND C.ctipdocfact = D.ctdocument " +
+                "INNER JOIN TRECEPCIONDFM M ON M.cgroupcomp = @grupo AND M.cproveedor = R.cproveedor AND M.cnfacturapro = D.cnumdocu " +
+                "WHERE R.ccompany = @comp AND R.cidcomprobret = @comprobante",
+                new SqlParameter("@grupo", _Str_GroupComp), new SqlParameter("@comp", _Str_Comp), new SqlParameter("@comprobante", _Int_Comprobante));
+            if (_Dt.Rows.Count == 0)
+            {
+                MessageBox.Show("No existe el comprobante de retención " + _Str_Comprobante + " de la recepción de una factura.", "Validación", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            DataRow _Dr = _Dt.Rows[0];
+            _Mtd_AbrirHijo(new Frm_CompRetencion(_Str_Comprobante, Convert.ToString(_Dr["cproveedor"]).Trim(), Convert.ToDateTime(_Dr["cfechaemiret"]).ToShortDateString(),
+                Convert.ToString(_Dr["cnfacturapro"]).Trim(), Convert.ToString(_Dr["cidrecepcion"])));
+        }
+
+        #endregion
+
         #region CuentasPorPagar
         private void Mnu_Frm_ReposicionCxP_Click(object sender, EventArgs e)
         {
