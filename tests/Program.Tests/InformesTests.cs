@@ -195,16 +195,9 @@ namespace Program.Tests
     /// <summary>What the report tests do as a user would: the menu, the look-up and save dialogs, the viewer.</summary>
     internal static class Informes
     {
-        /// <summary>
-        /// Opens the form from the menu Reportes. The report server settings come from 004's
-        /// App.config (the test host reads its own).
-        /// </summary>
+        /// <summary>Opens the form from the menu Reportes.</summary>
         public static T Abrir<T>(TelmelixSession s, string menuId) where T : Form
         {
-            XElement ajustes = XDocument.Load(Path.Combine(SqlStandIn.RepoRoot, "004_TELMELIX", "App.config")).Root.Element("appSettings");
-            Func<string, string> valor = clave => ajustes.Elements("add").Single(e => (string)e.Attribute("key") == clave).Attribute("value").Value;
-            TELMELIX.CLASES._Cls_Conexion._Str_ReportServerUrl = valor("_Str_ReportServerUrl");
-            TELMELIX.CLASES._Cls_Conexion._Str_ReportPath = valor("_Str_ReportPath");
             ((ToolStripMenuItem)s.Padre.menuStrip1.Items["Mnu_Reportes"]).DropDownItems[menuId].PerformClick();
             Ui.Pump(100);
             return s.Padre.MdiChildren.OfType<T>().Single();

@@ -158,6 +158,11 @@ namespace Program.Tests
             cnn._mtd_conexionSQL2012._g_Str_Stringconex = ConnectionString("T3WEB2012");
             cnn._mtd_conexion_T3WEB_Local._g_Str_Stringconex = ConnectionString("T3WEB_LOCAL");
             cnn._Mtd_ConexionExterna._g_Str_Stringconex = ConnectionString("RETENCIONES");
+            // The report server settings, from 004's App.config (the test host reads its own).
+            var settings = System.Xml.Linq.XDocument.Load(System.IO.Path.Combine(SqlStandIn.RepoRoot, "004_TELMELIX", "App.config")).Root.Element("appSettings").Elements("add");
+            Func<string, string> setting = key => settings.Single(e => (string)e.Attribute("key") == key).Attribute("value").Value;
+            TELMELIX.CLASES._Cls_Conexion._Str_ReportServerUrl = setting("_Str_ReportServerUrl");
+            TELMELIX.CLASES._Cls_Conexion._Str_ReportPath = setting("_Str_ReportPath");
             try
             {
                 Assert.True(LogIn("ADMIN", "admin"), "the seeded user could not log in");
