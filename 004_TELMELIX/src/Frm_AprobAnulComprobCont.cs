@@ -96,9 +96,7 @@ namespace TELMELIX
         {
             try
             {
-                // Maximized rather than docked: under Mono a docked MDI child and the maximized
-                // window beside it resize each other without end.
-                WindowState = FormWindowState.Maximized;
+                Dock = DockStyle.Fill;
                 _Mtd_VistaConsultaPrincipal();
             }
             catch (Exception ex)
