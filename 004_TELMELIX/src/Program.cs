@@ -28,6 +28,8 @@ namespace TELMELIX
             Thread.CurrentThread.CurrentCulture = _Ci;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            if (Type.GetType("Mono.Runtime") != null)
+                Application.AddMessageFilter(new _Cls_DobleClicEncabezadoFila());
             using (Frm_Inicio _Frm_Login = new Frm_Inicio())
             {
                 if (_Frm_Login.ShowDialog() != DialogResult.OK)
