@@ -21,4 +21,23 @@ GO
 -- Expense and petty-cash reimbursements (Frm_ReposicionCxP): load them (N1), approve or reject them (N2).
 INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_N1_REPOSICIONES');
 INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_N2_REPOSICIONES');
+-- Collection quotas (Frm_CuotaCobranza): change the current month's quota of a zone.
+INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_CUOTA_COBRO_MODI');
+GO
+-- Dispatch control (Frm_ControlDespacho): the establishment types of the customers that go on
+-- their own pre-loads, and the group's rights to print and edit pre-loads and to free vehicles.
+INSERT INTO TTESTABLECIM (ctestablecim, cname) VALUES ('01', 'ACCIONISTAS');
+INSERT INTO TTESTABLECIM (ctestablecim, cname) VALUES ('02', 'COMPAÑIAS RELACIONADAS');
+INSERT INTO TTESTABLECIM (ctestablecim, cname) VALUES ('03', 'EMPLEADOS');
+INSERT INTO TTESTABLECIM (ctestablecim, cname) VALUES ('04', 'TRANSPORTISTAS');
+INSERT INTO TTESTABLECIM (ctestablecim, cname) VALUES ('10', 'BODEGAS');
+GO
+INSERT INTO TCONFIGVENT (ctipoestempleado, ctipoestaccionista, ctipoestcomprela, ctipoesttransport) VALUES ('03', '01', '02', '04');
+GO
+INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_IMP_PRECARGA');
+INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_EDITA_PRECARGA');
+INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_TRANS_LIBRE');
+GO
+-- IVA withholding vouchers (Frm_CompRetencion): annul them.
+INSERT INTO TGROUPPROC (cgroup, cproceso) VALUES ('ADMIN', 'F_ANULAR_RETENCIONES');
 GO

@@ -619,9 +619,7 @@ namespace TELMELIX
                     "cabecera", "rif", "nit");
             Cursor = Cursors.Default;
             _Frm_Reporte.MdiParent = MdiParent;
-            // Filling the MDI area by Dock Fill loops the layout under Mono; maximized fills it
-            // the same way.
-            _Frm_Reporte.WindowState = FormWindowState.Maximized;
+            _Frm_Reporte.Dock = DockStyle.Fill;
             _Frm_Reporte.Show();
         }
 

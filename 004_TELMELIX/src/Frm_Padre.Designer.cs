@@ -14,14 +14,40 @@ namespace TELMELIX
         private System.Windows.Forms.StatusBarPanel statusBarPanel6;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Sistema;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Salir;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Contabilidad;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_AprobAnulComprobCont;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_CompRetencion;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_CompRetencion_Id;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_CompRetencion_Recepcion;
         private System.Windows.Forms.ToolStripMenuItem Mnu_CuentasPorPagar;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ReposicionCxP;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ReposicionCxP_Incompletas;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ReposicionCxP_PorAprobar;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Facturacion;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Print_Factura;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Incentivos;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_0;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_1;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_IncCopiar_2;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Logistica;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ControlDespacho;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ControlDespacho_PS;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_VentasCobranza;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_CuotaCobranza;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_LimiteCreditoAutoriza;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_EstatusClientesDetalleCobros;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_RC_RetencionPatente_Nuevo;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_RC_RetencionPatente_Editar;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_Encuesta_Cliente;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_Encuesta_Prospecto;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_SubClasificacionColgate;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Proveedores;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_Proveedor_Transf;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Reportes;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_Inf_ComprasResumidas2014;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_Inf_EfectEntrega;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_Inf_ResumenRetPatPorMes;
+        private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_Inf_UsuariosEntSalLog;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Inventario;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_ConsMovInventario;
         private System.Windows.Forms.ToolStripMenuItem Mnu_Frm_CreaNuevoLote;
@@ -40,14 +66,40 @@ namespace TELMELIX
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.Mnu_Sistema = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Salir = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Contabilidad = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_AprobAnulComprobCont = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_CompRetencion = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_CompRetencion_Id = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_CompRetencion_Recepcion = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_CuentasPorPagar = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_ReposicionCxP = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_ReposicionCxP_Incompletas = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_ReposicionCxP_PorAprobar = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Facturacion = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Print_Factura = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Incentivos = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_IncCopiar_0 = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_IncCopiar_1 = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_IncCopiar_2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Logistica = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_ControlDespacho = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_ControlDespacho_PS = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_VentasCobranza = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_CuotaCobranza = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_LimiteCreditoAutoriza = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_EstatusClientesDetalleCobros = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_RC_RetencionPatente_Nuevo = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_RC_RetencionPatente_Editar = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_Encuesta_Cliente = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_Encuesta_Prospecto = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_SubClasificacionColgate = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Proveedores = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_Proveedor_Transf = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Reportes = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_Inf_ComprasResumidas2014 = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_Inf_EfectEntrega = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_Inf_ResumenRetPatPorMes = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Frm_Inf_UsuariosEntSalLog = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Inventario = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_ConsMovInventario = new System.Windows.Forms.ToolStripMenuItem();
             this.Mnu_Frm_CreaNuevoLote = new System.Windows.Forms.ToolStripMenuItem();
@@ -66,9 +118,14 @@ namespace TELMELIX
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.Mnu_Sistema,
+            this.Mnu_Contabilidad,
             this.Mnu_CuentasPorPagar,
+            this.Mnu_Facturacion,
             this.Mnu_Incentivos,
-            this.Mnu_Inventario});
+            this.Mnu_Inventario,
+            this.Mnu_Logistica,
+            this.Mnu_VentasCobranza,
+            this.Mnu_Reportes});
             this.menuStrip1.Name = "menuStrip1";
             // 
             // Mnu_Sistema
@@ -83,6 +140,40 @@ namespace TELMELIX
             this.Mnu_Salir.Name = "Mnu_Salir";
             this.Mnu_Salir.Text = "Salir";
             this.Mnu_Salir.Click += new System.EventHandler(this.Mnu_Salir_Click);
+            // 
+            // Mnu_Contabilidad
+            // 
+            this.Mnu_Contabilidad.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Frm_AprobAnulComprobCont,
+            this.Mnu_Frm_CompRetencion,
+            this.Mnu_Frm_CompRetencion_Id,
+            this.Mnu_Frm_CompRetencion_Recepcion});
+            this.Mnu_Contabilidad.Name = "Mnu_Contabilidad";
+            this.Mnu_Contabilidad.Text = "Contabilidad";
+            // 
+            // Mnu_Frm_AprobAnulComprobCont
+            // 
+            this.Mnu_Frm_AprobAnulComprobCont.Name = "Mnu_Frm_AprobAnulComprobCont";
+            this.Mnu_Frm_AprobAnulComprobCont.Text = "Solicitudes de anulación de comprobantes contables";
+            this.Mnu_Frm_AprobAnulComprobCont.Click += new System.EventHandler(this.Mnu_Frm_AprobAnulComprobCont_Click);
+            // 
+            // Mnu_Frm_CompRetencion
+            // 
+            this.Mnu_Frm_CompRetencion.Name = "Mnu_Frm_CompRetencion";
+            this.Mnu_Frm_CompRetencion.Text = "Comprobantes de retención de IVA";
+            this.Mnu_Frm_CompRetencion.Click += new System.EventHandler(this.Mnu_Frm_CompRetencion_Click);
+            // 
+            // Mnu_Frm_CompRetencion_Id
+            // 
+            this.Mnu_Frm_CompRetencion_Id.Name = "Mnu_Frm_CompRetencion_Id";
+            this.Mnu_Frm_CompRetencion_Id.Text = "Ver un comprobante de retención de IVA...";
+            this.Mnu_Frm_CompRetencion_Id.Click += new System.EventHandler(this.Mnu_Frm_CompRetencion_Id_Click);
+            // 
+            // Mnu_Frm_CompRetencion_Recepcion
+            // 
+            this.Mnu_Frm_CompRetencion_Recepcion.Name = "Mnu_Frm_CompRetencion_Recepcion";
+            this.Mnu_Frm_CompRetencion_Recepcion.Text = "Comprobante de retención de IVA de una recepción...";
+            this.Mnu_Frm_CompRetencion_Recepcion.Click += new System.EventHandler(this.Mnu_Frm_CompRetencion_Recepcion_Click);
             // 
             // Mnu_CuentasPorPagar
             // 
@@ -110,6 +201,20 @@ namespace TELMELIX
             this.Mnu_Frm_ReposicionCxP_PorAprobar.Name = "Mnu_Frm_ReposicionCxP_PorAprobar";
             this.Mnu_Frm_ReposicionCxP_PorAprobar.Text = "Reposiciones por aprobar";
             this.Mnu_Frm_ReposicionCxP_PorAprobar.Click += new System.EventHandler(this.Mnu_Frm_ReposicionCxP_PorAprobar_Click);
+            // 
+            // Mnu_Facturacion
+            // 
+            this.Mnu_Facturacion.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Print_Factura});
+            this.Mnu_Facturacion.Name = "Mnu_Facturacion";
+            this.Mnu_Facturacion.Text = "Facturación";
+            // 
+            // Mnu_Print_Factura
+            // 
+            this.Mnu_Print_Factura.Name = "Mnu_Print_Factura";
+            this.Mnu_Print_Factura.Text = "Vista previa de factura";
+            this.Mnu_Print_Factura.Click += new System.EventHandler(this.Mnu_Print_Factura_Click);
+            // 
             // Mnu_Incentivos
             // 
             this.Mnu_Incentivos.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -136,6 +241,135 @@ namespace TELMELIX
             this.Mnu_Frm_IncCopiar_2.Name = "Mnu_Frm_IncCopiar_2";
             this.Mnu_Frm_IncCopiar_2.Text = "Copiar incentivo trimestral (SI)";
             this.Mnu_Frm_IncCopiar_2.Click += new System.EventHandler(this.Mnu_Frm_IncCopiar_2_Click);
+            // Mnu_VentasCobranza
+            // 
+            this.Mnu_VentasCobranza.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Frm_CuotaCobranza,
+            this.Mnu_Frm_LimiteCreditoAutoriza,
+            this.Mnu_Frm_EstatusClientesDetalleCobros,
+            this.Mnu_Frm_RC_RetencionPatente_Nuevo,
+            this.Mnu_Frm_RC_RetencionPatente_Editar,
+            this.Mnu_Frm_Encuesta_Cliente,
+            this.Mnu_Frm_Encuesta_Prospecto,
+            this.Mnu_Frm_SubClasificacionColgate,
+            this.Mnu_Proveedores});
+            this.Mnu_VentasCobranza.Name = "Mnu_VentasCobranza";
+            this.Mnu_VentasCobranza.Text = "Ventas y Cobranza";
+            // 
+            // Mnu_Frm_CuotaCobranza
+            // 
+            this.Mnu_Frm_CuotaCobranza.Name = "Mnu_Frm_CuotaCobranza";
+            this.Mnu_Frm_CuotaCobranza.Text = "Cuota de cobranza";
+            this.Mnu_Frm_CuotaCobranza.Click += new System.EventHandler(this.Mnu_Frm_CuotaCobranza_Click);
+            // 
+            // Mnu_Frm_LimiteCreditoAutoriza
+            // 
+            this.Mnu_Frm_LimiteCreditoAutoriza.Name = "Mnu_Frm_LimiteCreditoAutoriza";
+            this.Mnu_Frm_LimiteCreditoAutoriza.Text = "Autorización de límite de crédito";
+            this.Mnu_Frm_LimiteCreditoAutoriza.Click += new System.EventHandler(this.Mnu_Frm_LimiteCreditoAutoriza_Click);
+            // 
+            // Mnu_Frm_EstatusClientesDetalleCobros
+            // 
+            this.Mnu_Frm_EstatusClientesDetalleCobros.Name = "Mnu_Frm_EstatusClientesDetalleCobros";
+            this.Mnu_Frm_EstatusClientesDetalleCobros.Text = "Cobros abiertos de un cliente...";
+            this.Mnu_Frm_EstatusClientesDetalleCobros.Click += new System.EventHandler(this.Mnu_Frm_EstatusClientesDetalleCobros_Click);
+            // 
+            // Mnu_Frm_RC_RetencionPatente_Nuevo
+            // 
+            this.Mnu_Frm_RC_RetencionPatente_Nuevo.Name = "Mnu_Frm_RC_RetencionPatente_Nuevo";
+            this.Mnu_Frm_RC_RetencionPatente_Nuevo.Text = "Agregar retención de patente a una factura...";
+            this.Mnu_Frm_RC_RetencionPatente_Nuevo.Click += new System.EventHandler(this.Mnu_Frm_RC_RetencionPatente_Nuevo_Click);
+            // 
+            // Mnu_Frm_RC_RetencionPatente_Editar
+            // 
+            this.Mnu_Frm_RC_RetencionPatente_Editar.Name = "Mnu_Frm_RC_RetencionPatente_Editar";
+            this.Mnu_Frm_RC_RetencionPatente_Editar.Text = "Modificar retención de patente de una factura...";
+            this.Mnu_Frm_RC_RetencionPatente_Editar.Click += new System.EventHandler(this.Mnu_Frm_RC_RetencionPatente_Editar_Click);
+            // 
+            // Mnu_Frm_Encuesta_Cliente
+            // 
+            this.Mnu_Frm_Encuesta_Cliente.Name = "Mnu_Frm_Encuesta_Cliente";
+            this.Mnu_Frm_Encuesta_Cliente.Text = "Encuesta de un cliente...";
+            this.Mnu_Frm_Encuesta_Cliente.Click += new System.EventHandler(this.Mnu_Frm_Encuesta_Cliente_Click);
+            // 
+            // Mnu_Frm_Encuesta_Prospecto
+            // 
+            this.Mnu_Frm_Encuesta_Prospecto.Name = "Mnu_Frm_Encuesta_Prospecto";
+            this.Mnu_Frm_Encuesta_Prospecto.Text = "Encuesta de un prospecto...";
+            this.Mnu_Frm_Encuesta_Prospecto.Click += new System.EventHandler(this.Mnu_Frm_Encuesta_Prospecto_Click);
+            // 
+            // Mnu_Frm_SubClasificacionColgate
+            // 
+            this.Mnu_Frm_SubClasificacionColgate.Name = "Mnu_Frm_SubClasificacionColgate";
+            this.Mnu_Frm_SubClasificacionColgate.Text = "Sub-clasificación Colgate de un cliente...";
+            this.Mnu_Frm_SubClasificacionColgate.Click += new System.EventHandler(this.Mnu_Frm_SubClasificacionColgate_Click);
+            // 
+            // Mnu_Proveedores
+            // 
+            this.Mnu_Proveedores.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Frm_Proveedor_Transf});
+            this.Mnu_Proveedores.Name = "Mnu_Proveedores";
+            this.Mnu_Proveedores.Text = "Proveedores";
+            // 
+            // Mnu_Frm_Proveedor_Transf
+            // 
+            this.Mnu_Frm_Proveedor_Transf.Name = "Mnu_Frm_Proveedor_Transf";
+            this.Mnu_Frm_Proveedor_Transf.Text = "Transferencia de una orden de pago...";
+            this.Mnu_Frm_Proveedor_Transf.Click += new System.EventHandler(this.Mnu_Frm_Proveedor_Transf_Click);
+            // 
+            // Mnu_Logistica
+            // 
+            this.Mnu_Logistica.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Frm_ControlDespacho,
+            this.Mnu_Frm_ControlDespacho_PS});
+            this.Mnu_Logistica.Name = "Mnu_Logistica";
+            this.Mnu_Logistica.Text = "Logística";
+            // 
+            // Mnu_Frm_ControlDespacho
+            // 
+            this.Mnu_Frm_ControlDespacho.Name = "Mnu_Frm_ControlDespacho";
+            this.Mnu_Frm_ControlDespacho.Text = "Control de despacho";
+            this.Mnu_Frm_ControlDespacho.Click += new System.EventHandler(this.Mnu_Frm_ControlDespacho_Click);
+            // 
+            // Mnu_Frm_ControlDespacho_PS
+            // 
+            this.Mnu_Frm_ControlDespacho_PS.Name = "Mnu_Frm_ControlDespacho_PS";
+            this.Mnu_Frm_ControlDespacho_PS.Text = "Pre-cargas sin culminar";
+            this.Mnu_Frm_ControlDespacho_PS.Click += new System.EventHandler(this.Mnu_Frm_ControlDespacho_PS_Click);
+            // 
+            // Mnu_Reportes
+            // 
+            this.Mnu_Reportes.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Frm_Inf_ComprasResumidas2014,
+            this.Mnu_Frm_Inf_EfectEntrega,
+            this.Mnu_Frm_Inf_ResumenRetPatPorMes,
+            this.Mnu_Frm_Inf_UsuariosEntSalLog});
+            this.Mnu_Reportes.Name = "Mnu_Reportes";
+            this.Mnu_Reportes.Text = "Reportes";
+            // 
+            // Mnu_Frm_Inf_ComprasResumidas2014
+            // 
+            this.Mnu_Frm_Inf_ComprasResumidas2014.Name = "Mnu_Frm_Inf_ComprasResumidas2014";
+            this.Mnu_Frm_Inf_ComprasResumidas2014.Text = "Compras resumidas";
+            this.Mnu_Frm_Inf_ComprasResumidas2014.Click += new System.EventHandler(this.Mnu_Frm_Inf_ComprasResumidas2014_Click);
+            // 
+            // Mnu_Frm_Inf_EfectEntrega
+            // 
+            this.Mnu_Frm_Inf_EfectEntrega.Name = "Mnu_Frm_Inf_EfectEntrega";
+            this.Mnu_Frm_Inf_EfectEntrega.Text = "Efectividad de entrega";
+            this.Mnu_Frm_Inf_EfectEntrega.Click += new System.EventHandler(this.Mnu_Frm_Inf_EfectEntrega_Click);
+            // 
+            // Mnu_Frm_Inf_ResumenRetPatPorMes
+            // 
+            this.Mnu_Frm_Inf_ResumenRetPatPorMes.Name = "Mnu_Frm_Inf_ResumenRetPatPorMes";
+            this.Mnu_Frm_Inf_ResumenRetPatPorMes.Text = "Resumen de retenciones de patente por mes";
+            this.Mnu_Frm_Inf_ResumenRetPatPorMes.Click += new System.EventHandler(this.Mnu_Frm_Inf_ResumenRetPatPorMes_Click);
+            // 
+            // Mnu_Frm_Inf_UsuariosEntSalLog
+            // 
+            this.Mnu_Frm_Inf_UsuariosEntSalLog.Name = "Mnu_Frm_Inf_UsuariosEntSalLog";
+            this.Mnu_Frm_Inf_UsuariosEntSalLog.Text = "Entradas y salidas de los usuarios";
+            this.Mnu_Frm_Inf_UsuariosEntSalLog.Click += new System.EventHandler(this.Mnu_Frm_Inf_UsuariosEntSalLog_Click);
             // 
             // Mnu_Inventario
             // 
@@ -199,6 +433,7 @@ namespace TELMELIX
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.Frm_Padre_Load);
             this.ControlRemoved += new System.Windows.Forms.ControlEventHandler(this.Frm_Padre_ControlRemoved);
+            this.MdiChildActivate += new System.EventHandler(this.Frm_Padre_MdiChildActivate);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.ResumeLayout(false);

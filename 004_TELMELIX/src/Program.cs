@@ -29,7 +29,7 @@ namespace TELMELIX
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             if (Type.GetType("Mono.Runtime") != null)
-                Application.AddMessageFilter(new Controles._Cls_DobleClicEncabezadoFila());
+                Application.AddMessageFilter(new _Cls_DobleClicEncabezadoFila());
             using (Frm_Inicio _Frm_Login = new Frm_Inicio())
             {
                 if (_Frm_Login.ShowDialog() != DialogResult.OK)
