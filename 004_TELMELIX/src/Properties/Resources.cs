@@ -6,7 +6,7 @@ namespace TELMELIX.Properties
     /// Las imágenes de los botones que nombran los formularios. No viene ningún archivo de imagen:
     /// cada una es null, como la de un recurso vacío, y el botón muestra solo su texto.
     /// </summary>
-    internal partial class Resources
+    internal class Resources
     {
         internal static Bitmap cross_icon
         {
@@ -19,6 +19,21 @@ namespace TELMELIX.Properties
         }
 
         internal static Bitmap check
+        {
+            get { return null; }
+        }
+
+        internal static Bitmap filter
+        {
+            get { return null; }
+        }
+
+        internal static Bitmap document__arrow
+        {
+            get { return null; }
+        }
+
+        internal static Bitmap excel1
         {
             get { return null; }
         }
