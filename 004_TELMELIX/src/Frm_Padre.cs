@@ -75,6 +75,13 @@ namespace TELMELIX
             _P_Frm_Hijo.Show();
         }
 
+        /// <summary>Pide un valor con InputBox; null si se cancela o se deja vacío.</summary>
+        private string _Mtd_PedirValor(string _P_Str_Mensaje, string _P_Str_Titulo)
+        {
+            InputBoxResult _Res = InputBox.Show(_P_Str_Mensaje, _P_Str_Titulo);
+            return _Res.ReturnCode == DialogResult.OK && _Res.Text.Trim().Length > 0 ? _Res.Text.Trim() : null;
+        }
+
         /// <summary>
         /// El cambio de compañía (_Ctrl_Comp) deshabilita el menú, la barra y las ventanas
         /// mientras está a la vista; al quitarse se habilitan de nuevo.
@@ -180,9 +187,10 @@ namespace TELMELIX
         /// </summary>
         private void Mnu_Print_Factura_Click(object sender, EventArgs e)
         {
-            InputBoxResult _Res = InputBox.Show("Número de la factura:", "Vista previa de factura");
-            if (_Res.ReturnCode != DialogResult.OK || _Res.Text.Trim().Length == 0) return;
-            new TELMELIX.Clases._Cls_Print_Factura(_Str_GroupComp, _Str_Comp, _Res.Text.Trim())._Mtd_Mostrar(true);
+            string _Str_Factura = _Mtd_PedirValor("Número de la factura:", "Vista previa de factura");
+            if (_Str_Factura == null)
+                return;
+            new TELMELIX.Clases._Cls_Print_Factura(_Str_GroupComp, _Str_Comp, _Str_Factura)._Mtd_Mostrar(true);
         }
         #endregion
 
@@ -234,13 +242,6 @@ namespace TELMELIX
         #endregion
 
         #region Ventas y Cobranza
-
-        /// <summary>Pide un valor con InputBox; null si se cancela o se deja vacío.</summary>
-        private string _Mtd_PedirValor(string _P_Str_Mensaje, string _P_Str_Titulo)
-        {
-            InputBoxResult _Res = InputBox.Show(_P_Str_Mensaje, _P_Str_Titulo);
-            return _Res.ReturnCode == DialogResult.OK && _Res.Text.Trim().Length > 0 ? _Res.Text.Trim() : null;
-        }
 
         private void Mnu_Frm_CuotaCobranza_Click(object sender, EventArgs e)
         {

@@ -9,11 +9,6 @@ namespace TELMELIX.CLASES
     /// </summary>
     public partial class _Cls_Consecutivos
     {
-        private static int _Mtd_Siguiente(string _P_Str_Sql, params SqlParameter[] _P_Parametros)
-        {
-            return Convert.ToInt32(_Cls_Varios_Metodos._Mtd_Consulta(_P_Str_Sql, _P_Parametros).Rows[0][0]);
-        }
-
         private static SqlParameter _Mtd_Grupo()
         {
             return new SqlParameter("@grupo", Convert.ToInt32(Frm_Padre._Str_GroupComp));

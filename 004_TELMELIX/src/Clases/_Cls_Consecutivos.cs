@@ -1,3 +1,6 @@
+using System;
+using System.Data.SqlClient;
+
 namespace TELMELIX.CLASES
 {
     /// <summary>
@@ -6,5 +9,10 @@ namespace TELMELIX.CLASES
     /// </summary>
     public partial class _Cls_Consecutivos
     {
+        /// <summary>El número que da la consulta (un MAX + 1), con sus parámetros.</summary>
+        private static int _Mtd_Siguiente(string _P_Str_Sql, params SqlParameter[] _P_Parametros)
+        {
+            return Convert.ToInt32(_Cls_Varios_Metodos._Mtd_Consulta(_P_Str_Sql, _P_Parametros).Rows[0][0]);
+        }
     }
 }

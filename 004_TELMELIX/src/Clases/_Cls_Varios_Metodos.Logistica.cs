@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Windows.Forms;
 using TELMELIX.Clases;
 
@@ -14,12 +12,7 @@ namespace TELMELIX.CLASES
         /// </summary>
         public void _Mtd_CargarCheckList(CheckedListBox _P_Chk_Lista, string _P_Str_Sql)
         {
-            DataTable _Dt = Program._MyClsCnn._mtd_conexion._Mtd_RetornarDataset(_P_Str_Sql).Tables[0];
-            List<_Cls_ArrayList> _Lst = new List<_Cls_ArrayList>();
-            foreach (DataRow _Dr in _Dt.Rows)
-            {
-                _Lst.Add(new _Cls_ArrayList(Convert.ToString(_Dr[_Dt.Columns.Count > 1 ? 1 : 0]), Convert.ToString(_Dr[0])));
-            }
+            List<_Cls_ArrayList> _Lst = _Mtd_Elementos(_P_Str_Sql);
             _P_Chk_Lista.DataSource = null;
             _P_Chk_Lista.DisplayMember = "Display";
             _P_Chk_Lista.ValueMember = "Value";

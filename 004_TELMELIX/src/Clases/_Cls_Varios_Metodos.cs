@@ -101,18 +101,28 @@ namespace TELMELIX.CLASES
         }
 
         /// <summary>
+        /// Los elementos de una lista a partir de la consulta: la primera columna es el valor y la
+        /// segunda el texto (la primera también, si no hay segunda).
+        /// </summary>
+        private static List<_Cls_ArrayList> _Mtd_Elementos(string _P_Str_Sql)
+        {
+            DataTable _Dt = Program._MyClsCnn._mtd_conexion._Mtd_RetornarDataset(_P_Str_Sql).Tables[0];
+            List<_Cls_ArrayList> _Lst = new List<_Cls_ArrayList>();
+            foreach (DataRow _Dr in _Dt.Rows)
+            {
+                _Lst.Add(new _Cls_ArrayList(Convert.ToString(_Dr[_Dt.Columns.Count > 1 ? 1 : 0]), Convert.ToString(_Dr[0])));
+            }
+            return _Lst;
+        }
+
+        /// <summary>
         /// Llena el combo con el resultado de la consulta: la primera columna es el valor y la
         /// segunda el texto. El primer elemento, "...", es la opción vacía.
         /// </summary>
         public void _Mtd_CargarCombo(ComboBox _P_Cmb_Combo, string _P_Str_Sql)
         {
-            DataTable _Dt = Program._MyClsCnn._mtd_conexion._Mtd_RetornarDataset(_P_Str_Sql).Tables[0];
-            List<_Cls_ArrayList> _Lst = new List<_Cls_ArrayList>();
-            _Lst.Add(new _Cls_ArrayList("...", "nulo"));
-            foreach (DataRow _Dr in _Dt.Rows)
-            {
-                _Lst.Add(new _Cls_ArrayList(Convert.ToString(_Dr[_Dt.Columns.Count > 1 ? 1 : 0]), Convert.ToString(_Dr[0])));
-            }
+            List<_Cls_ArrayList> _Lst = _Mtd_Elementos(_P_Str_Sql);
+            _Lst.Insert(0, new _Cls_ArrayList("...", "nulo"));
             _P_Cmb_Combo.DataSource = null;
             _P_Cmb_Combo.DisplayMember = "Display";
             _P_Cmb_Combo.ValueMember = "Value";
