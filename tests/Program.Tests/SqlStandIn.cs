@@ -82,6 +82,8 @@ namespace Program.Tests {
         }
 
         public void Dispose() {
+            // A later stand-in may get the same port: pooled connections to this one would fail there on first read.
+            System.Data.SqlClient.SqlConnection.ClearAllPools();
             try { if (!process.HasExited) { process.Kill(); process.WaitForExit(10000); } } catch (InvalidOperationException) { }
             process.Dispose();
             if (ownsData) try { Directory.Delete(DataDir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
