@@ -109,7 +109,7 @@ VALUES (1, 'S01', 8, 'P01', 'FACT', 'F-100', '00-88', GETDATE(), GETDATE(), 50, 
         /// to the file. Shown again, the same dialog keeps its answer (Mono leaves its DialogResult
         /// at OK, so the answerer does not see it as a new dialog): it is accepted again.
         /// </summary>
-        static void Imprimir(DialogosEnOrden d, string archivo)
+        static void Imprimir(Dialogs d, string archivo)
         {
             d.Luego<Form>(impresora =>
             {
@@ -125,7 +125,7 @@ VALUES (1, 'S01', 8, 'P01', 'FACT', 'F-100', '00-88', GETDATE(), GETDATE(), 50, 
             });
         }
 
-        static void NoImprimir(DialogosEnOrden d)
+        static void NoImprimir(Dialogs d)
         {
             d.Luego<Form>(impresora => impresora.DialogResult = DialogResult.Cancel);
         }
@@ -142,7 +142,7 @@ VALUES (1, 'S01', 8, 'P01', 'FACT', 'F-100', '00-88', GETDATE(), GETDATE(), 50, 
             using (var s = new TelmelixSession())
             {
                 s.Execute(Solicitudes());
-                var d = new DialogosEnOrden();
+                var d = new Dialogs();
                 d.Run(() =>
                 {
                     Form f = Abrir(s, "Mnu_Frm_AprobAnulComprobCont", "Frm_AprobAnulComprobCont");
@@ -181,7 +181,7 @@ VALUES (1, 'S01', 8, 'P01', 'FACT', 'F-100', '00-88', GETDATE(), GETDATE(), 50, 
             using (var s = new TelmelixSession())
             {
                 s.Execute(Solicitudes());
-                var d = new DialogosEnOrden();
+                var d = new Dialogs();
                 d.Run(() =>
                 {
                     Form f = Abrir(s, "Mnu_Frm_AprobAnulComprobCont", "Frm_AprobAnulComprobCont");
@@ -203,13 +203,13 @@ VALUES (1, 'S01', 8, 'P01', 'FACT', 'F-100', '00-88', GETDATE(), GETDATE(), 50, 
             using (var s = new TelmelixSession())
             {
                 s.Execute(Solicitudes());
-                var d = new DialogosEnOrden();
+                var d = new Dialogs();
                 string aviso = null;
                 d.Run(() =>
                 {
                     Form f = Abrir(s, "Mnu_Frm_AprobAnulComprobCont", "Frm_AprobAnulComprobCont");
                     Elegir(f, 3);
-                    d.Luego<Form>(m => { aviso = DialogosEnOrden.Texto(m); m.DialogResult = DialogResult.OK; });
+                    d.Luego<Form>(m => { aviso = Dialogs.Texto(m); m.DialogResult = DialogResult.OK; });
                     Pantalla.Clic(f, "_Btn_Aprobar");
                 });
 
@@ -236,7 +236,7 @@ VALUES (1, 'S01', 8, 'P01', 'FACT', 'F-100', '00-88', GETDATE(), GETDATE(), 50, 
             using (var s = new TelmelixSession())
             {
                 s.Execute(Retencion());
-                var d = new DialogosEnOrden();
+                var d = new Dialogs();
                 d.Run(() =>
                 {
                     d.Luego<Form>(i => { Ui.Find<TextBox>(i, "_Txt_Valor").Text = "1"; i.DialogResult = DialogResult.OK; });
@@ -270,7 +270,7 @@ VALUES (1, 'S01', 8, 'P01', 'FACT', 'F-100', '00-88', GETDATE(), GETDATE(), 50, 
             {
                 s.Execute(Retencion());
                 s.Execute("UPDATE TCOMPANY SET cnit = 'N-1' WHERE ccompany = 'S01'");
-                var d = new DialogosEnOrden();
+                var d = new Dialogs();
                 d.Run(() =>
                 {
                     d.Luego<Form>(i => { Ui.Find<TextBox>(i, "_Txt_Valor").Text = "1"; i.DialogResult = DialogResult.OK; });
@@ -300,7 +300,7 @@ VALUES (1, 'S01', 8, 'P01', 'FACT', 'F-100', '00-88', GETDATE(), GETDATE(), 50, 
         /// Lists the withholding vouchers not yet printed, chooses the first and asks to annul it
         /// from the grid's menu (the user has a signature and F_ANULAR_RETENCIONES).
         /// </summary>
-        static void Anular(TelmelixSession s, DialogosEnOrden d, string clave = "admin")
+        static void Anular(TelmelixSession s, Dialogs d, string clave = "admin")
         {
             Form f = Abrir(s, "Mnu_Frm_CompRetencion", "Frm_CompRetencion");
             Ui.Find<RadioButton>(f, "_Rb_NoFind").Checked = true;
@@ -329,7 +329,7 @@ VALUES (1, 'S01', 8, 'P01', 'FACT', 'F-100', '00-88', GETDATE(), GETDATE(), 50, 
                 s.Execute(Retencion());
                 s.Execute(FacturaConRetencion);
                 s.Execute(Externa, "RETENCIONES");
-                var d = new DialogosEnOrden();
+                var d = new Dialogs();
                 d.Run(() =>
                 {
                     d.Mensaje(DialogResult.OK);     // La operación ha sido realizada correctamente. Se van a imprimir...
@@ -355,11 +355,11 @@ VALUES (1, 'S01', 8, 'P01', 'FACT', 'F-100', '00-88', GETDATE(), GETDATE(), 50, 
         /// <summary>Asks to annul withholding voucher 1 and returns the message that refuses it.</summary>
         static string Rechazo(TelmelixSession s)
         {
-            var d = new DialogosEnOrden();
+            var d = new Dialogs();
             string aviso = null;
             d.Run(() =>
             {
-                d.Luego<Form>(m => { aviso = DialogosEnOrden.Texto(m); m.DialogResult = DialogResult.OK; });
+                d.Luego<Form>(m => { aviso = Dialogs.Texto(m); m.DialogResult = DialogResult.OK; });
                 Anular(s, d);
             });
             Assert.Equal("0,", Filas(s.Query("SELECT canulado, cidcomprobanul FROM TCOMPROBANRETC WHERE cidcomprobret = 1")));

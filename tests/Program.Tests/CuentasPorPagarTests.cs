@@ -40,7 +40,7 @@ VALUES (1, 'S01', 1, 1, 'P001', 'FACT', 'F-009', GETDATE(), 'HOTEL', '6.1.01', 1
             return s.Padre.MdiChildren.OfType<Frm_ReposicionCxP>().Last();
         }
 
-        static void Documento(DialogosEnOrden d, string numero, string baseImponible)
+        static void Documento(Dialogs d, string numero, string baseImponible)
         {
             d.Luego<Frm_ReposicionCxP_Documentos>(doc =>
             {
@@ -56,7 +56,7 @@ VALUES (1, 'S01', 1, 1, 'P001', 'FACT', 'F-009', GETDATE(), 'HOTEL', '6.1.01', 1
             });
         }
 
-        static void Retencion(DialogosEnOrden d, Frm_ReposicionCxP f, string panel, string buscar, string concepto, string aceptar)
+        static void Retencion(Dialogs d, Frm_ReposicionCxP f, string panel, string buscar, string concepto, string aceptar)
         {
             Pantalla.Clic(f, panel);
             d.Luego<Frm_Busqueda2>(b => { b._Dg_Grid.CurrentCell = b._Dg_Grid.Rows[0].Cells[0]; Pantalla.Clic(b, "_Bt_Aceptar"); });
@@ -70,7 +70,7 @@ VALUES (1, 'S01', 1, 1, 'P001', 'FACT', 'F-009', GETDATE(), 'HOTEL', '6.1.01', 1
         {
             using (var s = new TelmelixSession())
             {
-                var d = new DialogosEnOrden();
+                var d = new Dialogs();
                 s.Execute(Datos);
                 d.Run(() =>
                 {
@@ -118,7 +118,7 @@ VALUES (1, 'S01', 1, 1, 'P001', 'FACT', 'F-009', GETDATE(), 'HOTEL', '6.1.01', 1
         {
             using (var s = new TelmelixSession())
             {
-                var d = new DialogosEnOrden();
+                var d = new Dialogs();
                 s.Execute(Datos + PorAprobar);
                 d.Run(() =>
                 {
@@ -140,16 +140,20 @@ VALUES (1, 'S01', 1, 1, 'P001', 'FACT', 'F-009', GETDATE(), 'HOTEL', '6.1.01', 1
         {
             using (var s = new TelmelixSession())
             {
-                var d = new DialogosEnOrden();
+                var d = new Dialogs();
                 s.Execute(Datos + PorAprobar);
                 string aviso = null;
                 d.Run(() =>
                 {
                     Frm_ReposicionCxP f = Abrir(s, "Mnu_Frm_ReposicionCxP_PorAprobar");
                     Pantalla.DobleClicFila(f, "_Dg_Grid_RowHeaderMouseDoubleClick", 0);
-                    d.Luego<Frm_ReposicionCxP_Aprobacion>(a => { a._Txt_Clave.Text = "otra"; Pantalla.Clic(a, "_Bt_Aprobar"); });
-                    d.Luego<Form>(m => { aviso = DialogosEnOrden.Texto(m); m.DialogResult = DialogResult.OK; });
-                    d.Luego<Frm_ReposicionCxP_Aprobacion>(a => a.DialogResult = DialogResult.Cancel);
+                    d.Luego<Frm_ReposicionCxP_Aprobacion>(a =>
+                    {
+                        a._Txt_Clave.Text = "otra";
+                        d.Luego<Form>(m => { aviso = m.Text + ": " + Dialogs.Texto(m); m.DialogResult = DialogResult.OK; });
+                        Pantalla.Clic(a, "_Bt_Aprobar");
+                        a.DialogResult = DialogResult.Cancel;
+                    });
                     Pantalla.Clic(f, "_Bt_Aprobar");
                 });
                 Assert.Equal("Verificar: Clave incorrecta!!!", aviso);
@@ -162,7 +166,7 @@ VALUES (1, 'S01', 1, 1, 'P001', 'FACT', 'F-009', GETDATE(), 'HOTEL', '6.1.01', 1
         {
             using (var s = new TelmelixSession())
             {
-                var d = new DialogosEnOrden();
+                var d = new Dialogs();
                 s.Execute(Datos + PorAprobar);
                 d.Run(() =>
                 {
@@ -185,7 +189,7 @@ VALUES (1, 'S01', 1, 1, 'P001', 'FACT', 'F-009', GETDATE(), 'HOTEL', '6.1.01', 1
         {
             using (var s = new TelmelixSession())
             {
-                var d = new DialogosEnOrden();
+                var d = new Dialogs();
                 s.Execute(Datos);
                 var rif = new MaskedTextBox();
                 var nombre = new TextBox();

@@ -68,7 +68,7 @@ UPDATE TPREFACTURAM SET cprecarga = 7 WHERE cpfactura IN (100, 101);";
         }
 
         /// <summary>The next dialog is the look-up: the rows whose first column is one of the values are chosen.</summary>
-        static void Elegir(DialogosEnOrden d, params string[] valores)
+        static void Elegir(Dialogs d, params string[] valores)
         {
             d.Luego<Frm_Busqueda2>(b =>
             {
@@ -87,7 +87,7 @@ UPDATE TPREFACTURAM SET cprecarga = 7 WHERE cpfactura IN (100, 101);";
         /// pre-invoices given: the steps a user takes on the Pre-Carga tab. A load over the
         /// vehicle's limits asks first; exceso answers that question.
         /// </summary>
-        static void Armar(DialogosEnOrden d, Frm_ControlDespacho f, string[] rutas, string[] prefacturas, Action<Form> exceso = null)
+        static void Armar(Dialogs d, Frm_ControlDespacho f, string[] rutas, string[] prefacturas, Action<Form> exceso = null)
         {
             d.Mensaje(DialogResult.Yes); // Desea crear una nueva Pre-Carga
             Ui.Find<TabControl>(f, "_Tb_Tab").SelectedIndex = 1;
@@ -129,7 +129,7 @@ UPDATE TPREFACTURAM SET cprecarga = 7 WHERE cpfactura IN (100, 101);";
             using (var s = Sesion())
             {
                 var f = Abrir(s);
-                var d = new DialogosEnOrden();
+                var d = new Dialogs();
                 d.Run(() =>
                 {
                     Armar(d, f, new[] { "1", "2" }, new[] { "100", "101" });
@@ -164,7 +164,7 @@ UPDATE TPREFACTURAM SET cprecarga = 7 WHERE cpfactura IN (100, 101);";
             using (var s = Sesion())
             {
                 var f = Abrir(s);
-                var d = new DialogosEnOrden();
+                var d = new Dialogs();
                 d.Run(() =>
                 {
                     Armar(d, f, new[] { "1", "2" }, new[] { "100", "101" });
@@ -203,7 +203,7 @@ UPDATE TPREFACTURAM SET cprecarga = 7 WHERE cpfactura IN (100, 101);";
             using (var s = Sesion())
             {
                 var f = Abrir(s);
-                var d = new DialogosEnOrden();
+                var d = new Dialogs();
                 d.Run(() =>
                 {
                     Armar(d, f, new[] { "1", "2" }, new[] { "100", "101" });
@@ -233,12 +233,12 @@ UPDATE TPREFACTURAM SET cprecarga = 7 WHERE cpfactura IN (100, 101);";
             using (var s = Sesion())
             {
                 var f = Abrir(s);
-                var d = new DialogosEnOrden();
+                var d = new Dialogs();
                 string aviso = null;
                 d.Run(() =>
                 {
                     // 100 and 102 weigh 1491.3 kg, over 1000 kg plus 10%: the user does not confirm them.
-                    Armar(d, f, new[] { "1" }, new[] { "100", "102" }, m => { aviso = DialogosEnOrden.Texto(m); m.DialogResult = DialogResult.No; });
+                    Armar(d, f, new[] { "1" }, new[] { "100", "102" }, m => { aviso = Dialogs.Texto(m); m.DialogResult = DialogResult.No; });
                     Ui.Pump(100);
                     d.Mensaje(DialogResult.OK); // No existen registros en las pre-factura
                     Pantalla.Clic(f, "_Bt_Imprimir");
@@ -258,7 +258,7 @@ UPDATE TPREFACTURAM SET cprecarga = 7 WHERE cpfactura IN (100, 101);";
             using (var s = Sesion(Impresa))
             {
                 var f = Abrir(s);
-                var d = new DialogosEnOrden();
+                var d = new Dialogs();
                 d.Run(() =>
                 {
                     Cargar(f, 7);
@@ -281,7 +281,7 @@ UPDATE TPREFACTURAM SET cprecarga = 7 WHERE cpfactura IN (100, 101);";
             using (var s = Sesion(Impresa))
             {
                 var f = Abrir(s);
-                var d = new DialogosEnOrden();
+                var d = new Dialogs();
                 d.Run(() =>
                 {
                     Cargar(f, 7);

@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -47,43 +49,183 @@ namespace Program.Tests
     }
 
     /// <summary>
-    /// Answers the message boxes and other modal dialogs the code shows while it is in use: each
-    /// one is recorded (its title) and closed with the given answer, or by the given action.
+    /// Answers the message boxes and other modal dialogs the code shows while it is in use. Steps
+    /// queued with Luego play the user's part in the dialogs a job opens, one after the other: the
+    /// first modal form that matches the next step is acted on once (an action may open the next
+    /// dialog, which the next step then takes). A message box no step takes is answered with the
+    /// given answer; another form no step takes goes to onDialog, which must close it. Titles are
+    /// kept in Seen, message texts in Mensajes. Mono's timer does not tick again while its Tick
+    /// runs, so a step runs with a second timer started for the dialogs it opens.
     /// </summary>
     public sealed class Dialogs : IDisposable
     {
-        private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-        public readonly System.Collections.Generic.List<string> Seen = new System.Collections.Generic.List<string>();
+        private readonly List<System.Windows.Forms.Timer> timers = new List<System.Windows.Forms.Timer>();
+        private readonly Queue<KeyValuePair<Func<Form, bool>, Action<Form>>> steps = new Queue<KeyValuePair<Func<Form, bool>, Action<Form>>>();
+        private readonly HashSet<Form> taken = new HashSet<Form>();
+        private readonly Dictionary<Form, DateTime> left = new Dictionary<Form, DateTime>();
+        private readonly DialogResult answer;
+        private readonly Action<Form> onDialog;
+        public readonly List<string> Seen = new List<string>();
+        public readonly List<string> Mensajes = new List<string>();
+        public Exception Fallo;
 
         /// <param name="answer">What a message box answers.</param>
         /// <param name="onDialog">Optional: called for any other modal form; it must close it.</param>
         public Dialogs(DialogResult answer = DialogResult.OK, Action<Form> onDialog = null)
         {
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                {
-                    if (!f.Visible || !f.Modal)
-                        continue;
-                    if (f.GetType().FullName.Contains("MessageBox"))
-                    {
-                        Seen.Add(f.Text);
-                        f.DialogResult = answer;
-                    }
-                    else if (onDialog != null)
-                    {
-                        Seen.Add(f.Text);
-                        onDialog(f);
-                    }
-                }
-            };
+            this.answer = answer;
+            this.onDialog = onDialog;
+            Arrancar();
+        }
+
+        private System.Windows.Forms.Timer Arrancar()
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) => Tick();
             timer.Start();
+            timers.Add(timer);
+            return timer;
+        }
+
+        /// <summary>The next dialog: the first modal form that matches.</summary>
+        public Dialogs Luego(Func<Form, bool> match, Action<Form> act)
+        {
+            steps.Enqueue(new KeyValuePair<Func<Form, bool>, Action<Form>>(match, act));
+            return this;
+        }
+
+        /// <summary>The next dialog is of type T.</summary>
+        public Dialogs Luego<T>(Action<T> act) where T : Form
+        {
+            return Luego(f => f is T, f => act((T)f));
+        }
+
+        /// <summary>The next dialog is a message box; it gets this answer.</summary>
+        public Dialogs Mensaje(DialogResult respuesta)
+        {
+            return Luego(EsMensaje, f => f.DialogResult = respuesta);
+        }
+
+        /// <summary>The next dialog is the plain prompt (InputBox): it gets the text and OK.</summary>
+        public Dialogs Responder(string texto)
+        {
+            return Luego(f => f.Controls.ContainsKey("_Txt_Valor"), f =>
+            {
+                f.Controls["_Txt_Valor"].Text = texto;
+                f.DialogResult = DialogResult.OK;
+            });
+        }
+
+        public bool Terminado { get { return steps.Count == 0; } }
+
+        private static bool EsMensaje(Form f)
+        {
+            return f.GetType().FullName.Contains("MessageBox");
+        }
+
+        /// <summary>A message box's text (Mono's MessageBoxForm keeps it in msgbox_text).</summary>
+        public static string Texto(Form f)
+        {
+            FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            return text != null ? (string)text.GetValue(f) : f.Text;
+        }
+
+        private void Tick()
+        {
+            // A dialog that stays open 5 s after its step acted was not closed by the code under
+            // test: the step fails and the dialog goes, so the test ends instead of waiting.
+            foreach (var open in left.Where(p => p.Key.Visible && DateTime.Now - p.Value > TimeSpan.FromSeconds(5)).ToArray())
+            {
+                left.Remove(open.Key);
+                if (Fallo == null)
+                    Fallo = new Exception(open.Key.Text + " stayed open");
+                open.Key.Close();
+            }
+            // A dialog shown again is a new one; one whose answer is set is closing.
+            foreach (Form gone in taken.Where(f => !f.Visible).ToArray())
+            {
+                taken.Remove(gone);
+                left.Remove(gone);
+            }
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+            {
+                if (!f.Visible || !f.Modal || taken.Contains(f) || f.DialogResult != DialogResult.None)
+                    continue;
+                bool paso = steps.Count > 0 && steps.Peek().Key(f);
+                if (!paso && !EsMensaje(f) && onDialog == null)
+                    continue;
+                Seen.Add(f.Text);
+                if (EsMensaje(f))
+                {
+                    taken.Add(f);
+                    Mensajes.Add(Texto(f));
+                    if (!paso)
+                        f.DialogResult = answer;
+                }
+                if (!paso)
+                {
+                    if (!EsMensaje(f))
+                        onDialog(f);
+                    continue;
+                }
+                taken.Add(f);
+                Action<Form> act = steps.Dequeue().Value;
+                System.Windows.Forms.Timer nested = Arrancar();
+                try
+                {
+                    act(f);
+                }
+                catch (Exception e)
+                {
+                    if (Fallo == null)
+                        Fallo = e;
+                    f.Close();
+                }
+                finally
+                {
+                    left[f] = DateTime.Now;
+                    nested.Stop();
+                    nested.Dispose();
+                    timers.Remove(nested);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Runs the steps and stops answering; fails if a step or a window procedure threw (Mono
+        /// would close every form) or a dialog waited for did not open.
+        /// </summary>
+        public void Run(Action pasos)
+        {
+            ThreadExceptionEventHandler registrar = (o, e) => { if (Fallo == null) Fallo = e.Exception; };
+            Application.ThreadException += registrar;
+            try
+            {
+                pasos();
+            }
+            finally
+            {
+                Application.ThreadException -= registrar;
+                Dispose();
+            }
+            Verificar();
+        }
+
+        /// <summary>Fails the test if a step threw or did not run.</summary>
+        public void Verificar()
+        {
+            if (Fallo != null)
+                throw new Exception("a dialog step failed", Fallo);
+            Assert.True(Terminado, "a dialog the test waited for did not open; dialogs seen: " + string.Join(" | ", Seen));
         }
 
         public void Dispose()
         {
-            timer.Stop();
-            timer.Dispose();
+            foreach (var timer in timers.ToArray())
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
         }
     }
 

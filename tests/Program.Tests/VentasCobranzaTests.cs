@@ -55,7 +55,7 @@ namespace Program.Tests
         public void CuotaCobranzaShowsAndSetsTheMonthsQuotaOfEachZone()
         {
             using (var s = new TelmelixSession())
-            using (var m = new Modales())
+            using (var m = new Dialogs())
             {
                 var f = AbrirCuotas(s);
                 var zonas = Ui.Find<DataGridView>(f, "_Dg_Grid");
@@ -83,7 +83,7 @@ namespace Program.Tests
         public void CuotaCobranzaRefusesAnotherMonthAndAUserWithoutThePermission()
         {
             using (var s = new TelmelixSession())
-            using (var m = new Modales())
+            using (var m = new Dialogs())
             {
                 var f = AbrirCuotas(s);
                 GuardarCuota(f, Ano - 1, "Z1", "900");
@@ -97,7 +97,7 @@ namespace Program.Tests
         }
 
         /// <summary>Clicks the grid's user button and picks the user in Frm_Busqueda2 (code 12).</summary>
-        static void ElegirUsuario(Modales m, DataGridView grid, int fila, int columna, string usuario)
+        static void ElegirUsuario(Dialogs m, DataGridView grid, int fila, int columna, string usuario)
         {
             m.Luego<Frm_Busqueda2>(b =>
             {
@@ -114,7 +114,7 @@ namespace Program.Tests
         public void LimiteCreditoAutorizaSavesTheEditorAndApproverOfEachTier()
         {
             using (var s = new TelmelixSession())
-            using (var m = new Modales())
+            using (var m = new Dialogs())
             {
                 s.Execute("INSERT INTO TLIMITCREDITO (ccodlimite, climtehasta) VALUES ('L1', 5000)");
                 s.Execute("INSERT INTO TLIMITCREDITO (ccodlimite, climtehasta) VALUES ('L2', 1234567.5)");
@@ -150,7 +150,7 @@ namespace Program.Tests
         public void EstatusClientesDetalleCobrosListsTheCustomersOpenItemsAndTheirDetail()
         {
             using (var s = new TelmelixSession())
-            using (var m = new Modales())
+            using (var m = new Dialogs())
             {
                 s.Execute("INSERT INTO TCLIENTE (cgroupcomp, ccliente, c_nomb_comer) VALUES (1, 'C001', 'BODEGA LA ESQUINA')");
                 s.Execute("INSERT INTO VST_RELCOBRANZA_CLIENTESCONPEDIDOSBLOQUEADOS (cgroupcompany, ccompany, ccliente, cidrelacobro, ctipodocument, ctpodocdescrip, cnumdocu, ctpocanceldescrip, csaldofactura, cmontodeefectivo, cvendedor, caprobado, caprobadocredito, crelalista) " +
@@ -228,7 +228,7 @@ namespace Program.Tests
         public void RetencionPatenteAddsAWithholdingToTheNamedInvoicesPayment()
         {
             using (var s = new TelmelixSession())
-            using (var m = new Modales())
+            using (var m = new Dialogs())
             {
                 DatosRetencion(s);
                 object propuesto = null;
@@ -253,7 +253,7 @@ namespace Program.Tests
         public void RetencionPatenteEditsTheSavedWithholdingOfTheNamedInvoice()
         {
             using (var s = new TelmelixSession())
-            using (var m = new Modales())
+            using (var m = new Dialogs())
             {
                 DatosRetencion(s);
                 s.Execute("INSERT INTO TTRCRETENCIONPAT (ccompany, cguia, cidpago, cfactura, cnumretencion, cfecharetencion, cmontoretencion, cdelete) VALUES ('S01', 55, 9, 1002, '20240100000077', '2024-01-20', 80, 0)");
@@ -278,7 +278,7 @@ namespace Program.Tests
         public void RetencionPatenteRefusesAnAmountOverTheInvoicesLimit()
         {
             using (var s = new TelmelixSession())
-            using (var m = new Modales())
+            using (var m = new Dialogs())
             {
                 DatosRetencion(s);
                 m.Responder("1001").Luego<Frm_RC_RetencionPatente>(d =>
@@ -307,7 +307,7 @@ namespace Program.Tests
         public void EncuestaShowsTheQuestionnaireOfACustomerAndOfAProspect()
         {
             using (var s = new TelmelixSession())
-            using (var m = new Modales())
+            using (var m = new Dialogs())
             {
                 s.Execute("INSERT INTO TENCUESTA (cgroupcomp, ccliente, ccm_beb_inst, clpc_catman_50, clpc_puntodevtas, clpc_estacionamiento) VALUES (1, 'C001', 1, 1, 1, 0)");
                 s.Execute("INSERT INTO TENCUESTA (cgroupcomp, cclientep, ccm_bombillos, clpc_puntodevtas, clpc_estacionamiento) VALUES (1, 'P001', 1, 0, 1)");
@@ -347,7 +347,7 @@ namespace Program.Tests
         public void SubClasificacionColgateSetsACustomersSegment()
         {
             using (var s = new TelmelixSession())
-            using (var m = new Modales())
+            using (var m = new Dialogs())
             {
                 s.Execute("INSERT INTO TTESTABLECIM (ctestablecim, cname) VALUES ('AB', 'AUTOSERVICIO')");
                 s.Execute("INSERT INTO TCLIENTE (cgroupcomp, ccliente, c_nomb_comer, c_estable) VALUES (1, 'C001', 'BODEGA LA ESQUINA', 'AB')");
@@ -410,7 +410,7 @@ namespace Program.Tests
         public void ProveedorTransfWritesTheTransferFileWithTheChosenOrFixedAccount()
         {
             using (var s = new TelmelixSession())
-            using (var m = new Modales())
+            using (var m = new Dialogs())
             {
                 string carpeta = DatosTransferencia(s);
                 string cuentas = null;
@@ -445,7 +445,7 @@ namespace Program.Tests
         public void ProveedorTransfRefusesATransferWithNoAccount()
         {
             using (var s = new TelmelixSession())
-            using (var m = new Modales())
+            using (var m = new Dialogs())
             {
                 string carpeta = DatosTransferencia(s);
                 m.Responder("501").Luego<Frm_Proveedor_Transf>(f =>
