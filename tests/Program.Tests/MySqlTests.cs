@@ -1,7 +1,9 @@
 using System;
 using System.Data;
 using System.Data.MySqlClient;
+using System.IO;
 using System.Linq;
+using Microsoft.Win32;
 using Xunit;
 
 namespace Program.Tests {
@@ -194,6 +196,29 @@ namespace Program.Tests {
                 Assert.Contains("error in your SQL syntax", e.Message);
                 e = Assert.Throws<Exception>(() => Exec(conn, "INSERT INTO no_such_table SET a=1"));
                 Assert.Contains("no_such_table' doesn't exist", e.Message);
+            }
+        }
+
+        [Fact]
+        public void TraceLoggingWritesTheStatementsToTheFileNamedInTheRegistry() {
+            // The key TraceLog reads (Mono keeps HKLM under /etc/mono/registry); the folder goes
+            // afterwards, so the later writes of this process fail quietly as the code has them.
+            string folder = Path.Combine(Path.GetTempPath(), "mysqltrace-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string file = Path.Combine(folder, "trace.log");
+            string path = (string)typeof(MySqlConnection).Assembly.GetType("System.Data.MySqlClient.RegistrySettings").GetField("RegistryKeyPath").GetValue(null);
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(path))
+                key.SetValue("TraceFile", file);
+            try {
+                using (var conn = Open())
+                    CreateTable(conn, "t_trace", "id INT");
+                string log = File.ReadAllText(file);
+                Assert.Contains("Trace Started", log);
+                Assert.Contains("OpenConnection: ", log);
+                Assert.Contains("NQ: CREATE TABLE t_trace (id INT)", log);
+            } finally {
+                Registry.LocalMachine.DeleteSubKeyTree(path);
+                Directory.Delete(folder, true);
             }
         }
     }
