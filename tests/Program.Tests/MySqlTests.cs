@@ -201,8 +201,9 @@ namespace Program.Tests {
 
         [Fact]
         public void TraceLoggingWritesTheStatementsToTheFileNamedInTheRegistry() {
-            // The key TraceLog reads (Mono keeps HKLM under /etc/mono/registry); the folder goes
-            // afterwards, so the later writes of this process fail quietly as the code has them.
+            // The key TraceLog reads (Mono keeps HKLM where MONO_REGISTRY_PATH says, which .ci/run
+            // sets); the folder goes afterwards, so the later writes of this process fail quietly
+            // as the code has them.
             string folder = Path.Combine(Path.GetTempPath(), "mysqltrace-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             string file = Path.Combine(folder, "trace.log");
