@@ -151,20 +151,17 @@ namespace Program.Tests
             {
                 if (!f.Visible || !f.Modal || taken.Contains(f) || f.DialogResult != DialogResult.None)
                     continue;
-                bool paso = steps.Count > 0 && steps.Peek().Key(f);
-                if (!paso && !EsMensaje(f) && onDialog == null)
+                bool paso = steps.Count > 0 && steps.Peek().Key(f), mensaje = EsMensaje(f);
+                if (!paso && !mensaje && onDialog == null)
                     continue;
                 Seen.Add(f.Text);
-                if (EsMensaje(f))
-                {
-                    taken.Add(f);
+                if (mensaje)
                     Mensajes.Add(Texto(f));
-                    if (!paso)
-                        f.DialogResult = answer;
-                }
                 if (!paso)
                 {
-                    if (!EsMensaje(f))
+                    if (mensaje)
+                        f.DialogResult = answer;
+                    else
                         onDialog(f);
                     continue;
                 }
