@@ -42,7 +42,7 @@ namespace TELMELIX
             InitializeComponent();
             _Mtd_CrearReporte(_P_Str_Reporte, _P_Str_Seccion, _P_Str_Cabecera, _P_Str_Rif, _P_Str_Nit);
             DataSet _Ds_Datos = new DataSet();
-            string _Str_Where = _P_Str_Formula.Trim().Length > 0 ? " WHERE " + _Mtd_FormulaSql(_P_Str_Formula) : "";
+            string _Str_Where = _P_Str_Formula.Trim().Length > 0 ? " WHERE " + _P_Str_Formula : "";
             foreach (string _Str_Vista in _P_Str_Tablas.Concat(_P_Str_SubTablas))
             {
                 DataTable _Dt_Vista = Program._MyClsCnn._mtd_conexion._Mtd_RetornarDataset("SELECT * FROM " + _Str_Vista + _Str_Where).Tables[0];
@@ -91,18 +91,6 @@ namespace TELMELIX
             TextObject _Txt_Objeto = _Rpt_Reporte.ReportDefinition.Sections[_P_Str_Seccion].ReportObjects[_P_Str_Objeto] as TextObject;
             if (_Txt_Objeto != null)
                 _Txt_Objeto.Text = _P_Str_Texto;
-        }
-
-        /// <summary>
-        /// La fórmula de selección de Crystal como WHERE de SQL: {vista.campo} pasa a vista.campo y
-        /// los textos entre comillas dobles a comillas simples; and, or, =, &lt;&gt; y los paréntesis
-        /// se escriben igual en ambos.
-        /// </summary>
-        private static string _Mtd_FormulaSql(string _P_Str_Formula)
-        {
-            string _Str_Sql = Regex.Replace(_P_Str_Formula, @"\{([^}]*)\}", "$1");
-            return Regex.Replace(_Str_Sql, "'(?:[^']|'')*'|\"([^\"]*)\"",
-                m => m.Groups[1].Success ? "'" + m.Groups[1].Value.Replace("'", "''") + "'" : m.Value);
         }
     }
 }

@@ -142,6 +142,7 @@ VALUES (1, 'S01', 8, 'P01', 'FACT', 'F-100', '00-88', GETDATE(), GETDATE(), 50, 
             using (var s = new TelmelixSession())
             {
                 s.Execute(Solicitudes());
+                s.Execute("UPDATE TCOMPANY SET cnit = 'N-123' WHERE ccompany = 'S01'");
                 var d = new Dialogs();
                 d.Run(() =>
                 {
@@ -167,7 +168,8 @@ VALUES (1, 'S01', 8, 'P01', 'FACT', 'F-100', '00-88', GETDATE(), GETDATE(), 50, 
                     "SELECT corder, ccount, cnumdocu, CONVERT(VarChar(20), ctotdebe), CONVERT(VarChar(20), ctothaber) FROM TCOMPROBAND WHERE cidcomprob = 4 ORDER BY corder")));
                 Assert.Equal("P01,1160.00,D", Filas(s.Query("SELECT cidauxiliar, CONVERT(VarChar(20), cmonto), cnaturaleza FROM TAUXILIARCONT WHERE cidcomprob = 4")));
                 Assert.Equal(2, Cuenta(s, "TCOMPROBANC WHERE cidcomprob IN (2, 3) AND canulado = '2'"));
-                // Both vouchers printed, the original and its reversal.
+                // Both vouchers printed under the company's header, the original and its reversal.
+                Assert.Equal(new[] { "COMPAÑÍA DEMOSTRACIÓN", "J-00000000-0", "N-123" }, File.ReadLines(archivo).Take(3));
                 string impreso = File.ReadAllText(archivo);
                 Assert.Contains("COMPRA DE MERCANCIA", impreso);
                 Assert.Contains("ANULACIÓN DE COMPRA DE MERCANCIA", impreso);

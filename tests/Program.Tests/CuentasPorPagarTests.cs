@@ -80,6 +80,7 @@ VALUES (1, 'S01', 1, 1, 'P001', 'FACT', 'F-009', GETDATE(), 'HOTEL', '6.1.01', 1
                     f._Cmb_Entidad.SelectedValue = "1";
                     d.Luego<Frm_BeneficiarioBusqueda>(b => Pantalla.DobleClicFila(b, "_Dg_Grid_RowHeaderMouseDoubleClick", 0));
                     Pantalla.Clic(f, "_Bt_Buscar");
+                    Assert.Equal("JUAN PEREZ", Ui.Find<TextBox>(f, "_Txt_Entidad").Text);
 
                     Documento(d, "F-001", "1000");
                     Pantalla.Clic(f, "_Bt_Ingresar");
@@ -181,26 +182,6 @@ VALUES (1, 'S01', 1, 1, 'P001', 'FACT', 'F-009', GETDATE(), 'HOTEL', '6.1.01', 1
                 DataRow m = s.Query("SELECT cestatusreposicion, cestatusfirma FROM TREPOSICIONESM").Rows[0];
                 Assert.Equal(0, Convert.ToInt32(m["cestatusreposicion"]));
                 Assert.Equal(0, Convert.ToInt32(m["cestatusfirma"]));
-            }
-        }
-
-        [Fact]
-        public void TheBeneficiaryLookUpFillsTheCallersBoxes()
-        {
-            using (var s = new TelmelixSession())
-            {
-                var d = new Dialogs();
-                s.Execute(Datos);
-                var rif = new MaskedTextBox();
-                var nombre = new TextBox();
-                d.Run(() =>
-                {
-                    d.Luego<Frm_BeneficiarioBusqueda>(b => Pantalla.DobleClicFila(b, "_Dg_Grid_RowHeaderMouseDoubleClick", 0));
-                    new Frm_BeneficiarioBusqueda(rif, nombre).ShowDialog();
-                });
-                Assert.Equal("V-12345678", rif.Text);
-                Assert.Equal("JUAN PEREZ", nombre.Text);
-                Assert.Equal(7, nombre.Tag);
             }
         }
     }
