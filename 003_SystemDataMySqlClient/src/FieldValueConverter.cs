@@ -145,13 +145,13 @@ namespace System.Data.MySqlClient
 				case MySqlDataType.Float:
 				case MySqlDataType.Double:
 				case MySqlDataType.Real:
-					return Convert.ToDouble(GetCharValue(RuntimeHelpers.GetObjectValue(objValue)));
+					return Convert.ToDouble(GetCharValue(RuntimeHelpers.GetObjectValue(objValue)), Globalization.CultureInfo.InvariantCulture);
 				case MySqlDataType.Decimal:
 				case MySqlDataType.Numeric:
 				case MySqlDataType.Fixed:
 					try
 					{
-						object ret = Convert.ToDecimal(GetCharValue(RuntimeHelpers.GetObjectValue(objValue)));
+						object ret = Convert.ToDecimal(GetCharValue(RuntimeHelpers.GetObjectValue(objValue)), Globalization.CultureInfo.InvariantCulture);
 						return ret;
 					}
 					catch (Exception exception)

@@ -137,10 +137,10 @@ namespace System.Data.MySqlClient
 				if (eStatementType == System.Data.StatementType.Update || eStatementType == System.Data.StatementType.Delete)
 					val1 = oDataRow[iCol, System.Data.DataRowVersion.Original];
 				// Only changed values become "@" parameters; for Insert the original value is
-				// null, which IsValueEqual counts as unequal, so every column is sent, the
-				// auto-increment one with the value the DataTable gave it.
+				// null, which IsValueEqual counts as unequal, so every non auto-increment column
+				// is sent.
 				if (!IsValueEqual(val2, val1)) {
-					if (eStatementType == System.Data.StatementType.Insert || eStatementType == System.Data.StatementType.Update) {
+					if ((eStatementType == System.Data.StatementType.Insert || eStatementType == System.Data.StatementType.Update) && !oSchema.Columns[iCol].AutoIncrement) {
 						MySqlParameter par = new MySqlParameter();
 						par.ParameterName = "@" + ColumnName;
 						par.SourceColumn = ColumnName;

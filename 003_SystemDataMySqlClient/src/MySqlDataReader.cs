@@ -135,10 +135,7 @@ namespace System.Data.MySqlClient
 					byte[] blob_ptr;
 					if (num_length > 0) {
 						int x = num_length;
-						int y = 1;
-						// The array is one byte longer than the data; only num_length bytes are
-						// copied, so the last byte stays zero.
-						blob_ptr = new byte[(x + y)];
+						blob_ptr = new byte[x];
 						Marshal.Copy(ptr, blob_ptr, 0, num_length);
 					} else {
 						// A zero or negative length gives a blob wrapping null rather than an
@@ -430,8 +427,7 @@ namespace System.Data.MySqlClient
 		public bool IsDBNull(int i)
 		{
 			FieldValueConverter net_mysqlreader = (FieldValueConverter)columns[i + 1];
-			// Reports the column's nullability flag, not whether the current row's value is null.
-			return net_mysqlreader.AllowNull;
+			return net_mysqlreader.Value == null;
 		}
 		public IEnumerator GetEnumerator()
 		{

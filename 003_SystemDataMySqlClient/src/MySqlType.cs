@@ -41,7 +41,7 @@ namespace System.Data.MySqlClient
 		}
 		/// <summary>
 		/// Maps each MySQL type to the .NET type that values of that type are held in. The blob
-		/// types map to byte[], and Year maps to string.
+		/// types map to MySqlBlob, and Year maps to string.
 		/// </summary>
 		public static Type GetTypeFromMySqlType(MySqlDataType Type)
 		{
@@ -92,17 +92,17 @@ namespace System.Data.MySqlClient
 				case System.Data.MySqlClient.MySqlDataType.VarChar:
 					return System.Type.GetType("System.String");
 				case System.Data.MySqlClient.MySqlDataType.TinyBlob:
-					return System.Type.GetType("System.Byte[]");
+					return System.Type.GetType("System.Data.MySqlClient.MySqlBlob");
 				case System.Data.MySqlClient.MySqlDataType.TinyText:
 					return System.Type.GetType("System.String");
 				case System.Data.MySqlClient.MySqlDataType.Blob:
-					return System.Type.GetType("System.Byte[]");
+					return System.Type.GetType("System.Data.MySqlClient.MySqlBlob");
 				case System.Data.MySqlClient.MySqlDataType.MediumText:
 					return System.Type.GetType("System.String");
 				case System.Data.MySqlClient.MySqlDataType.MediumBlob:
-					return System.Type.GetType("System.Byte[]");
+					return System.Type.GetType("System.Data.MySqlClient.MySqlBlob");
 				case System.Data.MySqlClient.MySqlDataType.LongBlob:
-					return System.Type.GetType("System.Byte[]");
+					return System.Type.GetType("System.Data.MySqlClient.MySqlBlob");
 				case System.Data.MySqlClient.MySqlDataType.LongText:
 					return System.Type.GetType("System.String");
 				case System.Data.MySqlClient.MySqlDataType.Enum:

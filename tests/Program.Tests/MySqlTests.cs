@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.MySqlClient;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using Microsoft.Win32;
@@ -91,6 +92,8 @@ namespace Program.Tests {
                     Assert.Equal((byte)1, reader.GetValue(4));
                     Assert.Equal(new DateTime(2024, 5, 6, 7, 8, 9), reader.GetValue(5));
                     Assert.Null(reader.GetValue(6));
+                    Assert.False(reader.IsDBNull(1));
+                    Assert.True(reader.IsDBNull(6));
                     Assert.Equal("weight", reader.GetName(3));
                     Assert.False(reader.Read());
                 }
@@ -115,29 +118,41 @@ namespace Program.Tests {
 
         [Fact]
         public void UpdateSendsInsertsUpdatesAndDeletesThroughTheCommandBuilder() {
-            using (var conn = Open()) {
-                CreateTable(conn, "t_update", "id INT AUTO_INCREMENT PRIMARY KEY, nm VARCHAR(30), qty INT");
-                Exec(conn, "INSERT INTO t_update (nm, qty) VALUES ('a', 1), ('b', 2), ('c', 3)");
-                var adapter = new MySqlDataAdapter();
-                adapter.SelectCommand = new MySqlCommand("SELECT id, nm, qty FROM t_update", conn);
-                adapter.MissingSchemaAction = MissingSchemaAction.AddWithKey;
-                new MySqlCommandBuilder(adapter);
-                var data = new DataSet();
-                adapter.Fill(data, "t_update");
-                DataTable table = data.Tables["t_update"];
-                table.Rows[0]["nm"] = "á";
-                table.Rows[0]["qty"] = 10;
-                table.Rows[1].Delete();
-                table.Rows.Add(null, "d", 4);
+            // Under es-VE the decimal separator is a comma; the server's text keeps the point.
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("es-VE");
+            try {
+                using (var conn = Open()) {
+                    CreateTable(conn, "t_update", "id INT AUTO_INCREMENT PRIMARY KEY, nm VARCHAR(30), qty INT, price DECIMAL(8,2), weight DOUBLE, data BLOB");
+                    Exec(conn, "INSERT INTO t_update (nm, qty, data) VALUES ('a', 1, X'00275C'), ('b', 2, NULL), ('c', 3, NULL)");
+                    var adapter = new MySqlDataAdapter();
+                    // Part of the table: the DataTable numbers a new row 3, which the server holds.
+                    adapter.SelectCommand = new MySqlCommand("SELECT * FROM t_update WHERE id IN (1, 2)", conn);
+                    adapter.MissingSchemaAction = MissingSchemaAction.AddWithKey;
+                    new MySqlCommandBuilder(adapter);
+                    var data = new DataSet();
+                    adapter.Fill(data, "t_update");
+                    DataTable table = data.Tables["t_update"];
+                    table.Rows[0]["nm"] = "á";
+                    table.Rows[0]["qty"] = 10;
+                    table.Rows[1].Delete();
+                    table.Rows.Add(null, "d", 4, 4.95m, 4.95);
 
-                Assert.Equal(3, adapter.Update(data));
-                Assert.False(data.HasChanges());
-                Assert.Equal(0, adapter.Update(data));
+                    Assert.Equal(3, adapter.Update(data));
+                    Assert.False(data.HasChanges());
+                    Assert.Equal(0, adapter.Update(data));
 
-                var back = new DataSet();
-                adapter.Fill(back, "t_update");
-                Assert.Equal(new[] { "1 á 10", "3 c 3", "4 d 4" },
-                    back.Tables[0].Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)).OrderBy(s => s));
+                    var back = new DataSet();
+                    adapter.SelectCommand = new MySqlCommand("SELECT * FROM t_update ORDER BY id", conn);
+                    adapter.Fill(back, "t_update");
+                    DataRow[] rows = back.Tables[0].Rows.Cast<DataRow>().ToArray();
+                    Assert.Equal(new[] { "1 á 10", "3 c 3", "4 d 4" }, rows.Select(r => r["id"] + " " + r["nm"] + " " + r["qty"]));
+                    Assert.Equal(new byte[] { 0, 39, 92 }, ((MySqlBlob)rows[0]["data"]).Bytes());
+                    Assert.Equal(4.95m, rows[2]["price"]);
+                    Assert.Equal(4.95, rows[2]["weight"]);
+                }
+            } finally {
+                CultureInfo.CurrentCulture = culture;
             }
         }
 
@@ -183,8 +198,7 @@ namespace Program.Tests {
                 using (var reader = new MySqlCommand("SELECT data, LENGTH(data) FROM t_blob", conn).ExecuteReader()) {
                     Assert.True(reader.Read());
                     Assert.Equal("259", reader.GetString(1));
-                    // The reader's array has one zero byte more than the data (MySqlDataReader.Read).
-                    Assert.Equal(bytes, ((MySqlBlob)reader.GetValue(0)).Bytes().Take(bytes.Length));
+                    Assert.Equal(bytes, ((MySqlBlob)reader.GetValue(0)).Bytes());
                 }
             }
         }

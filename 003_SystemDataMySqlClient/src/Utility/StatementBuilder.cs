@@ -312,7 +312,7 @@ namespace System.Data.MySqlClient.Utility
                                 else
                                     if (IsNumericOrBoolean(Value))
                                     {
-                                        ret_str = Value.ToString();
+                                        ret_str = Convert.ToString(Value, Globalization.CultureInfo.InvariantCulture);
                                         TraceLog.LogMessage("Other", 5);
                                     }
                                     else
