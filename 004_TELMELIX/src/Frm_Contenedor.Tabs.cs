@@ -28,11 +28,11 @@ namespace TELMELIX
                     {
                         case 0:
                             _Int_0 = _Mtd_Tab(0, _Int_0, "Reposiciones incompletas", "T3.Frm_ReposicionCxP", new object[] { 1 },
-                                "SELECT COUNT(*) FROM TREPOSICIONESM WHERE cgroupcomp = @groupcomp AND ccompany = @comp AND cestatusreposicion = 0 AND cdelete = 0");
+                                "SELECT COUNT(*) FROM TREPOSICIONESM WHERE cgroupcomp = @groupcomp AND ccompany = @comp AND cestatusreposicion = 0");
                             break;
                         case 1:
                             _Int_1 = _Mtd_Tab(1, _Int_1, "Reposiciones por aprobar", "T3.Frm_ReposicionCxP", new object[] { 0 },
-                                "SELECT COUNT(*) FROM TREPOSICIONESM WHERE cgroupcomp = @groupcomp AND ccompany = @comp AND cestatusreposicion = 1 AND cestatusfirma = 0 AND cdelete = 0");
+                                "SELECT COUNT(*) FROM TREPOSICIONESM WHERE cgroupcomp = @groupcomp AND ccompany = @comp AND cestatusreposicion = 1 AND cestatusfirma = 0");
                             break;
                         case 2:
                             _Int_2 = _Mtd_Tab(2, _Int_2, "Pre-cargas sin culminar", "T3.Frm_ControlDespacho", new object[] { "PS" },

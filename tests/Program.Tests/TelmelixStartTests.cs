@@ -32,7 +32,7 @@ namespace Program.Tests
             using (var s = new TelmelixSession())
             {
                 s.Execute("INSERT INTO TREPOSICIONESM (cgroupcomp, ccompany, cidreposiciones, cestatusreposicion, cestatusfirma, cdelete) VALUES (1, 'S01', 1, 0, 0, 0)");
-                s.Execute("INSERT INTO TREPOSICIONESM (cgroupcomp, ccompany, cidreposiciones, cestatusreposicion, cestatusfirma, cdelete) VALUES (1, 'S01', 2, 0, 0, 0)");
+                s.Execute("INSERT INTO TREPOSICIONESM (cgroupcomp, ccompany, cidreposiciones, cestatusreposicion, cestatusfirma, cdelete) VALUES (1, 'S01', 2, 0, 0, 1)");
                 s.Execute("INSERT INTO TREPOSICIONESM (cgroupcomp, ccompany, cidreposiciones, cestatusreposicion, cestatusfirma, cdelete) VALUES (1, 'S01', 3, 1, 0, 0)");
                 s.Execute("DELETE FROM TTABS WHERE ctabs = 1");
                 s.Execute("INSERT INTO TTABS (cgroup, ctabs) VALUES ('OTRO', 1)");
