@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Threading;
@@ -128,13 +129,13 @@ namespace TELMELIX
             DataSet _Ds_ResulFav = this._Mtd_GetDataSet(_Str_QueryFav);
             foreach (DataRow _Dr_FilaFav in _Ds_ResulFav.Tables[0].Rows)
             {
-                // Find searches all nested menu levels; a stored menu id with no matching item is
+                // The search takes all nested menu levels; a stored menu id with no matching item is
                 // skipped silently, so stale favourites never create a link.
-                if (((Frm_Padre)this._Frm_MdiParent).menuStrip1.Items.Find(_Dr_FilaFav[0].ToString(), true).Length > 0)
+                if (_Mtd_BuscarMenu(((Frm_Padre)this._Frm_MdiParent).menuStrip1.Items, _Dr_FilaFav[0].ToString()).Length > 0)
                 {
                     _Ctrl_LinkForm _Ctrl_Lnk = new _Ctrl_LinkForm();
-                    _Ctrl_Lnk._Descripcion = ((Frm_Padre)this._Frm_MdiParent).menuStrip1.Items.Find(_Dr_FilaFav[0].ToString(), true)[0].Text;
-                    _Ctrl_Lnk._Menu = ((Frm_Padre)this._Frm_MdiParent).menuStrip1.Items.Find(_Dr_FilaFav[0].ToString(), true)[0];
+                    _Ctrl_Lnk._Descripcion = _Mtd_BuscarMenu(((Frm_Padre)this._Frm_MdiParent).menuStrip1.Items, _Dr_FilaFav[0].ToString())[0].Text;
+                    _Ctrl_Lnk._Menu = _Mtd_BuscarMenu(((Frm_Padre)this._Frm_MdiParent).menuStrip1.Items, _Dr_FilaFav[0].ToString())[0];
                     // Docking to Top stacks each new link above the earlier ones, so the panel
                     // shows favourites in reverse query order.
                     _Ctrl_Lnk.Dock = DockStyle.Top;
@@ -150,6 +151,15 @@ namespace TELMELIX
                         this._Pnl_ContenedorF.Controls.Add(_Ctrl_Lnk);
                 }
             }
+        }
+        /// <summary>
+        /// Las opciones del menú con ese nombre, en todos sus niveles (en Mono,
+        /// ToolStripItemCollection.Find no baja a los submenús).
+        /// </summary>
+        private static ToolStripItem[] _Mtd_BuscarMenu(ToolStripItemCollection _P_Items, string _P_Str_Nombre)
+        {
+            return _P_Items.Cast<ToolStripItem>().SelectMany(i => (i.Name == _P_Str_Nombre ? new[] { i } : new ToolStripItem[0])
+                .Concat(i is ToolStripDropDownItem ? _Mtd_BuscarMenu(((ToolStripDropDownItem)i).DropDownItems, _P_Str_Nombre) : new ToolStripItem[0])).ToArray();
         }
         /// <summary>
         /// Delegado para eliminar el control recibido

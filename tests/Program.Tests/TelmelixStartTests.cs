@@ -36,9 +36,7 @@ namespace Program.Tests
                 s.Execute("INSERT INTO TREPOSICIONESM (cgroupcomp, ccompany, cidreposiciones, cestatusreposicion, cestatusfirma, cdelete) VALUES (1, 'S01', 3, 1, 0, 0)");
                 s.Execute("DELETE FROM TTABS WHERE ctabs = 1");
                 s.Execute("INSERT INTO TTABS (cgroup, ctabs) VALUES ('OTRO', 1)");
-                // Mono's ToolStripItemCollection.Find ignores searchAllChildren, so a favourite finds
-                // only a top-level menu item there.
-                s.Execute("INSERT INTO TMENUGROUP (cgroup, c_menuId, c_favorito) VALUES ('ADMIN', 'Mnu_Sistema', '1')");
+                s.Execute("INSERT INTO TMENUGROUP (cgroup, c_menuId, c_favorito) VALUES ('ADMIN', 'Mnu_Frm_ConsMovInventario', '1')");
                 s.Execute("INSERT INTO TMENUGROUP (cgroup, c_menuId, c_favorito) VALUES ('ADMIN', 'Mnu_Inexistente', '1')");
                 s.Execute("INSERT INTO TMENUGROUP (cgroup, c_menuId, c_favorito) VALUES ('OTRO', 'Mnu_Sistema', '1')");
 
@@ -53,7 +51,9 @@ namespace Program.Tests
                 Assert.Equal("T3.Frm_ReposicionCxP", tile._Formulario);
                 Assert.Equal(new object[] { 1 }, tile._Parametros);
                 var link = favourites.Controls.OfType<TELMELIX._Ctrl_LinkForm>().Single();
-                Assert.Equal("Sistema", link._Descripcion);
+                Assert.Equal("Consulta del movimiento de inventario", link._Descripcion);
+                Ui.ClickLink(link);
+                Assert.Single(s.Padre.MdiChildren.OfType<TELMELIX.Frm_ConsMovInventario>());
 
                 // The next load follows the data: the count changes, then the tile goes.
                 var reload = Ui.Find<Button>(home, "button1");

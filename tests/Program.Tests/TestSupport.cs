@@ -46,6 +46,14 @@ namespace Program.Tests
             }
             return condition();
         }
+
+        /// <summary>Clicks the link of a home-screen control (a favourite, a tile) as the mouse does.</summary>
+        public static void ClickLink(Control control)
+        {
+            LinkLabel link = control.Controls.OfType<LinkLabel>().Single();
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+            Pump(100);
+        }
     }
 
     /// <summary>
