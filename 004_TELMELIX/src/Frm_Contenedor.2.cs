@@ -892,9 +892,6 @@ namespace TELMELIX
             _LMethodArguments[0] = _LocalCtrl_Tabs;
             //Invoca la creacion del "UserControl" desde window.
             this.Invoke(new MyDelegate_Ctrl_Tabs(DelegateMethod_Ctrl_Tabs1), _LMethodArguments);
-            // The control is added to the box after the delegate runs, which moves it into the
-            // group box under the rate labels.
-            _LocalGb_Linea.Controls.Add(_LocalCtrl_Tabs);
 
         }
 

@@ -1,3 +1,6 @@
+using System;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -65,6 +68,34 @@ namespace Program.Tests
                 Assert.True(Ui.PumpUntil(() => reload.Enabled));
                 reload.PerformClick();
                 Assert.True(Ui.PumpUntil(() => tiles.Controls.Count == 0));
+            }
+        }
+
+        [Fact]
+        public void RateHistoryLinkListsTheRatesOfTheDates()
+        {
+            string script = Path.GetTempFileName();
+            File.WriteAllText(script, "USE TELMELIX\nGO\nINSERT INTO TMONEDA (cid, cdescripcion, ccoddivisa) VALUES (1, 'DOLAR', 'USD');\nINSERT INTO TMONEDA (cid, cdescripcion, ccoddivisa) VALUES (2, 'EURO', 'EUR');\n" +
+                string.Concat(new[] { 0, 1, 2, 10 }.SelectMany(n => new[] { 1, 2 }.Select(m => $"INSERT INTO TCAMBIOREFERENCIAL (cidmoneda, cfecha, cvalormonedalocal) VALUES ({m}, '{DateTime.Today.AddDays(-n):dd/MM/yyyy}', {m * 100 + n});\n"))));
+            using (var s = new TelmelixSession(script))
+            {
+                File.Delete(script);
+                // The link shows beside today's rates: a click on its middle reaches it.
+                var home = s.Padre._Frm_Contenedor;
+                var link = home.Controls.Find("_CtrConsultaHistoricoTasa", true).Single();
+                Point middle = link.PointToScreen(new Point(link.Width / 2, link.Height / 2));
+                Control hit = home;
+                for (Control c; (c = hit.GetChildAtPoint(hit.PointToClient(middle))) != null;)
+                    hit = c;
+                Assert.Same(link, hit.Parent);
+
+                Ui.ClickLink(link);
+                var form = s.Padre.MdiChildren.OfType<TELMELIX.Frm_Inf_CambioReferencial>().Single();
+                Ui.Find<DateTimePicker>(form, "_Dtp_Desde").Value = DateTime.Today.AddDays(-2);
+                Ui.Find<DateTimePicker>(form, "_Dtp_Hasta").Value = DateTime.Today.AddDays(-1);
+                Ui.Find<Button>(form, "_Bt_Consultar").PerformClick();
+                Assert.Equal(new[] { "DOLAR USD 102", "EURO EUR 202", "DOLAR USD 101", "EURO EUR 201" },
+                    Ui.Find<DataGridView>(form, "_Dg_Cambios").Rows.Cast<DataGridViewRow>().Select(r => $"{r.Cells[1].Value} {r.Cells[2].Value} {r.Cells[3].Value:0}"));
             }
         }
 
