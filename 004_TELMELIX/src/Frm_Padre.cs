@@ -190,6 +190,13 @@ namespace TELMELIX
             string _Str_Factura = _Mtd_PedirValor("Número de la factura:", "Vista previa de factura");
             if (_Str_Factura == null)
                 return;
+            int _Int_Factura;
+            if (!int.TryParse(_Str_Factura, out _Int_Factura) || _Cls_Varios_Metodos._Mtd_Consulta("SELECT cfactura FROM TFACTURAM WHERE cgroupcomp = @grupo AND ccompany = @comp AND cfactura = @factura",
+                new SqlParameter("@grupo", _Str_GroupComp), new SqlParameter("@comp", _Str_Comp), new SqlParameter("@factura", _Int_Factura)).Rows.Count == 0)
+            {
+                MessageBox.Show("No existe la factura " + _Str_Factura + ".", "Validación", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             new TELMELIX.Clases._Cls_Print_Factura(_Str_GroupComp, _Str_Comp, _Str_Factura)._Mtd_Mostrar(true);
         }
         #endregion

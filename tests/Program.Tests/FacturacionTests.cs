@@ -94,6 +94,11 @@ namespace Program.Tests
                     ((Button)f.AcceptButton).PerformClick();
                 }))
                     menu.DropDownItems["Mnu_Print_Factura"].PerformClick();
+                using (var otra = new Dialogs(DialogResult.OK, f => f.Close()).Responder("99999"))
+                {
+                    otra.Run(() => menu.DropDownItems["Mnu_Print_Factura"].PerformClick());
+                    Assert.Equal(new[] { "No existe la factura 99999." }, otra.Mensajes);
+                }
 
                 Assert.NotNull(pagina);
                 float h = Alto(pagina);
