@@ -78,9 +78,8 @@ namespace TELMELIX
         private string Banc_Name(string cbanco)
         {
             string dcname = "";
-            // Reads the first row of the lookup, so a bank code that is missing from TBANCO throws
-            // here instead of returning an empty name.
-            dcname = Program._MyClsCnn._mtd_conexion._Mtd_RetornarDataset("SELECT cname FROM TBANCO WHERE cbanco = '" + Sql_Texto(cbanco) + "'").Tables[0].Rows[0][0].ToString().Trim().ToUpper();
+            foreach (System.Data.DataRow _Row in Program._MyClsCnn._mtd_conexion._Mtd_RetornarDataset("SELECT cname FROM TBANCO WHERE cbanco = '" + Sql_Texto(cbanco) + "'").Tables[0].Rows)
+                dcname = _Row[0].ToString().Trim().ToUpper();
             return dcname;
         }
 
@@ -168,8 +167,6 @@ namespace TELMELIX
                 Lbl_Ri.Text = "Rif: " + _Res.Rif.ToString();
                 Lbl_Name.Text = "Nombre: " + _Res.Benef;
 
-                // Every label triggers a bank lookup, even for an empty third slot, so all three
-                // bank codes must exist in TBANCO.
                 Chk_Banc1.Text = "Banco: " + Banc_Name(_Res.Banco1) + " N° Cuenta: " + _Res.BancoCN1;
                 Chk_Banc2.Text = "Banco: " + Banc_Name(_Res.Banco2) + " N° Cuenta: " + _Res.BancoCN2;
                 Chk_Banc3.Text = "Banco: " + Banc_Name(_Res.Banco3) + " N° Cuenta: " + _Res.BancoCN3;

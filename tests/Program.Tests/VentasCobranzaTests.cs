@@ -389,8 +389,6 @@ namespace Program.Tests
         {
             s.Execute("INSERT INTO TBANCO (cbanco, cname) VALUES ('0102', 'Banco de Venezuela')");
             s.Execute("INSERT INTO TBANCO (cbanco, cname) VALUES ('0134', 'Banesco')");
-            // The form looks up all three account slots' banks; an empty slot is the blank bank.
-            s.Execute("INSERT INTO TBANCO (cbanco, cname) VALUES ('', '')");
             s.Execute("INSERT INTO TPROVEEDOR (cproveedor, c_rif, ccompany, c_nomb_fiscal, c_email, c_banco_1, c_cuenta_1, c_banco_2, c_cuenta_2) " +
                 "VALUES ('P001', 'J-12345678-9', 'S01', 'DISTRIBUIDORA UNO', 'pagos@uno.example', '0102', '01020000000000000001', '0134', '01340000000000000002')");
             s.Execute("INSERT INTO TBENEFICIARIO (cbeneficiario, crif, cnombre, capellido, cemail) VALUES (7, 'V-11111111', 'JUAN', 'PEREZ', 'juan@example.com')");
