@@ -174,8 +174,9 @@ namespace TELMELIX
         public Boolean _Mtd_Guardar()
         {
             // Only net and gross cost are checked for zero, though the message names PMV too. A
-            // PMV of 0,00 still goes on to the save. Text that isn't a number makes
-            // Convert.ToDecimal throw here.
+            // PMV of 0,00 still goes on to the save. A box whose text isn't a number holds 0,00.
+            foreach (TextBox _Txt_Monto in new[] { _txtPmv, _txtCostoNeto, _txtCostoBruto })
+                _Cls_Varios_Metodos._Mtd_FormatoMonedaAlSalir(_Txt_Monto, EventArgs.Empty);
             if (Convert.ToDecimal(_txtCostoNeto.Text.Trim()) == 0 || Convert.ToDecimal(_txtCostoBruto.Text.Trim()) == 0)
             {
                 MessageBox.Show("El valor del campo PMV, Costo Neto ó Costo Bruto" + Environment.NewLine +
