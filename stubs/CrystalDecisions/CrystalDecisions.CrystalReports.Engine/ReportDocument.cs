@@ -1,8 +1,6 @@
 // Stand-in for Crystal Reports (assembly CrystalDecisions.CrystalReports.Engine). There is no
 // .rpt layout and no renderer: a report keeps the data source it is given and its text objects,
 // and shows, prints and exports them plainly: the text objects' texts, then each table's rows.
-// SetDataSource(DataSet), ExportToDisk and PrintToPrinter have no caller in src yet: they are for
-// the missing REPORTESS form, which is handed table names and a PrintDialog.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
