@@ -6,9 +6,10 @@ using Xunit;
 namespace Program.Tests
 {
     /// <summary>
-    /// Every item of Frm_Padre's menu opens its form, without an exception, on a database with only
-    /// the seed. An item that asks for a record first (a customer, an invoice, a payment order) is
-    /// given one the database doesn't hold: it opens its form empty, or says it found nothing.
+    /// Every item of Frm_Padre's menu opens its own form (Mnu_Frm_X opens Frm_X), without an exception,
+    /// on a database with only the seed. An item that asks for a record first (a customer, an invoice,
+    /// a payment order) is given one the database doesn't hold: it opens its form empty, or its prompt
+    /// is answered with a refusal that names the record. Any other message box is an error.
     /// </summary>
     public class MenuTests
     {
@@ -30,18 +31,21 @@ namespace Program.Tests
             {
                 var leaves = Items(s.Padre.menuStrip1.Items).Where(i => i.Name.StartsWith("Mnu_") && i.DropDownItems.Count == 0 && i.Name != "Mnu_Salir").ToList();
                 Assert.NotEmpty(leaves);
-                var notOpened = new List<string>();
+                var wrong = new List<string>();
                 foreach (var item in leaves)
                 {
                     var opened = new List<string>();
+                    bool asked = false;
+                    List<string> messages;
                     using (var dialogs = new Dialogs(DialogResult.OK, f =>
                     {
                         var value = f.Controls.Find("_Txt_Valor", true);
                         if (value.Length > 0)
                         {
                             // The plain prompt: a code or number that the empty database doesn't hold.
-                            ((TextBox)value[0]).Text = "1";
+                            ((TextBox)value[0]).Text = "99999";
                             f.DialogResult = DialogResult.OK;
+                            asked = true;
                             return;
                         }
                         opened.Add(f.GetType().Name);
@@ -50,7 +54,7 @@ namespace Program.Tests
                     {
                         item.PerformClick();
                         Ui.Pump(300);
-                        opened.AddRange(dialogs.Seen.Where(title => !opened.Contains(title)).Select(title => "MessageBox " + title));
+                        messages = dialogs.Mensajes.ToList();
                     }
                     foreach (Form child in s.Padre.MdiChildren.Where(f => !(f is TELMELIX.Frm_Contenedor)))
                     {
@@ -58,10 +62,13 @@ namespace Program.Tests
                         child.Close();
                         child.Dispose();
                     }
-                    if (opened.Count == 0)
-                        notOpened.Add(item.Name);
+                    bool ownForm = opened.Any(name => item.Name.StartsWith("Mnu_" + name));
+                    bool refused = asked && messages.Any(m => m.Contains("99999"));
+                    var errors = messages.Where(m => !m.Contains("99999") && !m.StartsWith("No existe"));
+                    if (!(ownForm || refused) || errors.Any())
+                        wrong.Add(item.Name + ": " + string.Join(", ", opened) + " | " + string.Join(" | ", messages));
                 }
-                Assert.Empty(notOpened);
+                Assert.Empty(wrong);
             }
         }
     }
