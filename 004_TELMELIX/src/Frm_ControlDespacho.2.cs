@@ -146,9 +146,7 @@ namespace TELMELIX
             }
             else if (_P_Int_Estatus == 4)
             {
-                // AND binds tighter than OR, so this reads (group AND not printed) OR not scanned,
-                // and rows of other groups with cverificascanpalm=0 also pass.
-                sql = "Select convert(varchar, cfechaprecarga,103) as cfechaprecarga,cprecarga,'SIN TRANSPORTE' as Transporte,'SIN TRANSPORTISTA' as cnombre,ctotalempaq,ctotalunidad,ctotalkg,cplaca,ccedula,cimprimeprecarga,cverificascanpalm,cimprimefactura,cimprimeguiadesp, CASE WHEN CTIPOCLIENTE = '0' THEN 'CLIENTES REGULARES' WHEN CTIPOCLIENTE IS NULL THEN 'PRECARGA REGULAR' ELSE TTESTABLECIM.CNAME END AS CTIPOCLIENTE from TPRECARGAM LEFT OUTER JOIN TTESTABLECIM ON TPRECARGAM.ctipocliente = TTESTABLECIM.ctestablecim  where cgroupcomp='" + Frm_Padre._Str_GroupComp + "' AND cimprimeprecarga=0 OR cverificascanpalm=0 order by cprecarga,cfechaprecarga DESC";
+                sql = "Select convert(varchar, cfechaprecarga,103) as cfechaprecarga,cprecarga,'SIN TRANSPORTE' as Transporte,'SIN TRANSPORTISTA' as cnombre,ctotalempaq,ctotalunidad,ctotalkg,cplaca,ccedula,cimprimeprecarga,cverificascanpalm,cimprimefactura,cimprimeguiadesp, CASE WHEN CTIPOCLIENTE = '0' THEN 'CLIENTES REGULARES' WHEN CTIPOCLIENTE IS NULL THEN 'PRECARGA REGULAR' ELSE TTESTABLECIM.CNAME END AS CTIPOCLIENTE from TPRECARGAM LEFT OUTER JOIN TTESTABLECIM ON TPRECARGAM.ctipocliente = TTESTABLECIM.ctestablecim  where cgroupcomp='" + Frm_Padre._Str_GroupComp + "' AND (cimprimeprecarga=0 OR cverificascanpalm=0) order by cprecarga,cfechaprecarga DESC";
             }
             this.Cursor = Cursors.WaitCursor;
             DataSet _LocalDS = Program._MyClsCnn._mtd_conexion._Mtd_RetornarDataset(sql);

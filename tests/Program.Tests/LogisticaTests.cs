@@ -61,9 +61,9 @@ UPDATE TPREFACTURAM SET cprecarga = 7 WHERE cpfactura IN (100, 101);";
             return s;
         }
 
-        static Frm_ControlDespacho Abrir(TelmelixSession s)
+        static Frm_ControlDespacho Abrir(TelmelixSession s, string menu = "Mnu_Frm_ControlDespacho")
         {
-            Pantalla.Menu(s.Padre.menuStrip1.Items, "Mnu_Frm_ControlDespacho");
+            Pantalla.Menu(s.Padre.menuStrip1.Items, menu);
             return s.Padre.MdiChildren.OfType<Frm_ControlDespacho>().Last();
         }
 
@@ -255,9 +255,11 @@ UPDATE TPREFACTURAM SET cprecarga = 7 WHERE cpfactura IN (100, 101);";
         [Fact]
         public void La_verificacion_marca_la_precarga_verificada()
         {
-            using (var s = Sesion(Impresa))
+            // Group 2's pre-load 201, not yet verified either, is not in group 1's list.
+            using (var s = Sesion(Impresa + "INSERT INTO TPRECARGAM (cgroupcomp, cprecarga, cimprimeprecarga, cverificascanpalm) VALUES (2, 201, 1, 0);"))
             {
-                var f = Abrir(s);
+                var f = Abrir(s, "Mnu_Frm_ControlDespacho_PS");
+                Assert.Equal(new[] { "7" }, Ui.Find<DataGridView>(f, "_Dg_GridPrecarga").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["cprecarga2"].Value)));
                 var d = new Dialogs();
                 d.Run(() =>
                 {
