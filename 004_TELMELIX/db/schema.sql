@@ -690,7 +690,7 @@ CREATE TABLE TLIMITCREDITO (
 GO
 CREATE TABLE TLIMITCREDITOP (
     cgroupcomp Int NOT NULL,
-    ccompany VarChar(10),
+    ccompany VarChar(10) NOT NULL,
     ccodlimite VarChar(10) NOT NULL,
     cusereditor VarChar(20),
     cuseraprobador VarChar(20),
@@ -699,7 +699,7 @@ CREATE TABLE TLIMITCREDITOP (
     cdateupd DateTime,
     cuserupd VarChar(20),
     cdelete TinyInt NOT NULL DEFAULT 0,
-    PRIMARY KEY (cgroupcomp, ccodlimite)
+    PRIMARY KEY (cgroupcomp, ccompany, ccodlimite)
 );
 GO
 CREATE TABLE TMARCAS (

@@ -66,10 +66,7 @@ namespace TELMELIX
             DataSet _Ds_General = new DataSet();
             foreach (DataGridViewRow _Row in _Dg_Grid.Rows)
             {
-                // The existence check filters only by group and limit code, not by company. An
-                // assignment under the same group is updated here even if it was loaded for
-                // another company.
-                _Sentencia = "Select * from TLIMITCREDITOP where cgroupcomp='" + _Mtd_Escapar(Frm_Padre._Str_GroupComp) + "'" +
+                _Sentencia = "Select * from TLIMITCREDITOP where cgroupcomp='" + _Mtd_Escapar(Frm_Padre._Str_GroupComp) + "' and ccompany='" + _Mtd_Escapar(Frm_Padre._Str_Comp) + "'" +
                              " AND ccodlimite='" + _Mtd_Escapar(_Row.Cells[0].Value) + "'";
                 _Ds_General = Program._MyClsCnn._mtd_conexion._Mtd_RetornarDataset(_Sentencia);
                 if (_Ds_General.Tables[0].Rows.Count == 0)
@@ -88,7 +85,7 @@ namespace TELMELIX
                 {
                     _Sentencia = "Update TLIMITCREDITOP set cusereditor='" + _Mtd_Escapar(_Row.Cells["cuser_Editor"].Value) + "',cuseraprobador='" + _Mtd_Escapar(_Row.Cells["cuser_Aprobador"].Value) + "'," +
                                  "cdateupd=GETDATE(),cuserupd='" + _Mtd_Escapar(Frm_Padre._Str_Use) + "',cdelete='0'" +
-                                 " where cgroupcomp='" + _Mtd_Escapar(Frm_Padre._Str_GroupComp) + "' AND ccodlimite='" + _Mtd_Escapar(_Row.Cells[0].Value) + "'";
+                                 " where cgroupcomp='" + _Mtd_Escapar(Frm_Padre._Str_GroupComp) + "' and ccompany='" + _Mtd_Escapar(Frm_Padre._Str_Comp) + "' AND ccodlimite='" + _Mtd_Escapar(_Row.Cells[0].Value) + "'";
                 }
 
                 // Runs once per grid row with the last statement built. When no assignment row

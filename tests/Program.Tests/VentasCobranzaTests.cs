@@ -143,6 +143,21 @@ namespace Program.Tests
                 VentasCobranza.Menu(s.Padre, "Mnu_Frm_LimiteCreditoAutoriza");
                 grid = Ui.Find<DataGridView>(s.Padre.MdiChildren.OfType<Frm_LimiteCreditoAutoriza>().Single(), "_Dg_Grid");
                 Assert.Equal(new[] { "MGOMEZ", "ADMIN" }, new[] { grid[3, 1].Value, grid[5, 1].Value });
+
+                // In S02, the group's other company, the list starts empty and the save keeps S01's users.
+                s.Execute("INSERT INTO TCOMPANY (ccompany, cname, cabreviado, cpausacambio, cdelete) VALUES ('S02', 'SEGUNDA', 'SEG', 0, 0)");
+                s.Execute("INSERT INTO TGROUPCOMPANYD (cgroupcomp, ccompany) VALUES (1, 'S02')");
+                Ui.Find<Button>(s.Padre._Frm_Contenedor, "_Bt_CambiarComp").PerformClick();
+                var panel = s.Padre.Controls.OfType<_Ctrl_Comp>().Single();
+                Ui.Find<ComboBox>(panel, "_Cmb_Companies").SelectedIndex = 1;
+                m.Mensaje(DialogResult.Yes); // ¿Esta seguro de cambiar la compañía?
+                Ui.Find<Button>(panel, "_Bt_Cambiar").PerformClick();
+                VentasCobranza.Menu(s.Padre, "Mnu_Frm_LimiteCreditoAutoriza");
+                grid = Ui.Find<DataGridView>(s.Padre.MdiChildren.OfType<Frm_LimiteCreditoAutoriza>().Single(), "_Dg_Grid");
+                Assert.Equal("", grid[3, 0].Value);
+                ElegirUsuario(m, grid, 0, 2, "ADMIN");
+                s.Padre._Ctrl_Buscar1._Bt_guardar2.PerformClick();
+                Assert.Equal("S01 JPEREZ; S02 ADMIN", string.Join("; ", s.Query("SELECT ccompany, cusereditor FROM TLIMITCREDITOP WHERE ccodlimite = 'L1' ORDER BY ccompany").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1])));
             }
         }
 
