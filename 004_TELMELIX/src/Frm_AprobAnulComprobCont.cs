@@ -61,8 +61,6 @@ namespace TELMELIX
                     "FROM TCOMPROBANC " +
                     "WHERE ccompany='" + _Mtd_EscaparSql(Frm_Padre._Str_Comp.Trim()) + "' AND canulado = '2'";
                 var _P_Dts_Detalles = Program._MyClsCnn._mtd_conexion._Mtd_RetornarDataset(_P_Str_Cadena.Trim());
-                // When the query returns no rows, the grid keeps its previous DataSource. Approved
-                // or rejected vouchers can therefore stay visible until the list is filled again.
                 if (_P_Dts_Detalles.Tables[0].Rows.Count > 0)
                 {
                     _Dg_Grid.DataSource = _P_Dts_Detalles.Tables[0];
@@ -81,6 +79,7 @@ namespace TELMELIX
                 }
                 else
                 {
+                    _Dg_Grid.DataSource = null;
                     MessageBox.Show("No existen datos registrados", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }

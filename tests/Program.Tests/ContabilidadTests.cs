@@ -187,15 +187,21 @@ VALUES (1, 'S01', 8, 'P01', 'FACT', 'F-100', '00-88', GETDATE(), GETDATE(), 50, 
                 d.Run(() =>
                 {
                     Form f = Abrir(s, "Mnu_Frm_AprobAnulComprobCont", "Frm_AprobAnulComprobCont");
-                    Elegir(f, 2);
-                    d.Mensaje(DialogResult.Yes);    // Confirme que desea rechazar la solicitud
-                    d.Mensaje(DialogResult.OK);     // Solicitud rechazada satisfactoriamente
-                    Pantalla.Clic(f, "_Btn_Rechazar");
+                    // Each request rejected, then back to the list, which ends empty.
+                    foreach (int comprobante in new[] { 2, 1, 3 })
+                    {
+                        Elegir(f, comprobante);
+                        d.Mensaje(DialogResult.Yes);    // Confirme que desea rechazar la solicitud
+                        d.Mensaje(DialogResult.OK);     // Solicitud rechazada satisfactoriamente
+                        Pantalla.Clic(f, "_Btn_Rechazar");
+                        Pantalla.Clic(f, "_Btn_Cancelar");
+                    }
+                    Assert.Equal(0, Ui.Find<DataGridView>(f, "_Dg_Grid").Rows.Count);
                 });
 
                 Assert.Equal("0,", Filas(s.Query("SELECT canulado, cidcomprobanul FROM TCOMPROBANC WHERE cidcomprob = 2")));
                 Assert.Equal(3, Cuenta(s, "TCOMPROBANC"));
-                Assert.Equal(2, Cuenta(s, "TCOMPROBANC WHERE canulado = '2'"));
+                Assert.Equal(3, Cuenta(s, "TCOMPROBANC WHERE canulado = '0'"));
             }
         }
 
