@@ -115,6 +115,9 @@ namespace TELMELIX
             _Dtp_FechHasta.Value = _Cls_Varios_Metodos._Mtd_SQLGetDate().AddDays(1);
             _Mtd_Cargar_Proveedor();
             _Cmb_Proveedor.Enabled = false;
+            // No designer column binds cconcesionado, so the grid generates one from the data
+            // source, again whenever it binds (Mono also when its handle is made): hidden each time.
+            _Dg_Grid2.DataBindingComplete += (s, e) => _Dg_Grid2.Columns["cconcesionado"].Visible = false;
         }
 
         /// <summary>
@@ -805,9 +808,6 @@ namespace TELMELIX
                 _Dg_Grid2.Columns["clmLote"].Visible = false;
                 _Dg_Grid2.Columns["clmPreMax"].Visible = false;
             }
-            // No designer column binds cconcesionado, so the grid generates one from the data
-            // source. It is hidden here after every load.
-            _Dg_Grid2.Columns["cconcesionado"].Visible = false;
         }
 
         private void Frm_ConsMovInventario_Activated(object sender, EventArgs e)
@@ -1061,7 +1061,7 @@ namespace TELMELIX
             this.Column1 = new DataGridViewTextBoxColumn();
             this.Column2 = new DataGridViewTextBoxColumn();
             this.Column3 = new DataGridViewTextBoxColumn();
-            this.Seleccionar = new DataGridViewCheckBoxColumn();
+            this.Seleccionar = new DataGridViewCheckBoxColumn { CellTemplate = new _Cls_CeldaCasilla() };
             this.panel6 = new Panel();
             this._Lnk_Mostrar = new Button();
             this._Lnk_Todos = new Button();

@@ -59,13 +59,24 @@ namespace Program.Tests
 
                 var products = Ui.Find<DataGridView>(f, "_Dg_Grid");
                 Assert.Equal(new[] { "A001", "A002" }, products.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value)).ToArray());
+                var movements = Ui.Find<DataGridView>(f, "_Dg_Grid2");
+                Func<int[]> shown = () => ((DataTable)movements.DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["cmovinvtario"])).OrderBy(i => i).ToArray();
+                // A click on A002's box (its middle) picks that product alone.
+                var box = products.GetCellDisplayRectangle(products.Columns["Seleccionar"].Index, 1, false);
+                foreach (string m in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                    typeof(DataGridView).GetMethod(m, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(products,
+                        new object[] { new MouseEventArgs(MouseButtons.Left, 1, box.X + box.Width / 2, box.Y + box.Height / 2, 0) });
+                Assert.Equal(new[] { "0", "1" }, products.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Seleccionar"].Value).ToArray());
+                Ui.Find<Button>(f, "_Lnk_Mostrar").PerformClick();
+                Assert.Equal(new[] { 2 }, shown());
+                Assert.False(movements.Columns["cconcesionado"].Visible);
+                Ui.Find<TabControl>(f, "_Tb_Tab").SelectedIndex = 0;
                 Ui.Find<Button>(f, "_Lnk_Todos").PerformClick();
+                Assert.All(products.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(true, r.Cells["Seleccionar"].FormattedValue));
                 Ui.Find<Button>(f, "_Lnk_Mostrar").PerformClick();
 
-                var movements = Ui.Find<DataGridView>(f, "_Dg_Grid2");
                 Assert.Equal(1, Ui.Find<TabControl>(f, "_Tb_Tab").SelectedIndex);
-                var rows = ((DataTable)movements.DataSource).Rows.Cast<DataRow>();
-                Assert.Equal(new[] { 1, 2, 3 }, rows.Select(r => Convert.ToInt32(r["cmovinvtario"])).OrderBy(i => i).ToArray());
+                Assert.Equal(new[] { 1, 2, 3 }, shown());
 
                 // Printed: the report shows the same movements, inside the main window.
                 Ui.Find<Button>(f, "_Bt_Imprimir").PerformClick();
