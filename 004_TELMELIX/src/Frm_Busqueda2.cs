@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace TELMELIX
@@ -49,7 +50,8 @@ namespace TELMELIX
             string _Str_Titulo;
             string _Str_Sql = _Mtd_Consulta(_Int_Codigo, _Str_Filtro, out _Str_Titulo);
             Text = _Str_Titulo;
-            _Dg_Grid.DataSource = Program._MyClsCnn._mtd_conexion._Mtd_RetornarDataset(_Str_Sql).Tables[0];
+            _Dg_Grid.DataSource = CLASES._Cls_Varios_Metodos._Mtd_Consulta(_Str_Sql, new SqlParameter("@comp", Frm_Padre._Str_Comp),
+                new SqlParameter("@grupo", Frm_Padre._Str_GroupComp), new SqlParameter("@placa", _Str_Filtro));
         }
 
         /// <summary>
@@ -62,22 +64,22 @@ namespace TELMELIX
                 case (int)_TituloBusqueda.BusquedaPlanCuenta:
                     // Columna 0 el código de la cuenta; su nombre queda en el Tag.
                     _P_Str_Titulo = "Plan de cuentas";
-                    return "SELECT ccount AS Cuenta, cname AS Descripción FROM TCOUNT WHERE " + CLASES._Cls_Varios_Metodos._Mtd_SQL_Comp() +
+                    return "SELECT ccount AS Cuenta, cname AS Descripción FROM TCOUNT WHERE ccompany = @comp" +
                         " AND ISNULL(cdelete,0)=0 " + _P_Str_Filtro + " ORDER BY ccount";
                 case (int)_TituloBusqueda.BusquedaRetencionISLR:
                     // Columna 0 el monto retenido; el número del comprobante queda en el Tag.
                     _P_Str_Titulo = "Retenciones ISLR";
                     return "SELECT ctotretenido AS Monto, cidcomprobislr AS Comprobante, cproveedor AS Proveedor, cnumdocumafec AS [Documento afectado], cfechaemiislr AS Fecha " +
-                        "FROM TCOMPROBANISLRC WHERE " + CLASES._Cls_Varios_Metodos._Mtd_SQL_Comp() + " AND cdelete='0' " + _P_Str_Filtro + " ORDER BY cidcomprobislr";
+                        "FROM TCOMPROBANISLRC WHERE ccompany = @comp AND cdelete='0'" + _Mtd_NoUsada("TCOMPROBANISLRC", "cidcomprobislr", "ctipdocretislr") + " " + _P_Str_Filtro + " ORDER BY cidcomprobislr";
                 case (int)_TituloBusqueda.BusquedaRetencionIVA:
                     _P_Str_Titulo = "Retenciones IVA";
                     return "SELECT cretenido AS Monto, cidcomprobret AS Comprobante, cproveedor AS Proveedor, cnumdocumafec AS [Documento afectado], cfechaemiret AS Fecha " +
-                        "FROM TCOMPROBANRETC WHERE " + CLASES._Cls_Varios_Metodos._Mtd_SQL_Comp() + " AND cdelete='0' " + _P_Str_Filtro + " ORDER BY cidcomprobret";
+                        "FROM TCOMPROBANRETC WHERE ccompany = @comp AND cdelete='0'" + _Mtd_NoUsada("TCOMPROBANRETC", "cidcomprobret", "ctipdocretiva") + " " + _P_Str_Filtro + " ORDER BY cidcomprobret";
                 case (int)_TituloBusqueda.BusquedaRetencionPatente:
                     // Sólo los comprobantes aprobados, como los toma la reposición.
                     _P_Str_Titulo = "Retenciones de patente";
                     return "SELECT cretenido AS Monto, cidcomprobret AS Comprobante, cproveedor AS Proveedor, cnumdocumafec AS [Documento afectado], cfechaemiret AS Fecha " +
-                        "FROM TCOMPROBANRETPAT WHERE " + CLASES._Cls_Varios_Metodos._Mtd_SQL_Comp() + " AND caprobado='1' AND cdelete='0' " + _P_Str_Filtro + " ORDER BY cidcomprobret";
+                        "FROM TCOMPROBANRETPAT WHERE ccompany = @comp AND caprobado='1' AND cdelete='0'" + _Mtd_NoUsada("TCOMPROBANRETPAT", "cidcomprobret", "ctipodocretpat") + " " + _P_Str_Filtro + " ORDER BY cidcomprobret";
                 case 12:
                     _P_Str_Titulo = "Usuarios";
                     return "SELECT cuser AS [Usuario], cname AS [Nombre] FROM TUSER WHERE cdelete = 0 " + _P_Str_Filtro;
@@ -89,11 +91,11 @@ namespace TELMELIX
                 case 14:
                     // El filtro es la placa: los transportistas de ese transporte.
                     _P_Str_Titulo = "Búsqueda de transportistas";
-                    return "SELECT ccedula AS Cédula, cnombre AS Nombre FROM TTRANSPORTISTA WHERE cdelete = '0' AND cplaca = '" + _P_Str_Filtro.Replace("'", "''") + "'";
+                    return "SELECT ccedula AS Cédula, cnombre AS Nombre FROM TTRANSPORTISTA WHERE cdelete = '0' AND cplaca = @placa";
                 case 15:
                     // Las rutas con pre-facturas sin pre-cargar: ruta, descripción y kilómetros.
                     _P_Str_Titulo = "Búsqueda de rutas de despacho";
-                    return "SELECT DISTINCT cidrutdespacho AS Ruta, cdescripcion AS Descripción, cdistanciakm AS Km FROM VST_PREFACTURASSEGUNRUTAS WHERE cgroupcomp = " + Convert.ToInt32(Frm_Padre._Str_GroupComp) + " AND cprecarga = '0'" + _P_Str_Filtro;
+                    return "SELECT DISTINCT cidrutdespacho AS Ruta, cdescripcion AS Descripción, cdistanciakm AS Km FROM VST_PREFACTURASSEGUNRUTAS WHERE cgroupcomp = @grupo AND cprecarga = '0'" + _P_Str_Filtro;
                 case 16:
                     // Las pre-facturas de las rutas; el llamador lee las filas por los nombres de columna.
                     _P_Str_Titulo = "Búsqueda de pre-facturas";
@@ -107,27 +109,39 @@ namespace TELMELIX
                         "VST_PREFACTURASSEGUNRUTAS.c_facturaanul AS c_facturaanul " +
                         "FROM VST_PREFACTURASSEGUNRUTAS INNER JOIN TPREFACTURAM ON VST_PREFACTURASSEGUNRUTAS.cpfactura = TPREFACTURAM.cpfactura AND VST_PREFACTURASSEGUNRUTAS.ccompany = TPREFACTURAM.ccompany " +
                         "INNER JOIN TCOTPEDFACM ON TPREFACTURAM.cpedido = TCOTPEDFACM.cpedido AND TPREFACTURAM.ccompany = TCOTPEDFACM.ccompany " +
-                        "WHERE VST_PREFACTURASSEGUNRUTAS.cgroupcomp = " + Convert.ToInt32(Frm_Padre._Str_GroupComp) + _P_Str_Filtro;
+                        "WHERE VST_PREFACTURASSEGUNRUTAS.cgroupcomp = @grupo" + _P_Str_Filtro;
                 // 64, 65, 66, 71 y 72: informe de efectividad de entrega. La caja muestra la primera
                 // columna y guarda en su Tag la segunda, el código que va al informe.
                 case 64:
                     _P_Str_Titulo = "Búsqueda de clientes";
-                    return "SELECT c_nomb_comer AS Cliente, ccliente AS Código FROM TCLIENTE WHERE cgroupcomp = " + Convert.ToInt32(Frm_Padre._Str_GroupComp) + " AND cdelete = '0'" + _P_Str_Filtro;
+                    return "SELECT c_nomb_comer AS Cliente, ccliente AS Código FROM TCLIENTE WHERE cgroupcomp = @grupo AND cdelete = '0'" + _P_Str_Filtro;
                 case 65:
                     _P_Str_Titulo = "Búsqueda de rutas de despacho";
-                    return "SELECT cdescripcion AS Ruta, cidrutdespacho AS Código FROM TRUTDESPACHOM WHERE cgroupcomp = " + Convert.ToInt32(Frm_Padre._Str_GroupComp) + _P_Str_Filtro;
+                    return "SELECT cdescripcion AS Ruta, cidrutdespacho AS Código FROM TRUTDESPACHOM WHERE cgroupcomp = @grupo" + _P_Str_Filtro;
                 case 66:
                     _P_Str_Titulo = "Búsqueda de transportistas";
                     return "SELECT cnombre AS Transportista, ccedula AS Cédula FROM TTRANSPORTISTA WHERE cdelete = '0'" + _P_Str_Filtro;
                 case 71:
                     _P_Str_Titulo = "Búsqueda de guías de despacho";
-                    return "SELECT cguiadesp AS Guía, cguiadesp AS Código, cplaca AS Placa FROM TGUIADESPACHOM WHERE cgroupcomp = " + Convert.ToInt32(Frm_Padre._Str_GroupComp) + _P_Str_Filtro;
+                    return "SELECT cguiadesp AS Guía, cguiadesp AS Código, cplaca AS Placa FROM TGUIADESPACHOM WHERE cgroupcomp = @grupo" + _P_Str_Filtro;
                 case 72:
                     _P_Str_Titulo = "Búsqueda de placas";
-                    return "SELECT DISTINCT cplaca AS Placa, cplaca AS Código FROM TGUIADESPACHOM WHERE cgroupcomp = " + Convert.ToInt32(Frm_Padre._Str_GroupComp) + _P_Str_Filtro;
+                    return "SELECT DISTINCT cplaca AS Placa, cplaca AS Código FROM TGUIADESPACHOM WHERE cgroupcomp = @grupo" + _P_Str_Filtro;
                 default:
                     throw new ArgumentException("Código de búsqueda desconocido: " + _P_Int_Codigo);
             }
+        }
+
+        /// <summary>
+        /// Deja fuera las retenciones ya descontadas en otra reposición: la cuenta por pagar del
+        /// comprobante (su tipo de TCONFIGCXP y su número) tiene cordenpaghecha en 1.
+        /// </summary>
+        private static string _Mtd_NoUsada(string _P_Str_Tabla, string _P_Str_Numero, string _P_Str_Tipo)
+        {
+            return " AND NOT EXISTS (SELECT * FROM TFACTPPAGARM INNER JOIN TCONFIGCXP ON TCONFIGCXP.ccompany = TFACTPPAGARM.ccompany" +
+                " WHERE TFACTPPAGARM.cgroupcomp = @grupo AND TFACTPPAGARM.ccompany = @comp AND TFACTPPAGARM.cproveedor = " + _P_Str_Tabla + ".cproveedor" +
+                " AND TFACTPPAGARM.ctipodocument = TCONFIGCXP." + _P_Str_Tipo + " AND TFACTPPAGARM.cnumdocu = CONVERT(VARCHAR, " + _P_Str_Tabla + "." + _P_Str_Numero + ")" +
+                " AND TFACTPPAGARM.cordenpaghecha = '1')";
         }
 
         private void _Txt_Buscar_TextChanged(object sender, EventArgs e)

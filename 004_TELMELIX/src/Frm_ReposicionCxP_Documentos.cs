@@ -28,7 +28,8 @@ namespace TELMELIX
             InitializeComponent();
             _Frm_Reposicion = _P_Frm_Reposicion;
             _Int_ReposicionDetalle = _P_Int_ReposicionDetalle;
-            _Cls_VariosMetodos._Mtd_CargarCombo(_Cmb_Proveedor, "SELECT cproveedor, c_nomb_comer FROM TPROVEEDOR WHERE " + _Cls_Varios_Metodos._Mtd_SQL_Comp() + " AND ISNULL(cdelete,0)=0 ORDER BY c_nomb_comer");
+            _Cls_VariosMetodos._Mtd_CargarCombo(_Cmb_Proveedor, "SELECT cproveedor, c_nomb_comer FROM TPROVEEDOR WHERE ccompany = @comp AND ISNULL(cdelete,0)=0 ORDER BY c_nomb_comer",
+                new System.Data.SqlClient.SqlParameter("@comp", Frm_Padre._Str_Comp));
             new _Cls_Varios_Metodos(new Control[] { _Cmb_Proveedor, _Txt_Documento, _Txt_Control, _Dtp_Fecha, _Txt_Concepto, _Txt_BaseImponible, _Txt_PorcImpuesto, _Txt_Impuesto, _Txt_Exento })._Mtd_Foco();
             if (_Int_ReposicionDetalle > 0)
                 _Mtd_CargarDocumento();

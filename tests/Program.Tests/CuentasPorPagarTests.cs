@@ -23,6 +23,9 @@ INSERT INTO TCOUNT (ccompany, ccount, cname, cdelete) VALUES ('S01', '6.1.01', '
 INSERT INTO VST_T3_BENEFICIARIOS (cbeneficiario, crif, cnombre, capellido, cdescripcion, cnumcuenta, ctipobeneficiarioid, cnumcuentaaprob, cdelete)
 VALUES (7, 'V-12345678', 'JUAN', 'PEREZ', 'EMPLEADO', '0102-0000-11', 1, 1, 0);
 INSERT INTO TCOMPROBANISLRC (ccompany, cidcomprobislr, cproveedor, cfechaemiislr, ctotretenido, cnumdocumafec, cdelete) VALUES ('S01', 501, 'P001', GETDATE(), 30, 'F-001', 0);
+-- Already discounted in another reimbursement: its payable is marked used, so no look-up offers it.
+INSERT INTO TCOMPROBANISLRC (ccompany, cidcomprobislr, cproveedor, cfechaemiislr, ctotretenido, cnumdocumafec, cdelete) VALUES ('S01', 500, 'P001', GETDATE(), 99, 'F-000', 0);
+INSERT INTO TFACTPPAGARM (cgroupcomp, ccompany, cproveedor, ctipodocument, cnumdocu, cordenpaghecha) VALUES (1, 'S01', 'P001', 'RETISLR', '500', 1);
 INSERT INTO TCOMPROBANRETC (ccompany, cidcomprobret, cproveedor, cfechaemiret, cretenido, cnumdocumafec, cdelete) VALUES ('S01', 601, 'P001', GETDATE(), 36, 'F-002', 0);";
 
         // A finalized reimbursement waiting for its approval: one invoice of 1160.

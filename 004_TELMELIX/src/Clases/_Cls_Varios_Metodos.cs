@@ -104,9 +104,9 @@ namespace TELMELIX.CLASES
         /// Los elementos de una lista a partir de la consulta: la primera columna es el valor y la
         /// segunda el texto (la primera también, si no hay segunda).
         /// </summary>
-        private static List<_Cls_ArrayList> _Mtd_Elementos(string _P_Str_Sql)
+        private static List<_Cls_ArrayList> _Mtd_Elementos(string _P_Str_Sql, params SqlParameter[] _P_Parametros)
         {
-            DataTable _Dt = Program._MyClsCnn._mtd_conexion._Mtd_RetornarDataset(_P_Str_Sql).Tables[0];
+            DataTable _Dt = _Mtd_Consulta(_P_Str_Sql, _P_Parametros);
             List<_Cls_ArrayList> _Lst = new List<_Cls_ArrayList>();
             foreach (DataRow _Dr in _Dt.Rows)
             {
@@ -116,12 +116,12 @@ namespace TELMELIX.CLASES
         }
 
         /// <summary>
-        /// Llena el combo con el resultado de la consulta: la primera columna es el valor y la
+        /// Llena el combo con el resultado de la consulta (con sus parámetros): la primera columna es el valor y la
         /// segunda el texto. El primer elemento, "...", es la opción vacía.
         /// </summary>
-        public void _Mtd_CargarCombo(ComboBox _P_Cmb_Combo, string _P_Str_Sql)
+        public void _Mtd_CargarCombo(ComboBox _P_Cmb_Combo, string _P_Str_Sql, params SqlParameter[] _P_Parametros)
         {
-            List<_Cls_ArrayList> _Lst = _Mtd_Elementos(_P_Str_Sql);
+            List<_Cls_ArrayList> _Lst = _Mtd_Elementos(_P_Str_Sql, _P_Parametros);
             _Lst.Insert(0, new _Cls_ArrayList("...", "nulo"));
             _P_Cmb_Combo.DataSource = null;
             _P_Cmb_Combo.DisplayMember = "Display";
