@@ -84,12 +84,6 @@ VALUES (1, 'S01', 8, 'P01', 'FACT', 'F-100', '00-88', GETDATE(), GETDATE(), 50, 
 
         const string Externa = "INSERT INTO TCOMPROBANRETC (ccompany, cidcomprobret, cimpreso, canulado) VALUES ('EXT01', 1, 0, 0)";
 
-        static Form Abrir(TelmelixSession s, string menu, string nombre)
-        {
-            Pantalla.Menu(s.Padre.menuStrip1.Items, menu);
-            return s.Padre.MdiChildren.Last(f => f.Name == nombre);
-        }
-
         /// <summary>Chooses the request of that voucher in the list and opens its report.</summary>
         static void Elegir(Form f, int comprobante)
         {
@@ -146,7 +140,7 @@ VALUES (1, 'S01', 8, 'P01', 'FACT', 'F-100', '00-88', GETDATE(), GETDATE(), 50, 
                 var d = new Dialogs();
                 d.Run(() =>
                 {
-                    Form f = Abrir(s, "Mnu_Frm_AprobAnulComprobCont", "Frm_AprobAnulComprobCont");
+                    Form f = Pantalla.Abrir<Frm_AprobAnulComprobCont>(s, "Mnu_Frm_AprobAnulComprobCont");
                     Assert.Equal(3, Ui.Find<DataGridView>(f, "_Dg_Grid").Rows.Count);
                     Elegir(f, 1);
                     d.Mensaje(DialogResult.Yes);    // Confirme que desea realizar la anulación
@@ -186,7 +180,7 @@ VALUES (1, 'S01', 8, 'P01', 'FACT', 'F-100', '00-88', GETDATE(), GETDATE(), 50, 
                 var d = new Dialogs();
                 d.Run(() =>
                 {
-                    Form f = Abrir(s, "Mnu_Frm_AprobAnulComprobCont", "Frm_AprobAnulComprobCont");
+                    Form f = Pantalla.Abrir<Frm_AprobAnulComprobCont>(s, "Mnu_Frm_AprobAnulComprobCont");
                     // Each request rejected, then back to the list, which ends empty.
                     foreach (int comprobante in new[] { 2, 1, 3 })
                     {
@@ -215,7 +209,7 @@ VALUES (1, 'S01', 8, 'P01', 'FACT', 'F-100', '00-88', GETDATE(), GETDATE(), 50, 
                 string aviso = null;
                 d.Run(() =>
                 {
-                    Form f = Abrir(s, "Mnu_Frm_AprobAnulComprobCont", "Frm_AprobAnulComprobCont");
+                    Form f = Pantalla.Abrir<Frm_AprobAnulComprobCont>(s, "Mnu_Frm_AprobAnulComprobCont");
                     Elegir(f, 3);
                     d.Luego<Form>(m => { aviso = Dialogs.Texto(m); m.DialogResult = DialogResult.OK; });
                     Pantalla.Clic(f, "_Btn_Aprobar");
@@ -248,7 +242,7 @@ VALUES (1, 'S01', 8, 'P01', 'FACT', 'F-100', '00-88', GETDATE(), GETDATE(), 50, 
                 d.Run(() =>
                 {
                     d.Luego<Form>(i => { Ui.Find<TextBox>(i, "_Txt_Valor").Text = "1"; i.DialogResult = DialogResult.OK; });
-                    Form f = Abrir(s, "Mnu_Frm_CompRetencion_Recepcion", "Frm_CompRetencion");
+                    Form f = Pantalla.Abrir<Frm_CompRetencion>(s, "Mnu_Frm_CompRetencion_Recepcion");
                     Nota(s, f, "ND");
                     Nota(s, f, "NC");
                     // 75 % of each note's tax: 120 less 12 of the debit note plus 6 of the credit note.
@@ -282,7 +276,7 @@ VALUES (1, 'S01', 8, 'P01', 'FACT', 'F-100', '00-88', GETDATE(), GETDATE(), 50, 
                 d.Run(() =>
                 {
                     d.Luego<Form>(i => { Ui.Find<TextBox>(i, "_Txt_Valor").Text = "1"; i.DialogResult = DialogResult.OK; });
-                    Form f = Abrir(s, "Mnu_Frm_CompRetencion_Id", "Frm_CompRetencion");
+                    Form f = Pantalla.Abrir<Frm_CompRetencion>(s, "Mnu_Frm_CompRetencion_Id");
                     Assert.Equal("120,00", Ui.Find<TextBox>(f, "_Txt_TotRetenido").Text);
                     Imprimir(d, archivo);
                     d.Luego<TELMELIX.REPORTESS>(r => r.Close());   // the withholding voucher, shown after printing
@@ -310,7 +304,7 @@ VALUES (1, 'S01', 8, 'P01', 'FACT', 'F-100', '00-88', GETDATE(), GETDATE(), 50, 
         /// </summary>
         static void Anular(TelmelixSession s, Dialogs d, string clave = "admin")
         {
-            Form f = Abrir(s, "Mnu_Frm_CompRetencion", "Frm_CompRetencion");
+            Form f = Pantalla.Abrir<Frm_CompRetencion>(s, "Mnu_Frm_CompRetencion");
             Ui.Find<RadioButton>(f, "_Rb_NoFind").Checked = true;
             Pantalla.Clic(f, "_Bt_Find");
             DataGridView g = Ui.Find<DataGridView>(f, "_Dg_Grid");

@@ -29,10 +29,17 @@ namespace Program.Tests
         }
 
         /// <summary>Clicks the menu item of that Name, at any depth (Mono's Items.Find stays at the top level).</summary>
-        public static void Menu(ToolStripItemCollection items, string nombre)
+        public static void Menu(TELMELIX.Frm_Padre padre, string nombre)
         {
-            Buscar(items, nombre).PerformClick();
-            Application.DoEvents();
+            Buscar(padre.menuStrip1.Items, nombre).PerformClick();
+            Ui.Pump(100);
+        }
+
+        /// <summary>Clicks the menu item and returns the (last) window of type T it opened.</summary>
+        public static T Abrir<T>(TelmelixSession s, string menu) where T : Form
+        {
+            Menu(s.Padre, menu);
+            return s.Padre.MdiChildren.OfType<T>().Last();
         }
 
         private static ToolStripMenuItem Buscar(ToolStripItemCollection items, string nombre)

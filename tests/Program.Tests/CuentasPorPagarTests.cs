@@ -37,12 +37,6 @@ INSERT INTO TREPOSICIONESD (cgroupcomp, ccompany, cidreposiciones, ciddreposicio
     cmontototal, cmontosi, cmontoimp, cimpuesto, cmontoexento, canticipogasto, ctipodocumentodetalle)
 VALUES (1, 'S01', 1, 1, 'P001', 'FACT', 'F-009', GETDATE(), 'HOTEL', '6.1.01', 1160, 1000, 160, 16, 0, 0, 0);";
 
-        static Frm_ReposicionCxP Abrir(TelmelixSession s, string menu)
-        {
-            Pantalla.Menu(s.Padre.menuStrip1.Items, menu);
-            return s.Padre.MdiChildren.OfType<Frm_ReposicionCxP>().Last();
-        }
-
         static void Documento(Dialogs d, string numero, string baseImponible)
         {
             d.Luego<Frm_ReposicionCxP_Documentos>(doc =>
@@ -77,7 +71,7 @@ VALUES (1, 'S01', 1, 1, 'P001', 'FACT', 'F-009', GETDATE(), 'HOTEL', '6.1.01', 1
                 s.Execute(Datos);
                 d.Run(() =>
                 {
-                    Frm_ReposicionCxP f = Abrir(s, "Mnu_Frm_ReposicionCxP");
+                    var f = Pantalla.Abrir<Frm_ReposicionCxP>(s, "Mnu_Frm_ReposicionCxP");
                     s.Padre._Ctrl_Buscar1._Bt_nuevo2.PerformClick();
                     f._Cmb_TipoReposicion.SelectedValue = "G";
                     f._Cmb_Entidad.SelectedValue = "1";
@@ -126,7 +120,7 @@ VALUES (1, 'S01', 1, 1, 'P001', 'FACT', 'F-009', GETDATE(), 'HOTEL', '6.1.01', 1
                 s.Execute(Datos + PorAprobar);
                 d.Run(() =>
                 {
-                    Frm_ReposicionCxP f = Abrir(s, "Mnu_Frm_ReposicionCxP_PorAprobar");
+                    var f = Pantalla.Abrir<Frm_ReposicionCxP>(s, "Mnu_Frm_ReposicionCxP_PorAprobar");
                     Pantalla.DobleClicFila(f, "_Dg_Grid_RowHeaderMouseDoubleClick", 0);
                     d.Luego<Frm_ReposicionCxP_Aprobacion>(a => { a._Txt_Clave.Text = "admin"; Pantalla.Clic(a, "_Bt_Aprobar"); });
                     d.Mensaje(DialogResult.OK);
@@ -149,7 +143,7 @@ VALUES (1, 'S01', 1, 1, 'P001', 'FACT', 'F-009', GETDATE(), 'HOTEL', '6.1.01', 1
                 string aviso = null;
                 d.Run(() =>
                 {
-                    Frm_ReposicionCxP f = Abrir(s, "Mnu_Frm_ReposicionCxP_PorAprobar");
+                    var f = Pantalla.Abrir<Frm_ReposicionCxP>(s, "Mnu_Frm_ReposicionCxP_PorAprobar");
                     Pantalla.DobleClicFila(f, "_Dg_Grid_RowHeaderMouseDoubleClick", 0);
                     d.Luego<Frm_ReposicionCxP_Aprobacion>(a =>
                     {
@@ -174,7 +168,7 @@ VALUES (1, 'S01', 1, 1, 'P001', 'FACT', 'F-009', GETDATE(), 'HOTEL', '6.1.01', 1
                 s.Execute(Datos + PorAprobar);
                 d.Run(() =>
                 {
-                    Frm_ReposicionCxP f = Abrir(s, "Mnu_Frm_ReposicionCxP_PorAprobar");
+                    var f = Pantalla.Abrir<Frm_ReposicionCxP>(s, "Mnu_Frm_ReposicionCxP_PorAprobar");
                     Pantalla.DobleClicFila(f, "_Dg_Grid_RowHeaderMouseDoubleClick", 0);
                     d.Mensaje(DialogResult.Yes);   // ¿Esta seguro de rechazar la reposición?
                     Pantalla.Clic(f, "_Bt_Rechazar");

@@ -53,10 +53,7 @@ namespace Program.Tests
         /// <summary>Opens Frm_IncCopiar(swInc) from the Incentivos menu.</summary>
         private static Form Abrir(TelmelixSession s, int swInc)
         {
-            var menu = (ToolStripMenuItem)s.Padre.menuStrip1.Items["Mnu_Incentivos"];
-            menu.DropDownItems["Mnu_Frm_IncCopiar_" + swInc].PerformClick();
-            Ui.Pump(100);
-            return s.Padre.MdiChildren.Single(f => f.Name == "Frm_IncCopiar");
+            return Pantalla.Abrir<TELMELIX.Frm_IncCopiar>(s, "Mnu_Frm_IncCopiar_" + swInc);
         }
 
         /// <summary>Chooses S01 / group 1 / 2024 / period 1 or 3 as source and S02 / group 2 / the given target period.</summary>

@@ -24,7 +24,7 @@ namespace Program.Tests
                 s.Execute("INSERT INTO VST_USERONLINELOG (cuser, cname, cip, cfechaentrada, minutos) VALUES ('PEDRO', 'PEDRO PEREZ', '10.0.0.3', '2024-03-10 09:00', '20')");
                 s.Execute("INSERT INTO VST_USERONLINELOG (cuser, cname, cip, cfechaentrada, minutos) VALUES ('ADMIN', 'ADMINISTRADOR', '10.0.0.1', '2024-04-01 08:00', '15')");
                 s.Execute("INSERT INTO VST_USERONLINELOG (cuser, cname, cip, cfechaentrada, minutos) VALUES ('ADMIN', 'ADMINISTRADOR', '10.0.0.1', '2024-02-29 17:00', '10')");
-                var f = Informes.Abrir<TELMELIX.Frm_Inf_UsuariosEntSalLog>(s, "Mnu_Frm_Inf_UsuariosEntSalLog");
+                var f = Pantalla.Abrir<TELMELIX.Frm_Inf_UsuariosEntSalLog>(s, "Mnu_Frm_Inf_UsuariosEntSalLog");
 
                 Ui.Find<CheckBox>(f, "_Chk_FiltrarFecha").Checked = true;
                 Ui.Find<DateTimePicker>(f, "_Dtp_Desde").Value = new DateTime(2024, 3, 1);
@@ -50,7 +50,7 @@ namespace Program.Tests
                 s.Execute("INSERT INTO VST_COMPRASRESUMEN (ccompany, cproveedor, c_nomb_comer, cfechanotrecep, cempaquestotal, cunidadestotal, cmontosiTotal, cmontoimpTotal) VALUES ('S01', 'P1', 'UNO SA', '2024-03-10', 5, 60, 100.50, 16.08)");
                 s.Execute("INSERT INTO VST_COMPRASRESUMEN (ccompany, cproveedor, c_nomb_comer, cfechanotrecep, cempaquestotal, cunidadestotal, cmontosiTotal, cmontoimpTotal) VALUES ('S01', 'P1', 'UNO SA', '2024-04-02', 1, 12, 20, 3.20)");
                 s.Execute("INSERT INTO VST_COMPRASRESUMEN (ccompany, cproveedor, c_nomb_comer, cfechanotrecep, cempaquestotal, cunidadestotal, cmontosiTotal, cmontoimpTotal) VALUES ('S01', 'P2', 'DOS SA', '2024-03-11', 2, 24, 40, 6.40)");
-                var f = Informes.Abrir<TELMELIX.Frm_Inf_ComprasResumidas2014>(s, "Mnu_Frm_Inf_ComprasResumidas2014");
+                var f = Pantalla.Abrir<TELMELIX.Frm_Inf_ComprasResumidas2014>(s, "Mnu_Frm_Inf_ComprasResumidas2014");
 
                 Ui.Find<Button>(f, "_Btn_FiltrarPor").PerformClick();
                 var filtro = Ui.Find<TELMELIX.Controles._Ctrl_Multifiltro2014>(f, "_Ctrl_Multifiltro");
@@ -81,7 +81,7 @@ namespace Program.Tests
             using (var dialogs = new Dialogs())
             {
                 s.Execute("INSERT INTO VST_PRODUCTOS_A (cproducto, cproveedor, c_nomb_abreviado, companyprov, cdelete) VALUES ('PR1', 'P1', 'UNO', 'S01', 0)");
-                var f = Informes.Abrir<TELMELIX.Frm_Inf_ComprasResumidas2014>(s, "Mnu_Frm_Inf_ComprasResumidas2014");
+                var f = Pantalla.Abrir<TELMELIX.Frm_Inf_ComprasResumidas2014>(s, "Mnu_Frm_Inf_ComprasResumidas2014");
 
                 Ui.Find<Button>(f, "_Btn_FiltrarPor").PerformClick();
                 var filtro = Ui.Find<TELMELIX.Controles._Ctrl_Multifiltro2014>(f, "_Ctrl_Multifiltro");
@@ -108,7 +108,7 @@ namespace Program.Tests
                 s.Execute(columnas + "('S01', 2, 'P1', '2024030002', '2024-03-28', '2024-03-20', 'NDEB', 'D-7', '00-107', 200, 0, 1.5, 3, 0, 1, 1)");
                 s.Execute(columnas + "('S01', 3, 'P1', '2024040001', '2024-04-02', '2024-03-30', 'FACT', 'F-120', '00-120', 500, 0, 1.5, 7.5, 0, 1, 1)");
                 s.Execute(columnas + "('S01', 4, 'P1', '2024030003', '2024-03-10', '2024-03-09', 'FACT', 'F-110', '00-110', 300, 0, 1.5, 4.5, 1, 1, 1)");
-                var f = Informes.Abrir<TELMELIX.Frm_Inf_ResumenRetPatPorMes>(s, "Mnu_Frm_Inf_ResumenRetPatPorMes");
+                var f = Pantalla.Abrir<TELMELIX.Frm_Inf_ResumenRetPatPorMes>(s, "Mnu_Frm_Inf_ResumenRetPatPorMes");
 
                 Ui.Find<DateTimePicker>(f, "_dtpFechaDesde").Value = new DateTime(2024, 3, 1);
                 Ui.Find<DateTimePicker>(f, "_dtpFechaHasta").Value = new DateTime(2024, 3, 31);
@@ -134,7 +134,7 @@ namespace Program.Tests
             using (var s = new TelmelixSession())
             using (var dialogs = new Dialogs())
             {
-                var f = Informes.Abrir<TELMELIX.Frm_Inf_ResumenRetPatPorMes>(s, "Mnu_Frm_Inf_ResumenRetPatPorMes");
+                var f = Pantalla.Abrir<TELMELIX.Frm_Inf_ResumenRetPatPorMes>(s, "Mnu_Frm_Inf_ResumenRetPatPorMes");
                 Ui.Find<Button>(f, "_Bt_Exportar_TXT").PerformClick();
                 Assert.Equal(new[] { "Información" }, dialogs.Seen);
             }
@@ -147,7 +147,7 @@ namespace Program.Tests
             using (var dialogs = new Dialogs(DialogResult.OK, d => Informes.Elegir(d, "RUTA OESTE", "PEDRO GOMEZ", "BODEGA DOS", "57")))
             {
                 Informes.DatosDeDespacho(s);
-                var f = Informes.Abrir<TELMELIX.Frm_Inf_EfectEntrega>(s, "Mnu_Frm_Inf_EfectEntrega");
+                var f = Pantalla.Abrir<TELMELIX.Frm_Inf_EfectEntrega>(s, "Mnu_Frm_Inf_EfectEntrega");
 
                 Ui.Find<RadioButton>(f, "_Rb_Detallado").Checked = true;
                 foreach (string boton in new[] { "_Bt_Ruta", "_Bt_Transportista", "_Bt_Cliente", "_Bt_Guia" })
@@ -172,7 +172,7 @@ namespace Program.Tests
             using (var dialogs = new Dialogs(DialogResult.OK, d => Informes.Elegir(d, "RUTA OESTE")))
             {
                 Informes.DatosDeDespacho(s);
-                var f = Informes.Abrir<TELMELIX.Frm_Inf_EfectEntrega>(s, "Mnu_Frm_Inf_EfectEntrega");
+                var f = Pantalla.Abrir<TELMELIX.Frm_Inf_EfectEntrega>(s, "Mnu_Frm_Inf_EfectEntrega");
                 var viewer = Ui.Find<Control>(f, "reportViewer1");
 
                 Ui.Find<Button>(f, "_Bt_Consultar").PerformClick();
@@ -195,14 +195,6 @@ namespace Program.Tests
     /// <summary>What the report tests do as a user would: the menu, the look-up and save dialogs, the viewer.</summary>
     internal static class Informes
     {
-        /// <summary>Opens the form from the menu Reportes.</summary>
-        public static T Abrir<T>(TelmelixSession s, string menuId) where T : Form
-        {
-            ((ToolStripMenuItem)s.Padre.menuStrip1.Items["Mnu_Reportes"]).DropDownItems[menuId].PerformClick();
-            Ui.Pump(100);
-            return s.Padre.MdiChildren.OfType<T>().Single();
-        }
-
         public static string[] Textos(Control viewer)
         {
             return Ui.Find<TextBox>(viewer, "Textos").Lines;

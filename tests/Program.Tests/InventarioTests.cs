@@ -12,14 +12,6 @@ namespace Program.Tests
     /// <summary>004 inventory: the movement query and new product lots, opened from the menu.</summary>
     public class InventarioTests
     {
-        private static T OpenFromMenu<T>(TelmelixSession s, string item) where T : Form
-        {
-            var menu = (ToolStripMenuItem)s.Padre.menuStrip1.Items["Mnu_Inventario"];
-            menu.DropDownItems[item].PerformClick();
-            Ui.Pump(200);
-            return s.Padre.MdiChildren.OfType<T>().Single();
-        }
-
         private static void Movement(TelmelixSession s, string company, int id, string date, string supplier, string product, string type, int? lot)
         {
             s.Execute("INSERT INTO VST_MOVIMIENTOINVENTARIO (ccompany, cmovinvtario, cdatemov, ctmovimiento, cname, cnumdocu, cproducto, " +
@@ -47,7 +39,7 @@ namespace Program.Tests
                 Movement(s, "S01", 6, "03/03/2026", "P02", "B001", "E", null);   // another supplier
                 Movement(s, "S02", 7, "03/03/2026", "P01", "A001", "E", null);   // another company
 
-                var f = OpenFromMenu<TELMELIX.Frm_ConsMovInventario>(s, "Mnu_Frm_ConsMovInventario");
+                var f = Pantalla.Abrir<TELMELIX.Frm_ConsMovInventario>(s, "Mnu_Frm_ConsMovInventario");
                 Ui.Find<RadioButton>(f, "_Rbt_Filtro").Checked = true;
                 Ui.Find<CheckBox>(f, "_Chbox_1").Checked = true;
                 Ui.Find<DateTimePicker>(f, "_Dtp_FechHasta").Value = new DateTime(2026, 3, 8);
@@ -150,7 +142,7 @@ namespace Program.Tests
             {
                 Products(s);
                 s.Execute("INSERT INTO TPRODUCTOD (cproducto, cidproductod, cprecioventamax, ccostoneto, ccostobruto) VALUES ('A002', 7, 1, 1, 1)");
-                var f = OpenFromMenu<TELMELIX.Frm_CreaNuevoLote>(s, "Mnu_Frm_CreaNuevoLote");
+                var f = Pantalla.Abrir<TELMELIX.Frm_CreaNuevoLote>(s, "Mnu_Frm_CreaNuevoLote");
                 var grid = Ui.Find<DataGridView>(f, "_dgConsultaPrincipal");
                 Assert.Equal(new[] { "A001", "A002" }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value)).OrderBy(p => p).ToArray());
                 var save = s.Padre._Ctrl_Buscar1._Bt_guardar2;
@@ -180,7 +172,7 @@ namespace Program.Tests
             using (var s = new TelmelixSession())
             {
                 Products(s);
-                var f = OpenFromMenu<TELMELIX.Frm_CreaNuevoLote>(s, "Mnu_Frm_CreaNuevoLote");
+                var f = Pantalla.Abrir<TELMELIX.Frm_CreaNuevoLote>(s, "Mnu_Frm_CreaNuevoLote");
                 var tabs = Ui.Find<TabControl>(f, "_tabCreaNuevoLoteProd");
                 var save = s.Padre._Ctrl_Buscar1._Bt_guardar2;
                 using (var dialogs = new Dialogs(DialogResult.Yes))
@@ -209,7 +201,7 @@ namespace Program.Tests
             using (var s = new TelmelixSession())
             {
                 Products(s);
-                var f = OpenFromMenu<TELMELIX.Frm_CreaNuevoLote>(s, "Mnu_Frm_CreaNuevoLote");
+                var f = Pantalla.Abrir<TELMELIX.Frm_CreaNuevoLote>(s, "Mnu_Frm_CreaNuevoLote");
                 using (var dialogs = new Dialogs(DialogResult.Yes))
                 {
                     Pick(f, "A001");

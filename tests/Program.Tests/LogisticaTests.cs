@@ -63,8 +63,7 @@ UPDATE TPREFACTURAM SET cprecarga = 7 WHERE cpfactura IN (100, 101);";
 
         static Frm_ControlDespacho Abrir(TelmelixSession s, string menu = "Mnu_Frm_ControlDespacho")
         {
-            Pantalla.Menu(s.Padre.menuStrip1.Items, menu);
-            return s.Padre.MdiChildren.OfType<Frm_ControlDespacho>().Last();
+            return Pantalla.Abrir<Frm_ControlDespacho>(s, menu);
         }
 
         /// <summary>The next dialog is the look-up: the rows whose first column is one of the values are chosen.</summary>

@@ -21,10 +21,6 @@ namespace Program.Tests {
             public object GetService(Type serviceType) => null;
         }
 
-        static T Find<T>(Control parent, string name) where T : Control {
-            return (T)parent.Controls.Find(name, true).Single();
-        }
-
         // Each step runs once from its own timer, inside the modal loop that is open at the time.
         static void After(int ms, Action step) {
             var timer = new System.Windows.Forms.Timer { Interval = ms };
@@ -48,10 +44,10 @@ namespace Program.Tests {
                     try {
                         After(300, () => {
                             Form dialog = Application.OpenForms.Cast<Form>().Single(f => f.Name == "CommandEditorDialog");
-                            var toolBar = Find<ToolBar>(dialog, "ToolBar1");
+                            var toolBar = Ui.Find<ToolBar>(dialog, "ToolBar1");
                             After(300, () => {
                                 Form select = Application.OpenForms.Cast<Form>().Single(f => f.Name == "SelectTable");
-                                var tables = Find<CheckedListBox>(select, "TheTableList");
+                                var tables = Ui.Find<CheckedListBox>(select, "TheTableList");
                                 offered = tables.Items.Cast<string>().ToArray();
                                 tables.SetItemChecked(tables.Items.IndexOf("qb_orders"), true);
                                 tables.SetItemChecked(tables.Items.IndexOf("qb_lines"), true);
@@ -61,11 +57,11 @@ namespace Program.Tests {
                             typeof(ToolBar).GetMethod("OnButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                                 .Invoke(toolBar, new object[] { new ToolBarButtonClickEventArgs(toolBar.Buttons[0]) });
 
-                            var boxes = Find<Panel>(dialog, "TheTables").Controls.Cast<Control>().ToArray();
+                            var boxes = Ui.Find<Panel>(dialog, "TheTables").Controls.Cast<Control>().ToArray();
                             Assert.Equal(2, boxes.Length);
                             Tick(boxes[0], "customer");
                             Tick(boxes[1], "qty");
-                            var grid = (DataTable)Find<DataGrid>(dialog, "TheParametersGrid").DataSource;
+                            var grid = (DataTable)Ui.Find<DataGrid>(dialog, "TheParametersGrid").DataSource;
                             gridFields = grid.Rows.Cast<DataRow>().Select(r => r["TableName"] + "." + r["Field"]).ToArray();
                             grid.Rows[1]["Criteria"] = "> 2";
                             grid.Rows[0]["Sort"] = "DESC";
@@ -91,7 +87,7 @@ namespace Program.Tests {
 
         // Ticks a field in a table's box, as a click on its check box does.
         static void Tick(Control box, string field) {
-            var fields = Find<TreeView>(box, "TheFields");
+            var fields = Ui.Find<TreeView>(box, "TheFields");
             fields.Nodes.Cast<TreeNode>().Single(n => n.Text == field).Checked = true;
         }
     }

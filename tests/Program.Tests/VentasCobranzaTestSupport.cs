@@ -10,16 +10,6 @@ namespace Program.Tests
     /// <summary>What the tests of the Ventas y Cobranza menu share.</summary>
     public static class VentasCobranza
     {
-        /// <summary>Clicks an item of the menu "Ventas y Cobranza" (or of its submenu Proveedores).</summary>
-        public static void Menu(TELMELIX.Frm_Padre padre, string item)
-        {
-            var menu = (ToolStripMenuItem)padre.menuStrip1.Items["Mnu_VentasCobranza"];
-            ToolStripItem found = menu.DropDownItems[item] ?? ((ToolStripMenuItem)menu.DropDownItems["Mnu_Proveedores"]).DropDownItems[item];
-            Assert.NotNull(found);
-            found.PerformClick();
-            Ui.Pump(100);
-        }
-
         /// <summary>Raises a grid's protected event method (a click the user makes on a cell).</summary>
         public static void Evento(DataGridView grid, string metodo, EventArgs e)
         {

@@ -33,7 +33,7 @@ namespace Program.Tests
             }
             s.Execute("INSERT INTO VST_TCUOTACOBCAL (ccompany, czona, czonaname, cgrupo, cgruponame, canocuota, cmescuota, cestatuscal, ccuotacaja, cpromesant, proyecvent) " +
                 "VALUES ('S01', 'Z1', 'ESTE', 'G1', 'BEBIDAS', " + Ano + ", " + Mes + ", 1, 100, 12.5, 1250)");
-            VentasCobranza.Menu(s.Padre, "Mnu_Frm_CuotaCobranza");
+            Pantalla.Menu(s.Padre, "Mnu_Frm_CuotaCobranza");
             return s.Padre.MdiChildren.OfType<Frm_CuotaCobranza>().Single();
         }
 
@@ -120,7 +120,7 @@ namespace Program.Tests
                 s.Execute("INSERT INTO TLIMITCREDITO (ccodlimite, climtehasta) VALUES ('L2', 1234567.5)");
                 s.Execute("INSERT INTO TUSER (cuser, cname, cgroup, cpassw, cfirma, cdelete) VALUES ('JPEREZ', 'JUAN PEREZ', 'ADMIN', 'x', 0, 0)");
                 s.Execute("INSERT INTO TUSER (cuser, cname, cgroup, cpassw, cfirma, cdelete) VALUES ('MGOMEZ', 'MARIA GOMEZ', 'ADMIN', 'x', 0, 0)");
-                VentasCobranza.Menu(s.Padre, "Mnu_Frm_LimiteCreditoAutoriza");
+                Pantalla.Menu(s.Padre, "Mnu_Frm_LimiteCreditoAutoriza");
                 var f = s.Padre.MdiChildren.OfType<Frm_LimiteCreditoAutoriza>().Single();
                 var grid = Ui.Find<DataGridView>(f, "_Dg_Grid");
                 Assert.Equal("1.234.567,50", grid[1, 1].Value);
@@ -140,7 +140,7 @@ namespace Program.Tests
 
                 // Opened again, the form shows the users it saved.
                 f.Close();
-                VentasCobranza.Menu(s.Padre, "Mnu_Frm_LimiteCreditoAutoriza");
+                Pantalla.Menu(s.Padre, "Mnu_Frm_LimiteCreditoAutoriza");
                 grid = Ui.Find<DataGridView>(s.Padre.MdiChildren.OfType<Frm_LimiteCreditoAutoriza>().Single(), "_Dg_Grid");
                 Assert.Equal(new[] { "MGOMEZ", "ADMIN" }, new[] { grid[3, 1].Value, grid[5, 1].Value });
 
@@ -152,7 +152,7 @@ namespace Program.Tests
                 Ui.Find<ComboBox>(panel, "_Cmb_Companies").SelectedIndex = 1;
                 m.Mensaje(DialogResult.Yes); // ¿Esta seguro de cambiar la compañía?
                 Ui.Find<Button>(panel, "_Bt_Cambiar").PerformClick();
-                VentasCobranza.Menu(s.Padre, "Mnu_Frm_LimiteCreditoAutoriza");
+                Pantalla.Menu(s.Padre, "Mnu_Frm_LimiteCreditoAutoriza");
                 grid = Ui.Find<DataGridView>(s.Padre.MdiChildren.OfType<Frm_LimiteCreditoAutoriza>().Single(), "_Dg_Grid");
                 Assert.Equal("", grid[3, 0].Value);
                 ElegirUsuario(m, grid, 0, 2, "ADMIN");
@@ -198,7 +198,7 @@ namespace Program.Tests
                     totalDetalle = Ui.Find<TextBox>(d, "_Txt_Total").Text;
                     d.Close();
                 });
-                VentasCobranza.Menu(s.Padre, "Mnu_Frm_EstatusClientesDetalleCobros");
+                Pantalla.Menu(s.Padre, "Mnu_Frm_EstatusClientesDetalleCobros");
                 m.Verificar();
                 Assert.Equal(new[] { "1 CHEQUE 1.500,00", "2 DEPÓSITO 500,00" }, detalle);
                 Assert.Equal("2.000,00", totalDetalle);
@@ -256,7 +256,7 @@ namespace Program.Tests
                     propuesto = Ui.Find<TextBox>(d, "_Txt_Monto").Tag;
                     Ui.Find<Button>(d, "_Btn_Guardar").PerformClick();
                 });
-                VentasCobranza.Menu(s.Padre, "Mnu_Frm_RC_RetencionPatente_Nuevo");
+                Pantalla.Menu(s.Padre, "Mnu_Frm_RC_RetencionPatente_Nuevo");
                 m.Verificar();
                 Assert.Equal(new[] { "...", "Factura: 1001 - Bs F. 11.600,00" }, facturas);
                 Assert.Equal(150.0, propuesto);
@@ -281,7 +281,7 @@ namespace Program.Tests
                     Retencion(d, null, numero, "90");
                     Ui.Find<Button>(d, "_Btn_Guardar").PerformClick();
                 });
-                VentasCobranza.Menu(s.Padre, "Mnu_Frm_RC_RetencionPatente_Editar");
+                Pantalla.Menu(s.Padre, "Mnu_Frm_RC_RetencionPatente_Editar");
                 m.Verificar();
                 Assert.Equal("20240100000077", numero);
                 Assert.Equal(80.0, monto);
@@ -306,7 +306,7 @@ namespace Program.Tests
                     Retencion(d, null, DateTime.Today.ToString("yyyyMM") + "00000124", "150,5");
                     Ui.Find<Button>(d, "_Btn_Guardar").PerformClick();
                 });
-                VentasCobranza.Menu(s.Padre, "Mnu_Frm_RC_RetencionPatente_Nuevo");
+                Pantalla.Menu(s.Padre, "Mnu_Frm_RC_RetencionPatente_Nuevo");
                 m.Verificar();
                 Assert.Equal(new[] { "El monto de la retención es mayor al monto máximo permitido de retención de impuesto de la factura." }, m.Mensajes);
                 Assert.Equal(new[] { DateTime.Today.ToString("yyyyMM") + "00000124 1001 150,5 " + DateTime.Today.ToString("yyyy-MM-dd") }, Retenciones(s));
@@ -336,9 +336,9 @@ namespace Program.Tests
                     return new[] { tag("0"), tag("1"), tag("54") }.Concat(Marcas(f, "_Chbox_72", "_Chbox_73", "_Chbox_74", "_Chbox_75")).ToArray();
                 };
                 m.Responder("C001").Luego<Frm_Encuesta>(f => { cliente = leer(f); f.Close(); });
-                VentasCobranza.Menu(s.Padre, "Mnu_Frm_Encuesta_Cliente");
+                Pantalla.Menu(s.Padre, "Mnu_Frm_Encuesta_Cliente");
                 m.Responder("P001").Luego<Frm_Encuesta>(f => { prospecto = leer(f); f.Close(); });
-                VentasCobranza.Menu(s.Padre, "Mnu_Frm_Encuesta_Prospecto");
+                Pantalla.Menu(s.Padre, "Mnu_Frm_Encuesta_Prospecto");
                 m.Verificar();
                 Assert.Equal(new[] { true, false, true, true, false, false, true }, cliente);
                 Assert.Equal(new[] { false, true, false, false, true, true, false }, prospecto);
@@ -386,7 +386,7 @@ namespace Program.Tests
                         f.FormClosed += (o, e) => resultados[n] = f.DialogResult;
                         Ui.Find<Button>(f, "_Btn_Actualizar").PerformClick();
                     });
-                    VentasCobranza.Menu(s.Padre, "Mnu_Frm_SubClasificacionColgate");
+                    Pantalla.Menu(s.Padre, "Mnu_Frm_SubClasificacionColgate");
                 }
                 m.Verificar();
                 Assert.Equal(new[] { "BODEGA LA ESQUINA / AUTOSERVICIO / ...", "MERCADITO / AUTOSERVICIO / SEGMENTO UNO" }, vistos);
@@ -434,7 +434,7 @@ namespace Program.Tests
                     Ui.Find<CheckBox>(f, "Chk_Banc2").Checked = true;
                     Ui.Find<Button>(f, "Print_Selec").PerformClick();
                 });
-                VentasCobranza.Menu(s.Padre, "Mnu_Frm_Proveedor_Transf");
+                Pantalla.Menu(s.Padre, "Mnu_Frm_Proveedor_Transf");
                 Assert.Equal(new[] { "01340000000000000002\tJ-12345678-9\t1500.00\tDISTRIBUIDORA UNO\tpagos@uno.example" }, Archivos(carpeta));
                 Directory.Delete(carpeta, true);
 
@@ -445,7 +445,7 @@ namespace Program.Tests
                     Ui.Find<TextBox>(f, "_Txt_Banc1").Text = "0134-0000-00-0000000099";
                     Ui.Find<Button>(f, "Print_Edit").PerformClick();
                 });
-                VentasCobranza.Menu(s.Padre, "Mnu_Frm_Proveedor_Transf");
+                Pantalla.Menu(s.Padre, "Mnu_Frm_Proveedor_Transf");
                 m.Verificar();
                 Assert.Equal("Banco: BANCO DE VENEZUELA N° Cuenta: 01020000000000000001 | Banco: BANESCO N° Cuenta: 01340000000000000002", cuentas);
                 Assert.Equal(new[] { "0134-0000-00-0000000099\tV-11111111\t250.50\tJUAN PEREZ\tjuan@example.com" }, Archivos(carpeta));
@@ -467,7 +467,7 @@ namespace Program.Tests
                     Ui.Pump(200);
                     f.Close();
                 });
-                VentasCobranza.Menu(s.Padre, "Mnu_Frm_Proveedor_Transf");
+                Pantalla.Menu(s.Padre, "Mnu_Frm_Proveedor_Transf");
                 m.Responder("502").Luego<Frm_Proveedor_Transf>(f =>
                 {
                     Ui.Find<ComboBox>(f, "_Cb_Banc1").SelectedValue = "0134";
@@ -475,7 +475,7 @@ namespace Program.Tests
                     Ui.Pump(200);
                     f.Close();
                 });
-                VentasCobranza.Menu(s.Padre, "Mnu_Frm_Proveedor_Transf");
+                Pantalla.Menu(s.Padre, "Mnu_Frm_Proveedor_Transf");
                 m.Verificar();
                 Assert.Equal(new[] { "Debe Seleccionar Una Cuenta Bancaria", "Error en la cuenta bancaria, verifique e intente nuevamente" }, m.Mensajes);
                 Assert.Empty(Archivos(carpeta));
