@@ -31,7 +31,7 @@ namespace Program.Tests
         /// <summary>Clicks the menu item of that Name, at any depth (Mono's Items.Find stays at the top level).</summary>
         public static void Menu(TELMELIX.Frm_Padre padre, string nombre)
         {
-            Buscar(padre.menuStrip1.Items, nombre).PerformClick();
+            Items(padre.menuStrip1.Items).Single(i => i.Name == nombre).PerformClick();
             Ui.Pump(100);
         }
 
@@ -42,17 +42,15 @@ namespace Program.Tests
             return s.Padre.MdiChildren.OfType<T>().Last();
         }
 
-        private static ToolStripMenuItem Buscar(ToolStripItemCollection items, string nombre)
+        /// <summary>Every item of the menu, at every depth.</summary>
+        public static IEnumerable<ToolStripMenuItem> Items(ToolStripItemCollection items)
         {
-            foreach (ToolStripItem item in items)
+            foreach (var item in items.OfType<ToolStripMenuItem>())
             {
-                if (item.Name == nombre)
-                    return (ToolStripMenuItem)item;
-                ToolStripMenuItem hijo = item is ToolStripMenuItem m ? Buscar(m.DropDownItems, nombre) : null;
-                if (hijo != null)
-                    return hijo;
+                yield return item;
+                foreach (var child in Items(item.DropDownItems))
+                    yield return child;
             }
-            return null;
         }
     }
 }

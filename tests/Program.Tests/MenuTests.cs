@@ -13,23 +13,13 @@ namespace Program.Tests
     /// </summary>
     public class MenuTests
     {
-        static IEnumerable<ToolStripMenuItem> Items(ToolStripItemCollection items)
-        {
-            foreach (var item in items.OfType<ToolStripMenuItem>())
-            {
-                yield return item;
-                foreach (var child in Items(item.DropDownItems))
-                    yield return child;
-            }
-        }
-
         [Fact]
         public void EveryMenuItemOpensItsFormOnAnEmptyDatabase()
         {
             ImpresoraDePrueba.Asegurar();
             using (var s = new TelmelixSession())
             {
-                var leaves = Items(s.Padre.menuStrip1.Items).Where(i => i.Name.StartsWith("Mnu_") && i.DropDownItems.Count == 0 && i.Name != "Mnu_Salir").ToList();
+                var leaves = Pantalla.Items(s.Padre.menuStrip1.Items).Where(i => i.Name.StartsWith("Mnu_") && i.DropDownItems.Count == 0 && i.Name != "Mnu_Salir").ToList();
                 Assert.NotEmpty(leaves);
                 var wrong = new List<string>();
                 foreach (var item in leaves)
