@@ -131,11 +131,12 @@ namespace TELMELIX
             {
                 // The search takes all nested menu levels; a stored menu id with no matching item is
                 // skipped silently, so stale favourites never create a link.
-                if (_Mtd_BuscarMenu(((Frm_Padre)this._Frm_MdiParent).menuStrip1.Items, _Dr_FilaFav[0].ToString()).Length > 0)
+                ToolStripItem[] _Items_Menu = _Mtd_BuscarMenu(((Frm_Padre)this._Frm_MdiParent).menuStrip1.Items, _Dr_FilaFav[0].ToString());
+                if (_Items_Menu.Length > 0)
                 {
                     _Ctrl_LinkForm _Ctrl_Lnk = new _Ctrl_LinkForm();
-                    _Ctrl_Lnk._Descripcion = _Mtd_BuscarMenu(((Frm_Padre)this._Frm_MdiParent).menuStrip1.Items, _Dr_FilaFav[0].ToString())[0].Text;
-                    _Ctrl_Lnk._Menu = _Mtd_BuscarMenu(((Frm_Padre)this._Frm_MdiParent).menuStrip1.Items, _Dr_FilaFav[0].ToString())[0];
+                    _Ctrl_Lnk._Descripcion = _Items_Menu[0].Text;
+                    _Ctrl_Lnk._Menu = _Items_Menu[0];
                     // Docking to Top stacks each new link above the earlier ones, so the panel
                     // shows favourites in reverse query order.
                     _Ctrl_Lnk.Dock = DockStyle.Top;

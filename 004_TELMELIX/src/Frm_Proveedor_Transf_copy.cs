@@ -78,8 +78,9 @@ namespace TELMELIX
         private string Banc_Name(string cbanco)
         {
             string dcname = "";
-            foreach (System.Data.DataRow _Row in Program._MyClsCnn._mtd_conexion._Mtd_RetornarDataset("SELECT cname FROM TBANCO WHERE cbanco = '" + Sql_Texto(cbanco) + "'").Tables[0].Rows)
-                dcname = _Row[0].ToString().Trim().ToUpper();
+            System.Data.DataTable _Dt = Program._MyClsCnn._mtd_conexion._Mtd_RetornarDataset("SELECT cname FROM TBANCO WHERE cbanco = '" + Sql_Texto(cbanco) + "'").Tables[0];
+            if (_Dt.Rows.Count > 0)
+                dcname = _Dt.Rows[0][0].ToString().Trim().ToUpper();
             return dcname;
         }
 
