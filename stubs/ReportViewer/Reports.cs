@@ -72,6 +72,12 @@ namespace Microsoft.Reporting.WinForms {
         internal ServerReport(ReportViewer viewer) : base(viewer) { }
 
         public Uri ReportServerUrl { get; set; }
-        public string ReportPath { get; set; }
+        private string reportPath;
+
+        /// <summary>Choosing another report drops the parameters set for the one before.</summary>
+        public string ReportPath {
+            get { return reportPath; }
+            set { if (value != reportPath) Parameters.Clear(); reportPath = value; }
+        }
     }
 }
