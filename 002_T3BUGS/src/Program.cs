@@ -21,7 +21,7 @@ namespace T3BUGS
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new Frm_Inicio(_P_Str_Parametros[0]));
+            Application.Run(new Frm_Inicio(_P_Str_Parametros.Length > 0 ? _P_Str_Parametros[0] : string.Empty));
         }
     }
 }
