@@ -1,6 +1,7 @@
 using Microsoft.VisualBasic;
 using System;
 using System.Text;
+using System.Linq;
 using Microsoft.VisualBasic.CompilerServices;
 namespace System.Data.MySqlClient
 {
@@ -70,8 +71,8 @@ namespace System.Data.MySqlClient
 						return result;
 					}
 				}
-				// Blobs of equal length are compared by their ASCII decoding, not byte by byte.
-				return Operators.CompareString(GetDataString(), objBlob.GetDataString(), false) == 0;
+				// Blobs of equal length are compared byte by byte.
+				return byteArray.SequenceEqual(objBlob.Bytes());
 			}
 			catch (Exception exception)
 			{

@@ -150,6 +150,12 @@ namespace Program.Tests {
                     Assert.Equal(new byte[] { 0, 39, 92 }, ((MySqlBlob)rows[0]["data"]).Bytes());
                     Assert.Equal(4.95m, rows[2]["price"]);
                     Assert.Equal(4.95, rows[2]["weight"]);
+
+                    // Blobs of one length that differ only in bytes above 127 are told apart.
+                    table.Rows[0]["data"] = new MySqlBlob(new byte[] { 0, 39, 92, 128 });
+                    adapter.Update(data);
+                    table.Rows[0]["data"] = new MySqlBlob(new byte[] { 0, 39, 92, 129 });
+                    Assert.Equal(1, adapter.Update(data));
                 }
             } finally {
                 CultureInfo.CurrentCulture = culture;
