@@ -478,6 +478,7 @@ internal class QueryBuilder : System.Windows.Forms.UserControl
         // Removes the designer-placed TableDialog so that the panel holds only the boxes added
         // through SelectTablesDialog_AddTable. It also keeps the starting offset at 0.
         this.TablesPanel.Controls.Clear();
+        base.OnLoad(e);
     }
 
     private DataRow SearchForRow(string field, string table)
