@@ -84,11 +84,18 @@ namespace System.Data.MySqlClient.Utility
 		private CheckedListBox _TableList;
 		/// <summary>
 		/// ItemCheck fires before the check state changes and for both checking and unchecking;
-		/// this handler raises only AddTable, never RemoveTable.
+		/// this handler raises RemoveTable when an item is unchecked and AddTable otherwise.
 		/// </summary>
 		private void TableList_ItemCheck(object sender, ItemCheckEventArgs e)
 		{
-			if (AddTable != null)
+			if (e.NewValue == CheckState.Unchecked)
+			{
+				if (RemoveTable != null)
+				{
+					RemoveTable(Conversions.ToString(TableList.Items[e.Index]));
+				}
+			}
+			else if (AddTable != null)
 			{
 				AddTable(Conversions.ToString(TableList.Items[e.Index]));
 			}
