@@ -211,6 +211,10 @@ namespace Program.Tests
                 Assert.Equal("20", _Cls_RutinasIc._Mtd_DocumentoSeEncuentraCobranza("", "FACTURA CXC", "F-100"));
                 Assert.Equal("20", _Cls_RutinasIc._Mtd_DocumentoSeEncuentraCobranza("P01", "NOTA DE CREDITO CXP", "NC-1"));
                 Assert.Equal("", _Cls_RutinasIc._Mtd_DocumentoSeEncuentraCobranza("P01", "FACTURA CXP", "NC-1"));
+                // Another company's collection of the same supplier's document does not count.
+                db.Ejecutar("INSERT INTO TICCOBRAM (ccompany, cidcobranzaic, cproveedor) VALUES ('S02', 30, 'P01')");
+                db.Ejecutar("INSERT INTO TICCOBRAD_CXP (ccompany, cidcobranzaic, cproveedor, ctipodocument, cnumdocu) VALUES ('S02', 30, 'P01', 'FACT', 'F-400')");
+                Assert.Equal("", _Cls_RutinasIc._Mtd_DocumentoSeEncuentraCobranza("P01", "FACTURA CXP", "F-400"));
             }
         }
 

@@ -182,7 +182,7 @@ namespace TELMELIX.Clases
                     _Local_Str_Sql += "SELECT    dbo.TICCOBRAM.cidcobranzaic ";
                     _Local_Str_Sql += "FROM         dbo.TICCOBRAM INNER JOIN  dbo.TICCOBRAD_CXP ON dbo.TICCOBRAM.cidcobranzaic = dbo.TICCOBRAD_CXP.cidcobranzaic AND  dbo.TICCOBRAM.ccompany = dbo.TICCOBRAD_CXP.ccompany ";
                     // CXP detail rows are filtered by supplier and document number.
-                    _Local_Str_Sql += "WHERE       (dbo.TICCOBRAD_CXP.cnumdocu = '" + _Mtd_EscaparSql(_P_Str_NumeroDocumento) + "') AND (dbo.TICCOBRAD_CXP.cproveedor = '" + _Mtd_EscaparSql(_P_Str_CodigoProveedor) + "') ";
+                    _Local_Str_Sql += "WHERE       (dbo.TICCOBRAD_CXP.cnumdocu = '" + _Mtd_EscaparSql(_P_Str_NumeroDocumento) + "') AND (dbo.TICCOBRAD_CXP.cproveedor = '" + _Mtd_EscaparSql(_P_Str_CodigoProveedor) + "') AND (dbo.TICCOBRAD_CXP.ccompany = '" + _Mtd_EscaparSql(Frm_Padre._Str_Comp) + "') ";
 
 
                     if (_P_Str_TipoDocumento == "FACTURA CXP")
