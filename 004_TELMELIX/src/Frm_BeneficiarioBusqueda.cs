@@ -103,7 +103,7 @@ namespace TELMELIX
         {
             ToolStripMenuItem[] _Lbl_Columnas = new ToolStripMenuItem[2];
 
-            if (_Bol_TodosBeneficiarios == false)
+            if (_Bol_TodosBeneficiarios == false && _Str_NOMostrar.Length == 0)
             {
                 _Lbl_Columnas[0] = new ToolStripMenuItem("Nombre");
                 _Lbl_Columnas[1] = new ToolStripMenuItem("Apellido");
@@ -117,7 +117,7 @@ namespace TELMELIX
 
             string[] _Arr_Columnas = new string[2];
 
-            if (_Bol_TodosBeneficiarios == false)
+            if (_Bol_TodosBeneficiarios == false && _Str_NOMostrar.Length == 0)
             {
                 _Arr_Columnas[0] = "cnombre";
                 _Arr_Columnas[1] = "capellido";
@@ -150,6 +150,12 @@ namespace TELMELIX
                 _Str_Query = "select Rif,Descripción from VST_T3_BENEFICIARIOSORDENPAGO WHERE (CCOMPANY ='SINCOMP' OR CCOMPANY='" + _Mtd_EscaparSql(Frm_Padre._Str_Comp) + "') ";
             }
 
+            // The exclusion filter replaces the earlier query before the search control receives it.
+            if (_Str_NOMostrar.Length > 0)
+            {
+                _Str_Query = "select Rif,Descripción from VST_T3_BENEFICIARIOS WHERE cdelete=0 and " + this._Str_NOMostrar;
+            }
+
             if (_Bol_TodosBeneficiarios == true)
             {
                 _Ctrl_Busqueda1._Mtd_Inicializar(_Str_Query, _Arr_Columnas, "Beneficiarios", _Lbl_Columnas, _Dg_Grid, true, "", "Descripción");
@@ -158,19 +164,13 @@ namespace TELMELIX
                 _Ctrl_Busqueda1._Mtd_Inicializar(_Str_Query, _Arr_Columnas, "Beneficiarios", _Lbl_Columnas, _Dg_Grid, true, "", "");            
             }
 
-            // The search control has already been given the earlier query. This replacement only
-            // changes the rows loaded into the grid here.
-            if (_Str_NOMostrar.Length > 0)
-            {
-                _Str_Query = "select Rif,Descripción from VST_T3_BENEFICIARIOS WHERE cdelete=0 and " + this._Str_NOMostrar;
-            }
             DataSet _Ds_Datos = Program._MyClsCnn._mtd_conexion._Mtd_RetornarDataset(_Str_Query);
             this._Dg_Grid.DataSource = _Ds_Datos.Tables[0];
 
             // Columns 7 and 8 (ctipobeneficiarioid and cnumcuentaaprob) exist only in the
             // nine-column query. They stay in the table because the double-click still reads index
             // 8.
-            if (_Bol_TodosBeneficiarios == false)
+            if (_Bol_TodosBeneficiarios == false && _Str_NOMostrar.Length == 0)
             {
                 this._Dg_Grid.Columns[7].Visible = false;
                 this._Dg_Grid.Columns[8].Visible = false;
@@ -210,7 +210,7 @@ namespace TELMELIX
             this._Dg_Grid.DataSource = _Ds_Datos.Tables[0];
 
             // In this six-column query, index 5 is ctipobeneficiarioid.
-            if (_Bol_TodosBeneficiarios == false)
+            if (_Bol_TodosBeneficiarios == false && _Str_NOMostrar.Length == 0)
             {
                 this._Dg_Grid.Columns[5].Visible = false;
             }
