@@ -826,12 +826,12 @@ namespace TELMELIX
 
             string _LS_FechaActual = _Ldt_Fecha.ToShortDateString();
 
-            // Today's date is put into the SQL using the client's short date format. The rows
-            // match only if SQL Server reads that text as the same date.
+            // Today's date is put into the SQL as yyyyMMdd, which SQL Server reads the same way
+            // whatever the client's or the server's date settings.
             string _Sql_Statement = "SELECT DISTINCT TC.cidmoneda, TM.cdescripcion, TM.ccoddivisa, dbo.Fnc_Formatear(TC.cvalormonedalocal) as cvalormonedalocal " +
                                     "FROM  TCAMBIOREFERENCIAL AS TC " +
                                     "INNER JOIN TMONEDA AS TM ON TC.cidmoneda = TM.cid " +
-                                    "WHERE TC.cfecha = '" + _LS_FechaActual + "' " +
+                                    "WHERE TC.cfecha = '" + _Ldt_Fecha.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "' " +
                                     "GROUP BY TC.cidmoneda, TM.cdescripcion, TM.ccoddivisa, TC.cvalormonedalocal " +
                                     "ORDER BY TC.cidmoneda DESC ";
 
