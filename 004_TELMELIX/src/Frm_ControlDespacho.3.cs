@@ -366,6 +366,7 @@ namespace TELMELIX
             foreach (DataGridViewRow _Dr_Rows in _Dg_GridPreFacturasAgre.Rows)
             {
                
+                _Int_Kilos = 0; _Int_Empaques = 0; _Int_Unidades = 0;
                 if (_Dr_Rows.Cells["CajasP"].Value != null)//Empaques
                     _Int_Empaques = Convert.ToDouble(_Dr_Rows.Cells["CajasP"].Value);
                 if (_Dr_Rows.Cells["UnidadesP"].Value != null)//Unidades
@@ -444,7 +445,7 @@ namespace TELMELIX
                 DataSet _Ds_Datos = Program._MyClsCnn._mtd_conexion._Mtd_RetornarDataset(_Str_Sql);
                 foreach (DataRow _Dr_TempRow in _Ds_Datos.Tables[0].Rows)
                 {
-
+                    _Int_Kilos = 0; _Int_Empaques = 0; _Int_Unidades = 0;
                     if (!(_Dr_TempRow["cempaques"] is DBNull))
                         _Int_Empaques = Convert.ToDouble(_Dr_TempRow["cempaques"].ToString());
                     if (!(_Dr_TempRow["cunidades"] is DBNull))
