@@ -408,8 +408,9 @@ namespace TELMELIX
                     _Txt_Clave.Select(0, _Txt_Clave.Text.Length);
                 }
             }
-            catch
+            catch (Exception _Ex)
             {
+                MessageBox.Show(this, _Ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             Cursor = Cursors.Default;
         }
