@@ -46,7 +46,7 @@ namespace TELMELIX
                     if(_ChkLst_RutasSel.Items.Count > 0)
                     {
                         MessageBox.Show("Todavía existen rutas con estados y ciudades iguales, seleccione una por favor.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        continue;
+                        return;
                     }
                     else
                     {
