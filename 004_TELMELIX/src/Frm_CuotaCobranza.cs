@@ -533,7 +533,11 @@ namespace TELMELIX
                          // turns it into 1234.5 so the SQL statement reads one number.
                          _Lstr_Sql = "UPDATE TCUOTACOB SET cuotacobra=" + __Lint_Cuota.ToString().Replace(",", ".")+
                             " WHERE ccompany='" + _Mtd_SqlTexto(Frm_Padre._Str_Comp) + "' AND czona='"+ _Mtd_SqlTexto(_Pr_Str_Zona) + "' and canocuota=" + _Pr_Int_Ano + " and cmescuota=" + _Pr_Int_Mes;
-                         Program._MyClsCnn._mtd_conexion._Mtd_EjecutarSentencia(_Lstr_Sql);
+                         if (Program._MyClsCnn._mtd_conexion._Mtd_EjecutarSentencia(_Lstr_Sql)._Int_FilasAfectadas == 0)
+                         {
+                             MessageBox.Show("No existe cuota de cobranza registrada para la zona, año y mes seleccionados.", "Validación", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                             return;
+                         }
                         MessageBox.Show("Transacción guardada correctamente.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information); 
                     }
                     else
@@ -656,9 +660,9 @@ namespace TELMELIX
         {
             if (_Txt_CuotaCob.Text != "")
             {
-                // This strips the dots that Leave put in, so a value shown as 1.234,50 under a
-                // culture that groups with '.' is edited as 1234,50.
-                _Txt_CuotaCob.Text = _Txt_CuotaCob.Text.Replace(".","");
+                // This strips the group separators that Leave put in, so a value shown as 1.234,50
+                // under a culture that groups with '.' is edited as 1234,50.
+                _Txt_CuotaCob.Text = _Txt_CuotaCob.Text.Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator, "");
             }
         }
 

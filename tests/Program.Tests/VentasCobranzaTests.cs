@@ -89,10 +89,15 @@ namespace Program.Tests
                 GuardarCuota(f, Ano - 1, "Z1", "900");
                 Assert.Equal(800m, Cuota(s, "Z1", Ano - 1, Mes));
 
+                // A zone with no quota row for the month has nothing to update.
+                s.Execute("DELETE FROM TCUOTACOB WHERE czona = 'Z2' AND canocuota = " + Ano);
+                GuardarCuota(f, Ano, "Z2", "900");
+                Assert.Equal(0, Convert.ToInt32(s.Scalar("SELECT COUNT(*) FROM TCUOTACOB WHERE czona = 'Z2' AND canocuota = " + Ano)));
+
                 s.Execute("DELETE FROM TGROUPPROC WHERE cproceso = 'F_CUOTA_COBRO_MODI'");
                 GuardarCuota(f, Ano, "Z1", "900");
                 Assert.Equal(1000m, Cuota(s, "Z1", Ano, Mes));
-                Assert.Equal(new[] { "No se puede modificar la cuota de cobranza.", "Usted no tiene permiso para este realizar esta operación." }, m.Mensajes);
+                Assert.Equal(new[] { "No se puede modificar la cuota de cobranza.", "No existe cuota de cobranza registrada para la zona, año y mes seleccionados.", "Usted no tiene permiso para este realizar esta operación." }, m.Mensajes);
             }
         }
 
