@@ -271,8 +271,7 @@ namespace TELMELIX {
         }
 
         /// <summary>
-        /// Sets pCancelar when no supplier was chosen or when neither date bound was given; one
-        /// missing bound alone still passes.
+        /// Sets pCancelar when no supplier was chosen or when either date bound was not given.
         /// </summary>
         private void _Ctrl_Multifiltro_Validando(List<FiltroGrid> pFiltros, ref bool pCancelar) {
             string lFDesde = "nulo";
@@ -292,7 +291,7 @@ namespace TELMELIX {
                 pCancelar = true;
             }
 
-            if ((lFDesde == "nulo" && lFHasta == "nulo")) {
+            if ((lFDesde == "nulo" || lFHasta == "nulo")) {
                 MessageBox.Show("Indique un rango de fechas.", "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 pCancelar = true;
             }
