@@ -130,7 +130,7 @@ namespace TELMELIX
                     }
                     else
                     {
-                        if (_Mtd_ReposicionNegativa(Convert.ToInt32(_Txt_Reposicion.Text), new decimal(0), Convert.ToDecimal(_Txt_Anticipo.Text)))
+                        if (_Mtd_ReposicionNegativa(_Txt_Reposicion.Text.Trim().Length > 0 ? Convert.ToInt32(_Txt_Reposicion.Text) : 0, new decimal(0), Convert.ToDecimal(_Txt_Anticipo.Text)))
                         {
                             _Boo_Valido = false;
                             MessageBox.Show("No se puede ingresar el anticipo debido a que el monto de la reposición quedaría en negativo.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
