@@ -1012,7 +1012,13 @@ namespace TELMELIX
         {
             string _Str_Querys = "Select cidcomprobret as Código,c_nomb_comer as Proveedor,cporcretiene as [% Retenido],dbo.Fnc_Formatear(cretenido) as Retenido,cimpreso_descrip as Impreso from VST_COMPROBANRETC WHERE ccompany='" + Frm_Padre._Str_Comp + "' AND canulado=0";
             DataSet ds = Program._MyClsCnn._mtd_conexion._Mtd_RetornarDataset(_Str_Querys);
-            _Dg_Grid.DataSource = ds.Tables[0];
+            object[] obj = new object[5];
+            _Dg_Grid.Rows.Clear();
+            foreach (DataRow dr in ds.Tables[0].Rows)
+            {
+                System.Array.Copy(dr.ItemArray, obj, dr.ItemArray.Length);
+                _Dg_Grid.Rows.Add(obj);
+            }
             _Dg_Grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             _Dg_Grid.Columns[3].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
         }

@@ -249,6 +249,10 @@ VALUES (1, 'S01', 8, 'P01', 'FACT', 'F-100', '00-88', GETDATE(), GETDATE(), 50, 
                     Assert.Equal("114,00", Ui.Find<TextBox>(f, "_Txt_TotRetenido").Text);
                     d.Mensaje(DialogResult.OK);     // Se guardó correctamente la Transacción
                     s.Padre._Ctrl_Buscar1._Bt_guardar2.PerformClick();
+                    // After the save the search tab lists the vouchers, and a search fills it again.
+                    Ui.Find<TabControl>(f, "_Tb_Tab").SelectedIndex = 0;
+                    Assert.Equal("1", Convert.ToString(Ui.Find<DataGridView>(f, "_Dg_Grid")[0, 0].Value));
+                    Pantalla.Clic(f, "_Bt_Find");
                 });
 
                 Assert.Equal("1,FACT,F-100,00-100,120.00; 2,ND,5,00-55,12.00; 3,NC,8,00-88,6.00", Filas(s.Query(
