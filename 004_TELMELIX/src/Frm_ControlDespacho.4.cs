@@ -60,6 +60,7 @@ namespace TELMELIX
             string _Str_FechaEdicion = "";
             foreach (DataGridViewRow _Dr in _Dg_GridPreFacturasAgre.Rows)
             {
+                _Int_Cajas = 0; _Int_Unid = 0; _Int_PesoB = 0;
                 if (_Dr.Cells["CajasP"].Value != null)
                 {
                     _Int_Cajas = Convert.ToDouble(_Dr.Cells["CajasP"].Value);
