@@ -1,5 +1,5 @@
 //------------------------------------------------------------------------------
-// DataSet2: what its parts (DataSet2.Designer.cs to DataSet2.6.Designer.cs) lacked: the
+// DataSet2: what its parts (DataSet2.Designer.cs and the other DataSet2.*.Designer.cs files) lacked: the
 // DataSet's InitClass and SchemaChanged; the 78 tables that were missing, with what DataSet2 asks
 // of them (constructors, InitVars) and their Row class, without columns (the code names none);
 // and for VST_PRODUCTOS and VST_CAJA_DET_RPT the column fields, the constructors, the columns of
