@@ -3,7 +3,7 @@ using System;
 namespace TELMELIX
 {
     /// <summary>
-    /// A line of a payable document as the XML-document checks of Frm_ReposicionCxP.10 read it.
+    /// A line of a payable document as the XML-document checks of Frm_ReposicionCxP (ValidarMontos) read it.
     /// The type parameters follow the columns of the reimbursement detail (Proveedor, NºDocumento,
     /// NºControl, Concepto, Monto, ciddreposiciones, cmontototal, canticipogasto,
     /// ctipodocumentodetalle, cnumdocumafec, cmontosi, cmontoimp, cproveedor, cfechaemision); only
