@@ -1494,13 +1494,13 @@ namespace TELMELIX {
             private global::System.Data.DataColumn columnMontoCheqDev_montcompretpat;
             private global::System.Data.DataColumn columnMontoFact_montcompretpat;
             
-            private VST_CAJA_DET_RPTRowChangeEventHandler xo;
+            private VST_CAJA_DET_RPTRowChangeEventHandler VST_CAJA_DET_RPTRowChangingEvent;
             
-            private VST_CAJA_DET_RPTRowChangeEventHandler xp;
+            private VST_CAJA_DET_RPTRowChangeEventHandler VST_CAJA_DET_RPTRowChangedEvent;
             
-            private VST_CAJA_DET_RPTRowChangeEventHandler xq;
+            private VST_CAJA_DET_RPTRowChangeEventHandler VST_CAJA_DET_RPTRowDeletingEvent;
             
-            private VST_CAJA_DET_RPTRowChangeEventHandler xr;
+            private VST_CAJA_DET_RPTRowChangeEventHandler VST_CAJA_DET_RPTRowDeletedEvent;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public VST_CAJA_DET_RPTDataTable() {

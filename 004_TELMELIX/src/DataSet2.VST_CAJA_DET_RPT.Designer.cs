@@ -14,40 +14,40 @@ namespace TELMELIX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event VST_CAJA_DET_RPTRowChangeEventHandler VST_CAJA_DET_RPTRowChanging {
                 add {
-                    this.xo += value;
+                    this.VST_CAJA_DET_RPTRowChangingEvent += value;
                 }
                 remove {
-                    this.xo -= value;
+                    this.VST_CAJA_DET_RPTRowChangingEvent -= value;
                 }
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event VST_CAJA_DET_RPTRowChangeEventHandler VST_CAJA_DET_RPTRowChanged {
                 add {
-                    this.xp += value;
+                    this.VST_CAJA_DET_RPTRowChangedEvent += value;
                 }
                 remove {
-                    this.xp -= value;
+                    this.VST_CAJA_DET_RPTRowChangedEvent -= value;
                 }
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event VST_CAJA_DET_RPTRowChangeEventHandler VST_CAJA_DET_RPTRowDeleting {
                 add {
-                    this.xq += value;
+                    this.VST_CAJA_DET_RPTRowDeletingEvent += value;
                 }
                 remove {
-                    this.xq -= value;
+                    this.VST_CAJA_DET_RPTRowDeletingEvent -= value;
                 }
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event VST_CAJA_DET_RPTRowChangeEventHandler VST_CAJA_DET_RPTRowDeleted {
                 add {
-                    this.xr += value;
+                    this.VST_CAJA_DET_RPTRowDeletedEvent += value;
                 }
                 remove {
-                    this.xr -= value;
+                    this.VST_CAJA_DET_RPTRowDeletedEvent -= value;
                 }
             }
 
