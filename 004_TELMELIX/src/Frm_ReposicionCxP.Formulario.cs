@@ -37,10 +37,10 @@ namespace TELMELIX
 
             decimal _wDec_MontoGastosCargados = 0;
             decimal _wDec_MontoGastosDescontados = 0;
-            decimal _wDec_DescontadoRetencionISLR = 0;
-            decimal _wDec_DescontadoRetencionIVA  = 0;
+            decimal _wDec_DescontadoAnticipos = 0;
+            decimal _wDec_DescontadoRetencionISLR  = 0;
+            decimal _wDec_DescontadoRetencionIVA = 0;
             decimal _wDec_DescontadoRetencionPatente = 0;
-            decimal _wDec_DescontadoIvaDebito = 0;
             decimal _wDec_MontoTotaEfectoDescontar = 0;
 
 
@@ -52,27 +52,27 @@ namespace TELMELIX
                 _wDec_MontoGastosCargados = lst_busq.Where(c => !Convert.ToBoolean(c.canticipogasto)).Select(c => c.cmontototal).Sum().Value;
             }
 
-            if (lst_busq.Where(c => c.ctipodocumentodetalle == 1).Any())
+            if (lst_busq.Where(c => c.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.Anticipo).Any())
             {
-                _wDec_DescontadoRetencionISLR = lst_busq.Where(c => c.ctipodocumentodetalle == 1).Select(c => c.cmontototal).Sum().Value;
+                _wDec_DescontadoAnticipos = lst_busq.Where(c => c.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.Anticipo).Select(c => c.cmontototal).Sum().Value;
             }
 
-            if (lst_busq.Where(c => c.ctipodocumentodetalle == 2).Any())
+            if (lst_busq.Where(c => c.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionISLR).Any())
             {
-                _wDec_DescontadoRetencionIVA = lst_busq.Where(c => c.ctipodocumentodetalle == 2).Select(c => c.cmontototal).Sum().Value;
+                _wDec_DescontadoRetencionISLR = lst_busq.Where(c => c.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionISLR).Select(c => c.cmontototal).Sum().Value;
             }
-            if (lst_busq.Where(c => c.ctipodocumentodetalle == 3).Any())
+            if (lst_busq.Where(c => c.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionIVA).Any())
             {
-                _wDec_DescontadoRetencionPatente = lst_busq.Where(c => c.ctipodocumentodetalle == 3).Select(c => c.cmontototal).Sum().Value;
+                _wDec_DescontadoRetencionIVA = lst_busq.Where(c => c.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionIVA).Select(c => c.cmontototal).Sum().Value;
             }
-            if (lst_busq.Where(c => c.ctipodocumentodetalle == 4).Any())
+            if (lst_busq.Where(c => c.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionPatente).Any())
             {
-                _wDec_DescontadoIvaDebito = lst_busq.Where(c => c.ctipodocumentodetalle == 4).Select(c => c.cmontototal).Sum().Value;
+                _wDec_DescontadoRetencionPatente = lst_busq.Where(c => c.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionPatente).Select(c => c.cmontototal).Sum().Value;
             }
 
             // Detail types 1 to 4 are the only ones added to the deductions. Rows of any other
             // type count only toward the charged expenses.
-            _wDec_MontoGastosDescontados = _wDec_DescontadoRetencionISLR + _wDec_DescontadoRetencionIVA + _wDec_DescontadoRetencionPatente + _wDec_DescontadoIvaDebito;
+            _wDec_MontoGastosDescontados = _wDec_DescontadoAnticipos + _wDec_DescontadoRetencionISLR + _wDec_DescontadoRetencionIVA + _wDec_DescontadoRetencionPatente;
 
             _wDec_MontoTotaEfectoDescontar = _wDec_MontoGastosCargados - _P_Dec_MontoDocumento - (_wDec_MontoGastosDescontados + _P_Dec_MontoAnticipo);
 

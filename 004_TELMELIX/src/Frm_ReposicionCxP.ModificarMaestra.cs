@@ -45,24 +45,23 @@ namespace TELMELIX
 
             decimal _MontoGlobal = 0;
             decimal _MontoAjustesAplicar = 0;
-            decimal _MontoAjustesCredito = 0;
-            decimal _MontoAjustesDebito = 0;
-            decimal _MontoRetenciones = 0;
             decimal _MontoAnticipos = 0;
+            decimal _MontoRetencionesISLR = 0;
+            decimal _MontoRetencionesIVA = 0;
+            decimal _MontoRetencionesPatente = 0;
 
             // Lines flagged as expense advances are left out of the global amount. The query runs
             // in SQL, where a sum over no rows is null, so each total is guarded before .Value is
             // read.
             if (_Dat_DetM.Where(c => !Convert.ToBoolean(c.canticipogasto)).Count() > 0) _MontoGlobal = _Dat_DetM.Where(c => !Convert.ToBoolean(c.canticipogasto)).Select(c => c.cmontototal).Sum().Value;
-            if (_Dat_DetM.Any(c=>c.ctipodocumentodetalle == 1)) _MontoAjustesCredito = _Dat_DetM.Where(c => c.ctipodocumentodetalle == 1).Select(c => c.cmontototal).Sum().Value;
-            if (_Dat_DetM.Any(c => c.ctipodocumentodetalle == 2)) _MontoAjustesDebito = _Dat_DetM.Where(c => c.ctipodocumentodetalle == 2).Select(c => c.cmontototal).Sum().Value;
-            if (_Dat_DetM.Any(c => c.ctipodocumentodetalle == 3)) _MontoRetenciones = _Dat_DetM.Where(c => c.ctipodocumentodetalle == 3).Select(c => c.cmontototal).Sum().Value;
-            if (_Dat_DetM.Any(c => c.ctipodocumentodetalle == 4)) _MontoAnticipos = _Dat_DetM.Where(c => c.ctipodocumentodetalle == 4).Select(c => c.cmontototal).Sum().Value;
+            if (_Dat_DetM.Any(c=>c.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.Anticipo)) _MontoAnticipos = _Dat_DetM.Where(c => c.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.Anticipo).Select(c => c.cmontototal).Sum().Value;
+            if (_Dat_DetM.Any(c => c.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionISLR)) _MontoRetencionesISLR = _Dat_DetM.Where(c => c.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionISLR).Select(c => c.cmontototal).Sum().Value;
+            if (_Dat_DetM.Any(c => c.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionIVA)) _MontoRetencionesIVA = _Dat_DetM.Where(c => c.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionIVA).Select(c => c.cmontototal).Sum().Value;
+            if (_Dat_DetM.Any(c => c.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionPatente)) _MontoRetencionesPatente = _Dat_DetM.Where(c => c.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionPatente).Select(c => c.cmontototal).Sum().Value;
 
-            // Credit, debit, withholding and advance lines are all subtracted. Example: global
-            // 1000, credit 100, debit 50, withholdings 30, advances 20 gives 1000 - 200 = 800 to
-            // pay.
-            _MontoAjustesAplicar = _MontoAjustesCredito + _MontoAjustesDebito + _MontoRetenciones + _MontoAnticipos;
+            // Advance, ISLR, IVA and patente withholding lines are all subtracted. Example: global
+            // 1000, advances 100, ISLR 50, IVA 30, patente 20 gives 1000 - 200 = 800 to pay.
+            _MontoAjustesAplicar = _MontoAnticipos + _MontoRetencionesISLR + _MontoRetencionesIVA + _MontoRetencionesPatente;
             decimal _MontoFinal = _MontoGlobal - _MontoAjustesAplicar;
 
             // Single throws unless exactly one header matches group, company and id.

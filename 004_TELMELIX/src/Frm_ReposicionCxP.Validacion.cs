@@ -47,7 +47,7 @@ namespace TELMELIX
             // The groups run in a fixed order, and the first group with a failure returns false.
             // Only one message is shown per call, and later groups are not reported until the
             // earlier ones pass.
-            _oDatos.Where(x => x.ctipodocumentodetalle == 2).ToList().ForEach(x => {//Retenciones ISLR
+            _oDatos.Where(x => x.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionISLR).ToList().ForEach(x => {//Retenciones ISLR
                 DataSet _MyDataSetxNroDocuAfec = null;
 
                 // Trim runs before the escape helper, so cnumdocumafec must not be null. Both
@@ -78,7 +78,7 @@ namespace TELMELIX
             _Bol_Documentos_Validos = true;
             // IVA withholdings are detail type 3, and each one calls a stored procedure in four
             // separate groups.
-            _oDatos.Where(x => x.ctipodocumentodetalle == 3).ToList().ForEach(x => {//Retenciones IVA
+            _oDatos.Where(x => x.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionIVA).ToList().ForEach(x => {//Retenciones IVA
                 DataSet _MyDataSetxNroDocuAfec = null;
 
                 string _StrCommandTSQLxNroDocuAfec = string.Concat("EXEC PRO_T3REPOSICIONESCXP_CONSULTA_X_NRO_DOCU_AFEC '", _Mtd_EscaparTextoSql(x.cnumdocumafec.Trim()), "','", _Mtd_EscaparTextoSql(x.cproveedor), "'");
@@ -101,7 +101,7 @@ namespace TELMELIX
             _Str_Mensaje = "";
             _Int_CantidadDocumentos = 0;
             _Bol_Documentos_Validos = true;
-            _oDatos.Where(x => x.ctipodocumentodetalle == 3).ToList().ForEach(x => {//Retenciones IVA
+            _oDatos.Where(x => x.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionIVA).ToList().ForEach(x => {//Retenciones IVA
                 DataSet _MyDataSetxNroDocuAfec = null;
                 string _StrCommandTSQLxNroDocuAfec = string.Concat("EXEC PRO_T3REPOSICIONESCXP_CONSULTA_X_NRO_DOCU '", _Mtd_EscaparTextoSql(x.cnumdocumafec.Trim()), "','", _Mtd_EscaparTextoSql(x.cproveedor), "'");
                 _MyDataSetxNroDocuAfec = Program._MyClsCnn._mtd_conexion._Mtd_RetornarDataset(_StrCommandTSQLxNroDocuAfec.Trim());
@@ -128,7 +128,7 @@ namespace TELMELIX
             _Str_Mensaje = "";
             _Int_CantidadDocumentos = 0;
             _Bol_Documentos_Validos = true;
-            _oDatos.Where(x => x.ctipodocumentodetalle == 3).ToList().ForEach(x => {//Retenciones IVA
+            _oDatos.Where(x => x.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionIVA).ToList().ForEach(x => {//Retenciones IVA
                 DataSet _MyDataSetxNroDocuAfec = null;
 
                 string _StrCommandTSQLxNroDocuAfec = string.Concat("EXEC PRO_T3REPOSICIONESCXP_CONSULTA_X_NRO_DOCU '", _Mtd_EscaparTextoSql(x.cnumdocumafec.Trim()), "','", _Mtd_EscaparTextoSql(x.cproveedor), "'");
@@ -154,7 +154,7 @@ namespace TELMELIX
             _Str_Mensaje = "";
             _Int_CantidadDocumentos = 0;
             _Bol_Documentos_Validos = true;
-            _oDatos.Where(x => x.ctipodocumentodetalle == 2).ToList().ForEach(x => {//Retenciones ISLR
+            _oDatos.Where(x => x.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionISLR).ToList().ForEach(x => {//Retenciones ISLR
                 DataSet _MyDataSetxNroDocuAfec = null;
                 string _StrCommandTSQLxNroDocuAfec = string.Concat("EXEC PRO_T3REPOSICIONESCXP_CONSULTA_X_NRO_DOCU '", _Mtd_EscaparTextoSql(x.cnumdocumafec.Trim()), "','", _Mtd_EscaparTextoSql(x.cproveedor), "'");
                 _MyDataSetxNroDocuAfec = Program._MyClsCnn._mtd_conexion._Mtd_RetornarDataset(_StrCommandTSQLxNroDocuAfec.Trim());
@@ -176,7 +176,7 @@ namespace TELMELIX
             _Str_Mensaje = "";
             _Int_CantidadDocumentos = 0;
             _Bol_Documentos_Validos = true;
-            _oDatos.Where(x => x.ctipodocumentodetalle == 3).ToList().ForEach(x => {//Retenciones IVA
+            _oDatos.Where(x => x.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionIVA).ToList().ForEach(x => {//Retenciones IVA
                 DataSet _MyDataSetxNroDocuAfec = null;
                 string _StrCommandTSQLxNroDocuAfec = string.Concat("EXEC PRO_T3REPOSICIONESCXP_CONSULTA_X_NRO_DOCU '", _Mtd_EscaparTextoSql(x.cnumdocumafec.Trim()), "','", _Mtd_EscaparTextoSql(x.cproveedor), "'");
                 _MyDataSetxNroDocuAfec = Program._MyClsCnn._mtd_conexion._Mtd_RetornarDataset(_StrCommandTSQLxNroDocuAfec.Trim());

@@ -26,9 +26,9 @@ namespace TELMELIX
                                {
                                     // Type codes are 0 invoice, 1 advance, 2 ISLR, 3 IVA and 4
                                     // municipal tax. Any other code shows an empty label.
-                                    TipoDocumento = CamposVST_REPOSICIONES_DET.ctipodocumentodetalle == 4 ? "RETENCIÓN PATENTE" : CamposVST_REPOSICIONES_DET.ctipodocumentodetalle == 0 ? "FACTURA" :
-                                                    CamposVST_REPOSICIONES_DET.ctipodocumentodetalle == 1 ? "ANTICIPO" : CamposVST_REPOSICIONES_DET.ctipodocumentodetalle == 2 ? "RETENCION ISLR" : 
-                                                    CamposVST_REPOSICIONES_DET.ctipodocumentodetalle == 3 ? "RETENCION IVA" : "",
+                                    TipoDocumento = CamposVST_REPOSICIONES_DET.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionPatente ? "RETENCIÓN PATENTE" : CamposVST_REPOSICIONES_DET.ctipodocumentodetalle == 0 ? "FACTURA" :
+                                                    CamposVST_REPOSICIONES_DET.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.Anticipo ? "ANTICIPO" : CamposVST_REPOSICIONES_DET.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionISLR ? "RETENCION ISLR" : 
+                                                    CamposVST_REPOSICIONES_DET.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionIVA ? "RETENCION IVA" : "",
                                     Proveedor = CamposVST_REPOSICIONES_DET.c_nomb_comer,
                                     NºDocumento = CamposVST_REPOSICIONES_DET.cnumdocu,
                                     NºDocumentoAfectado = CamposVST_REPOSICIONES_DET.cnumdocumafec,
@@ -71,21 +71,21 @@ namespace TELMELIX
                 _Loc_Dec_TotalDocumentos = _Loc_Var_Rep.Where(c => Convert.ToBoolean(c.canticipogasto) == false).Sum(c => c.cmontototal).Value;
             }
             // Each kind is summed only if it has lines, so a missing kind stays 0 instead of null.
-            if (_Loc_Var_Rep.Any(c => c.ctipodocumentodetalle == 1))
+            if (_Loc_Var_Rep.Any(c => c.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.Anticipo))
             {
-                _Loc_Dec_TotalAnticipos = _Loc_Var_Rep.Where(c => c.ctipodocumentodetalle == 1).Sum(c => c.cmontototal).Value;
+                _Loc_Dec_TotalAnticipos = _Loc_Var_Rep.Where(c => c.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.Anticipo).Sum(c => c.cmontototal).Value;
             }
-            if (_Loc_Var_Rep.Any(c => c.ctipodocumentodetalle == 2))
+            if (_Loc_Var_Rep.Any(c => c.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionISLR))
             {
-                _Loc_Dec_TotalRetencionesISLR = _Loc_Var_Rep.Where(c => c.ctipodocumentodetalle == 2).Sum(c => c.cmontototal).Value;
+                _Loc_Dec_TotalRetencionesISLR = _Loc_Var_Rep.Where(c => c.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionISLR).Sum(c => c.cmontototal).Value;
             }
-            if (_Loc_Var_Rep.Any(c => c.ctipodocumentodetalle == 3))
+            if (_Loc_Var_Rep.Any(c => c.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionIVA))
             {
-                _Loc_Dec_TotalRetencionesIVA = _Loc_Var_Rep.Where(c => c.ctipodocumentodetalle == 3).Sum(c => c.cmontototal).Value;
+                _Loc_Dec_TotalRetencionesIVA = _Loc_Var_Rep.Where(c => c.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionIVA).Sum(c => c.cmontototal).Value;
             }
-            if (_Loc_Var_Rep.Any(c => c.ctipodocumentodetalle == 4))
+            if (_Loc_Var_Rep.Any(c => c.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionPatente))
             {
-                _Loc_Dec_TotalRetencionesPatente = _Loc_Var_Rep.Where(c => c.ctipodocumentodetalle == 4).Sum(c => c.cmontototal).Value;
+                _Loc_Dec_TotalRetencionesPatente = _Loc_Var_Rep.Where(c => c.ctipodocumentodetalle == (byte)_TipoDocumentoReposicion.RetencionPatente).Sum(c => c.cmontototal).Value;
             }
 
             // Advances count as deductions along with the three withholdings. For example,
