@@ -145,8 +145,7 @@ namespace TELMELIX
                     // call is marshalled through Invoke, which blocks until the add finishes.
                     if (this.InvokeRequired)
                     {
-                        object[] lArgs = new object[] { (object)_Ctrl_Lnk };
-                        this.Invoke(new MyDelegate_Ctrl_LinkForm(DelegateMethod_Ctrl_LinkForm), (object[])lArgs);
+                        this.Invoke(new MyDelegate_Ctrl_LinkForm(DelegateMethod_Ctrl_LinkForm), _Ctrl_Lnk);
                     }
                     else
                         this._Pnl_ContenedorF.Controls.Add(_Ctrl_Lnk);
