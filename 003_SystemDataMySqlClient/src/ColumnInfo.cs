@@ -8,10 +8,10 @@ namespace System.Data.MySqlClient
 	{
 		public string Name;
 		public string TableName;
-		public string DataTypeName;
-		public uint Length;
+		public string DefaultValue;
+		public uint TypeCode;
 		public int Decimals;
-		public int Position;
+		public int Length;
 		public uint Flags;
 		public int Precision;
 	}

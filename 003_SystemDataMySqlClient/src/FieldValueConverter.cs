@@ -15,13 +15,13 @@ namespace System.Data.MySqlClient
 		{
 			columnInfo = oField;
 		}
-		public string Name
+		public string DefaultValue
 		{
 			get
 			{
-				if (columnInfo.DataTypeName == null)
+				if (columnInfo.DefaultValue == null)
 					return "";
-				return columnInfo.DataTypeName;
+				return columnInfo.DefaultValue;
 			}
 		}
 		public object Value
@@ -271,14 +271,14 @@ namespace System.Data.MySqlClient
 		{
 			return Conversions.ToString(value);
 		}
-		public string TableName
+		public string ColumnName
 		{
 			get
 			{
 				return columnInfo.Name;
 			}
 		}
-		public string OriginalName
+		public string TableName
 		{
 			get
 			{
@@ -286,14 +286,14 @@ namespace System.Data.MySqlClient
 			}
 		}
 		/// <summary>
-		/// The type code comes from columnInfo.Length. Codes 249 to 252 choose the blob or text
+		/// The type code comes from columnInfo.TypeCode. Codes 249 to 252 choose the blob or text
 		/// variant by IsBinary, and unmatched codes give plain System.String.
 		/// </summary>
 		public Type ColumnType
 		{
 			get
 			{
-				switch (Convert.ToInt32(columnInfo.Length))
+				switch (Convert.ToInt32(columnInfo.TypeCode))
 				{
 					case 0:
 					case 246:
@@ -440,7 +440,7 @@ namespace System.Data.MySqlClient
 		{
 			get
 			{
-				return columnInfo.Position;
+				return columnInfo.Length;
 			}
 		}
 		public int Decimals
@@ -495,7 +495,7 @@ namespace System.Data.MySqlClient
 				return (Conversions.ToInteger(columnInfo.Flags.ToString()) & 128) != 0;
 			}
 		}
-		public bool IsEnum
+		public bool IsAutoIncrement
 		{
 			get
 			{
@@ -506,7 +506,7 @@ namespace System.Data.MySqlClient
 		{
 			get
 			{
-				return Convert.ToInt32(columnInfo.Length) == 3;
+				return Convert.ToInt32(columnInfo.TypeCode) == 3;
 			}
 		}
 	}

@@ -10,7 +10,7 @@ namespace System.Data.MySqlClient
 		/// seven name lengths, then flags, decimals, charsetnr and type, four bytes each. Pointers
 		/// and unsigned longs are IntPtr.Size wide. ColumnInfo is filled under the names that
 		/// FieldValueConverter reads: the field name in Name, the table in TableName, the default
-		/// in DataTypeName, the type code in Length and the width in Position.
+		/// in DefaultValue, the type code in TypeCode and the width in Length.
 		/// </summary>
 		private void readColumns()
 		{
@@ -20,11 +20,11 @@ namespace System.Data.MySqlClient
 				ColumnInfo info = new ColumnInfo();
 				info.Name = LibMySql.ReadAnsiString(Marshal.ReadIntPtr(field, 0));
 				info.TableName = LibMySql.ReadAnsiString(Marshal.ReadIntPtr(field, 2 * p));
-				info.DataTypeName = LibMySql.ReadAnsiString(Marshal.ReadIntPtr(field, 6 * p));
-				info.Position = (int)Marshal.ReadIntPtr(field, 7 * p).ToInt64();
+				info.DefaultValue = LibMySql.ReadAnsiString(Marshal.ReadIntPtr(field, 6 * p));
+				info.Length = (int)Marshal.ReadIntPtr(field, 7 * p).ToInt64();
 				info.Flags = (uint)Marshal.ReadInt32(field, 9 * p + 28);
 				info.Decimals = Marshal.ReadInt32(field, 9 * p + 32);
-				info.Length = (uint)Marshal.ReadInt32(field, 9 * p + 40);
+				info.TypeCode = (uint)Marshal.ReadInt32(field, 9 * p + 40);
 				columns.Add(new FieldValueConverter(info));
 			}
 		}

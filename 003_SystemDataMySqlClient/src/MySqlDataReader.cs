@@ -204,9 +204,9 @@ namespace System.Data.MySqlClient
 				int colIndex = 0;
 				for (colIndex = 0; colIndex <= fc - 1; colIndex++) {
 					FieldValueConverter net_mysqlreader = (FieldValueConverter)columns[colIndex + 1];
-					// Names are matched case-insensitively against TableName, which this reader
-					// uses as the column name; an unmatched name gives null.
-					if (net_mysqlreader.TableName.ToLower() == name.ToLower()) {
+					// Names are matched case-insensitively against ColumnName; an unmatched name
+					// gives null.
+					if (net_mysqlreader.ColumnName.ToLower() == name.ToLower()) {
 						return net_mysqlreader.Value;
 					}
 				}
@@ -277,18 +277,18 @@ namespace System.Data.MySqlClient
 				row["BaseSchemaName"] = null;
 				row["IsLong"] = r.IsFixedLength;
 				row["DataType"] = MySqlType.GetTypeFromMySqlType(((MySqlType)(object)r.ColumnType).DataType);
-				row["IsAutoIncrement"] = r.IsEnum;
-				row["BaseColumnName"] = r.TableName;
-				row["BaseTableName"] = r.OriginalName;
+				row["IsAutoIncrement"] = r.IsAutoIncrement;
+				row["BaseColumnName"] = r.ColumnName;
+				row["BaseTableName"] = r.TableName;
 				row["IsKey"] = r.IsKey;
 				row["MySQLType"] = ((MySqlType)(object)r.ColumnType).DataType;
 				row["IsUnique"] = r.IsUniqueKey;
 				row["AllowDBNull"] = r.AllowNull;
-				row["IsReadOnly"] = r.IsEnum;
+				row["IsReadOnly"] = r.IsAutoIncrement;
 				row["IsRowVersion"] = false;
 				row["IsHidden"] = false;
-				row["MySQLDefault"] = r.Name;
-				row["ColumnName"] = r.TableName;
+				row["MySQLDefault"] = r.DefaultValue;
+				row["ColumnName"] = r.ColumnName;
 				row["ColumnOrdinal"] = colIndex;
 				colIndex++;
 				row["ColumnSize"] = r.Decimals;
@@ -385,7 +385,7 @@ namespace System.Data.MySqlClient
 		public string GetName(int i)
 		{
 			FieldValueConverter net_mysqlreader = (FieldValueConverter)columns[i + 1];
-			return net_mysqlreader.TableName;
+			return net_mysqlreader.ColumnName;
 		}
 
 		public int GetOrdinal(string name)
@@ -397,10 +397,10 @@ namespace System.Data.MySqlClient
 		{
 			int colIndex = 0;
 
-			// Case-insensitive match on TableName, returning a 0-based ordinal consistent with
+			// Case-insensitive match on ColumnName, returning a 0-based ordinal consistent with
 			// GetValue and the indexers.
 			foreach (FieldValueConverter r in columns) {
-				if (r.TableName.ToLower() == name.ToLower()) {
+				if (r.ColumnName.ToLower() == name.ToLower()) {
 					return colIndex;
 				}
 				colIndex += 1;
