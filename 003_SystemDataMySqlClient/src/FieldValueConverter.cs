@@ -111,10 +111,7 @@ namespace System.Data.MySqlClient
 				case MySqlDataType.Bool:
 					return "TINYINT(1)";
 				default:
-					{
-						string sqlForType = null;
-						return sqlForType;
-					}
+					return null;
 			}
 		}
 		/// <summary>
@@ -169,11 +166,7 @@ namespace System.Data.MySqlClient
 						// 1, January 1.
 						if (Operators.CompareString(GetCharValue(RuntimeHelpers.GetObjectValue(objValue)), "0000-00-00", false) == 0)
 						{
-							DateTime date;
-							DateTime newdate = new DateTime(1, 1, 1);
-							date = newdate;
-							ret = date;
-							return ret;
+							return new DateTime(1, 1, 1);
 						}
 						ret = DateTime.ParseExact(GetCharValue(RuntimeHelpers.GetObjectValue(objValue)), "yyyy-MM-dd", new Globalization.DateTimeFormatInfo());
 						return ret;
@@ -191,9 +184,7 @@ namespace System.Data.MySqlClient
 						object ret;
 						if (Operators.CompareString(GetCharValue(RuntimeHelpers.GetObjectValue(objValue)), "0000-00-00 00:00:00", false) == 0)
 						{
-							DateTime newdate = new DateTime(1, 1, 1);
-							ret = newdate;
-							return ret;
+							return new DateTime(1, 1, 1);
 						}
 						string rawDatevalue = GetCharValue(RuntimeHelpers.GetObjectValue(objValue));
 						string dateFormat = "yyyy-MM-dd HH:mm:ss";

@@ -26,8 +26,7 @@ namespace System.Data.MySqlClient
 		}
 		public string GetDataString()
 		{
-			string bytesAsASCIIString = Encoding.ASCII.GetString(byteArray);
-			return bytesAsASCIIString;
+			return Encoding.ASCII.GetString(byteArray);
 		}
 		/// <summary>
 		/// Gives a short preview: the total length plus at most the first 10 bytes as hex. For a
@@ -44,8 +43,7 @@ namespace System.Data.MySqlClient
 				int count = Information.UBound(byteArray, 1) + 1;
 				if (count > 10)
 					count = 10;
-				string dataNotNull = "BLOB(" + Conversions.ToString(byteArray.Length) + " bytes) : " + BitConverter.ToString(byteArray, start, count) + " ...";
-				return dataNotNull;
+				return "BLOB(" + Conversions.ToString(byteArray.Length) + " bytes) : " + BitConverter.ToString(byteArray, start, count) + " ...";
 			}
 		}
 		/// <summary>

@@ -76,8 +76,8 @@ namespace System.Data.MySqlClient
 			this.connection = null;
 			// Resets both native pointers to IntPtr.Zero so no stale row or length buffer is read
 			// after the result is freed.
-			this.lengths = ((IntPtr)Activator.CreateInstance(typeof(IntPtr)));
-			this.row = ((IntPtr)Activator.CreateInstance(typeof(IntPtr)));
+			this.lengths = IntPtr.Zero;
+			this.row = IntPtr.Zero;
 			schemaTable = null;
 		}
 
@@ -134,8 +134,7 @@ namespace System.Data.MySqlClient
 					int num_length = (int)Marshal.ReadIntPtr(lengths, fieldIndex * IntPtr.Size).ToInt64();
 					byte[] blob_ptr;
 					if (num_length > 0) {
-						int x = num_length;
-						blob_ptr = new byte[x];
+						blob_ptr = new byte[num_length];
 						Marshal.Copy(ptr, blob_ptr, 0, num_length);
 					} else {
 						// A zero or negative length gives a blob wrapping null rather than an
@@ -175,7 +174,6 @@ namespace System.Data.MySqlClient
 		/// </summary>
 		private int GetValuesInternal(object[] values)
 		{
-			int returnValue = default(int);
 			int colIndex = 1;
 			var arrayIndex = 0;
 			for (arrayIndex = Information.LBound(values, 1); arrayIndex <= Information.UBound(values, 1); arrayIndex++) {
@@ -183,7 +181,7 @@ namespace System.Data.MySqlClient
 				values[arrayIndex] = net_mysqlreader.Value;
 				colIndex += 1;
 			}
-			return returnValue;
+			return 0;
 		}
 		public object this[int i] {
 			get {
@@ -200,7 +198,6 @@ namespace System.Data.MySqlClient
 
 		public object this[string name] {
 			get {
-				object returnValue = default(object);
 				int colIndex = 0;
 				for (colIndex = 0; colIndex <= fc - 1; colIndex++) {
 					FieldValueConverter net_mysqlreader = (FieldValueConverter)columns[colIndex + 1];
@@ -210,7 +207,7 @@ namespace System.Data.MySqlClient
 						return net_mysqlreader.Value;
 					}
 				}
-				return returnValue;
+				return null;
 			}
 		}
 
@@ -276,12 +273,12 @@ namespace System.Data.MySqlClient
 				row["BaseCatalogName"] = null;
 				row["BaseSchemaName"] = null;
 				row["IsLong"] = r.IsFixedLength;
-				row["DataType"] = MySqlType.GetTypeFromMySqlType(((MySqlType)(object)r.ColumnType).DataType);
+				row["DataType"] = MySqlType.GetTypeFromMySqlType(((MySqlType)r.ColumnType).DataType);
 				row["IsAutoIncrement"] = r.IsAutoIncrement;
 				row["BaseColumnName"] = r.ColumnName;
 				row["BaseTableName"] = r.TableName;
 				row["IsKey"] = r.IsKey;
-				row["MySQLType"] = ((MySqlType)(object)r.ColumnType).DataType;
+				row["MySQLType"] = ((MySqlType)r.ColumnType).DataType;
 				row["IsUnique"] = r.IsUniqueKey;
 				row["AllowDBNull"] = r.AllowNull;
 				row["IsReadOnly"] = r.IsAutoIncrement;

@@ -35,8 +35,7 @@ namespace System.Data.MySqlClient
 		{
 			get
 			{
-				_ComFieldType comFieldType = default(_ComFieldType);
-				return comFieldType;
+				return default(_ComFieldType);
 			}
 		}
 		/// <summary>
@@ -70,19 +69,13 @@ namespace System.Data.MySqlClient
 				case System.Data.MySqlClient.MySqlDataType.Real:
 					return System.Type.GetType("System.Double");
 				case System.Data.MySqlClient.MySqlDataType.Bit:
-					string TryParam = "System.Byte";
-					string dataValue = TryParam;
-					Type dataType = System.Type.GetType(dataValue);
-					return dataType;
+					return System.Type.GetType("System.Byte");
 				case System.Data.MySqlClient.MySqlDataType.Date:
 					return System.Type.GetType("System.DateTime");
 				case System.Data.MySqlClient.MySqlDataType.DateTime:
 					return System.Type.GetType("System.DateTime");
 				case System.Data.MySqlClient.MySqlDataType.Timestamp:
-					TryParam = "System.DateTime";
-					dataValue = TryParam;
-					dataType = System.Type.GetType(dataValue);
-					return dataType;
+					return System.Type.GetType("System.DateTime");
 				case System.Data.MySqlClient.MySqlDataType.Time:
 					return System.Type.GetType("System.DateTime");
 				case System.Data.MySqlClient.MySqlDataType.Year:
@@ -115,8 +108,7 @@ namespace System.Data.MySqlClient
 				// of an exception. Callers must handle a null result.
 				default:
 					{
-						Type unknownType = System.Type.GetType("System.null", false, true);
-						return unknownType;
+						return System.Type.GetType("System.null", false, true);
 					}
 			}
 		}
