@@ -15,7 +15,7 @@ namespace System.Data.MySqlClient.Utility
             System.Data.MySqlClient.MySqlConnection connection = (System.Data.MySqlClient.MySqlConnection)((System.Data.MySqlClient.MySqlCommand)context.Instance).Connection;
             System.Data.MySqlClient.Utility.CommandEditorDialog CommandEditorDialog = new System.Data.MySqlClient.Utility.CommandEditorDialog();
             CommandEditorDialog.QueryBuilder1.GetFieldList += (ref QueryBuilder.FieldListArgs e) => e.FieldNames = ReadNames(System.Data.MySqlClient.MySqlUtilities.ListFields(connection, connection.Database, e.TableName));
-            CommandEditorDialog.QueryBuilder1.FieldNames = ReadNames((System.Data.MySqlClient.MySqlDataReader)System.Data.MySqlClient.MySqlUtilities.ListTables(connection, connection.Database));
+            CommandEditorDialog.QueryBuilder1.TableNames = ReadNames((System.Data.MySqlClient.MySqlDataReader)System.Data.MySqlClient.MySqlUtilities.ListTables(connection, connection.Database));
 
             CommandEditorDialog.ShowDialog();
 

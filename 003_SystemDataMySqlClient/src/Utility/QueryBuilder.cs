@@ -14,7 +14,7 @@ internal class QueryBuilder : System.Windows.Forms.UserControl
     public QueryBuilder()
     {
         // The dialog is assigned through its property so that the AddTable and RemoveTable
-        // handlers are attached. It has to exist before FieldNames is set.
+        // handlers are attached. It has to exist before TableNames is set.
         SelectTablesDialog = new SelectTableForm();
         _NextLeft = 0;
         InitializeComponent();
@@ -425,20 +425,20 @@ internal class QueryBuilder : System.Windows.Forms.UserControl
         }
     }
 
-    private string[] _FieldNames;
-    public string[] FieldNames
+    private string[] _TableNames;
+    public string[] TableNames
     {
         get
         {
-            return _FieldNames;
+            return _TableNames;
         }
         set
         {
-            _FieldNames = value;
+            _TableNames = value;
             // Setting this property reloads the table list in the selection dialog straight away.
             // The dialog is created in the constructor, so it exists before any caller can set
             // this.
-            SelectTablesDialog.LoadTables(_FieldNames);
+            SelectTablesDialog.LoadTables(_TableNames);
         }
     }
 

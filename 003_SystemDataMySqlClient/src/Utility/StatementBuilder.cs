@@ -304,7 +304,7 @@ namespace System.Data.MySqlClient.Utility
 
                                     if (bt != null)
                                     {
-                                        ch = HexStringToChar(bt);
+                                        ch = BytesToHexChars(bt);
                                         ret_str = "X'" + new string(ch, 0, Information.UBound(ch) + 1) + "'";
                                     }
                                     TraceLog.LogMessage("Blob", 5);
@@ -397,7 +397,7 @@ namespace System.Data.MySqlClient.Utility
 
         //writes the bytes of a blob as hex digits, two a byte, for an X'...' literal: raw bytes
         //above 127 would not survive the query text's UTF-8 marshalling
-        private static char[] HexStringToChar(byte[] bytes)
+        private static char[] BytesToHexChars(byte[] bytes)
         {
             char[] copy = new char[bytes.Length * 2 + 1];
             int pos = 0;
