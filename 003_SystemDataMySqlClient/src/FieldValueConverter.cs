@@ -153,10 +153,9 @@ namespace System.Data.MySqlClient
 					}
 					catch (Exception exception)
 					{
+						// A value that decimal cannot hold raises its error rather than a made-up value.
 						ProjectData.SetProjectError(exception);
-						object ret = 777;
-						ProjectData.ClearProjectError();
-						return ret;
+						throw;
 					}
 				case MySqlDataType.Date:
 					try
@@ -291,17 +290,19 @@ namespace System.Data.MySqlClient
 						{
 							return new MySqlType(MySqlDataType.Decimal);
 						}
+					// An unsigned column is held in the next wider type, which takes its values above
+					// the signed maximum.
 					case 1:
 						{
-							return new MySqlType(MySqlDataType.TinyInt);
+							return new MySqlType(IsUnsigned ? MySqlDataType.SmallInt : MySqlDataType.TinyInt);
 						}
 					case 2:
 						{
-							return new MySqlType(MySqlDataType.SmallInt);
+							return new MySqlType(IsUnsigned ? MySqlDataType.Int : MySqlDataType.SmallInt);
 						}
 					case 3:
 						{
-							return new MySqlType(MySqlDataType.Int);
+							return new MySqlType(IsUnsigned ? MySqlDataType.BigInt : MySqlDataType.Int);
 						}
 					case 4:
 						{
@@ -484,6 +485,13 @@ namespace System.Data.MySqlClient
 			get
 			{
 				return (Conversions.ToInteger(columnInfo.Flags.ToString()) & 128) != 0;
+			}
+		}
+		public bool IsUnsigned
+		{
+			get
+			{
+				return (Conversions.ToInteger(columnInfo.Flags.ToString()) & 32) != 0;
 			}
 		}
 		public bool IsAutoIncrement

@@ -26,6 +26,7 @@ namespace System.Data.MySqlClient
         private MySqlCommand updateCommand;
         private MySqlCommand deleteCommand;
         private DataTableMappingCollection tableMappings;
+        private bool skipRemainingRows;
 
         public virtual event MySqlRowUpdatedEventHandler RowUpdated
         {
@@ -165,6 +166,8 @@ namespace System.Data.MySqlClient
             DataRow[] rows = table.Select("", "", DataViewRowState.ModifiedCurrent);
             foreach (DataRow row in rows)
             {
+                if (skipRemainingRows)
+                    break;
                 MySqlRowUpdatingEventArgs args = new MySqlRowUpdatingEventArgs(row, updateCommand, StatementType.Update, new DataTableMapping(table.TableName, table.TableName));
                 if (rowUpdating != null)
                 {
@@ -173,8 +176,11 @@ namespace System.Data.MySqlClient
                 // A RowUpdating handler may swap the command, and the swap persists for every
                 // later row and later Update calls.
                 updateCommand = args.Command;
-                // Skip, SkipAllRemainingRows or ErrorsOccurred from a handler all skip only this
-                // row; the loop still visits the rest.
+                // SkipCurrentRow from a handler skips only this row, SkipAllRemainingRows every
+                // row after it too, and ErrorsOccurred stops the update with the handler's error.
+                if (args.Status == UpdateStatus.ErrorsOccurred)
+                    throw args.Errors ?? new DataException("RowUpdating: errors occurred");
+                skipRemainingRows |= args.Status == UpdateStatus.SkipAllRemainingRows;
                 if (args.Status == UpdateStatus.Continue)
                 {
                     if (updateCommand == null)
@@ -205,12 +211,17 @@ namespace System.Data.MySqlClient
             DataRow[] rows = table.Select("", "", DataViewRowState.Deleted);
             foreach (DataRow row in rows)
             {
+                if (skipRemainingRows)
+                    break;
                 MySqlRowUpdatingEventArgs args = new MySqlRowUpdatingEventArgs(row, deleteCommand, StatementType.Delete, new DataTableMapping(table.TableName, table.TableName));
                 if (rowUpdating != null)
                 {
                     rowUpdating(this, args);
                 }
                 deleteCommand = args.Command;
+                if (args.Status == UpdateStatus.ErrorsOccurred)
+                    throw args.Errors ?? new DataException("RowUpdating: errors occurred");
+                skipRemainingRows |= args.Status == UpdateStatus.SkipAllRemainingRows;
                 if (args.Status == UpdateStatus.Continue)
                 {
                     if (deleteCommand == null)
@@ -234,12 +245,17 @@ namespace System.Data.MySqlClient
             DataRow[] rows = table.Select("", "", DataViewRowState.Added);
             foreach (DataRow row in rows)
             {
+                if (skipRemainingRows)
+                    break;
                 MySqlRowUpdatingEventArgs args = new MySqlRowUpdatingEventArgs(row, insertCommand, StatementType.Insert, new DataTableMapping(table.TableName, table.TableName));
                 if (rowUpdating != null)
                 {
                     rowUpdating(this, args);
                 }
                 insertCommand = args.Command;
+                if (args.Status == UpdateStatus.ErrorsOccurred)
+                    throw args.Errors ?? new DataException("RowUpdating: errors occurred");
+                skipRemainingRows |= args.Status == UpdateStatus.SkipAllRemainingRows;
                 if (args.Status == UpdateStatus.Continue)
                 {
                     if (insertCommand == null)
@@ -264,6 +280,7 @@ namespace System.Data.MySqlClient
         public override int Update(DataSet dataSet)
         {
             int result = 0;
+            skipRemainingRows = false;
             foreach (DataTable table in dataSet.Tables)
             {
                 result += UpdateModifiedRows(table);

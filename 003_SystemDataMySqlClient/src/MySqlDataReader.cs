@@ -261,9 +261,9 @@ namespace System.Data.MySqlClient
 			temp_schemaTable.Columns.Add("MySQLType", typeof(MySqlDataType));
 			temp_schemaTable.Columns.Add("MySQLDefault", System.Type.GetType("System.String"));
 
-			int colIndex = 1;
-			// Enumeration runs in collection order, so ColumnOrdinal here starts at 1 while the
-			// indexers and GetOrdinal are 0-based.
+			int colIndex = 0;
+			// Enumeration runs in collection order, so ColumnOrdinal is 0-based like the indexers
+			// and GetOrdinal.
 			foreach (FieldValueConverter r in columns) {
 				DataRow row;
 

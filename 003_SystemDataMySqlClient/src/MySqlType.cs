@@ -27,8 +27,7 @@ namespace System.Data.MySqlClient
 		{
 			get
 			{
-				// This is the runtime type of the wrapper object, not the delegated .NET type.
-				return GetType();
+				return GetTypeFromMySqlType(sqlType);
 			}
 		}
 		public _ComFieldType MySqlDataType

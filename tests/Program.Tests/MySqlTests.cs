@@ -97,14 +97,17 @@ namespace Program.Tests {
                     Assert.Equal("weight", reader.GetName(3));
                     Assert.False(reader.Read());
                 }
+                // A DECIMAL beyond .NET's decimal raises its error instead of reading as a made-up value.
+                using (var reader = new MySqlCommand("SELECT CAST(1e40 AS DECIMAL(65,0))", conn).ExecuteReader())
+                    Assert.Throws<OverflowException>(() => reader.Read());
             }
         }
 
         [Fact]
         public void FillLoadsTheRowsWithTheirTypes() {
             using (var conn = Open()) {
-                CreateTable(conn, "t_fill", "id INT PRIMARY KEY, nm VARCHAR(30), weight DOUBLE, price DECIMAL(8,2)");
-                Exec(conn, "INSERT INTO t_fill VALUES (1, 'uno', 3.25, 1.10), (2, 'dos', 0.5, 2.20)");
+                CreateTable(conn, "t_fill", "id INT PRIMARY KEY, nm VARCHAR(30), weight DOUBLE, price DECIMAL(8,2), lvl TINYINT UNSIGNED, hits INT UNSIGNED");
+                Exec(conn, "INSERT INTO t_fill VALUES (1, 'uno', 3.25, 1.10, 200, 3000000000), (2, 'dos', 0.5, 2.20, 1, 1)");
                 var adapter = new MySqlDataAdapter { SelectCommand = new MySqlCommand("SELECT * FROM t_fill ORDER BY id", conn) };
                 var data = new DataSet();
                 adapter.Fill(data, "t_fill");
@@ -113,6 +116,9 @@ namespace Program.Tests {
                 Assert.Equal(3.25, table.Rows[0]["weight"]);
                 Assert.Equal(2.20m, table.Rows[1]["price"]);
                 Assert.Equal("dos", table.Rows[1]["nm"]);
+                // Unsigned columns keep their values above the signed maximum.
+                Assert.Equal((short)200, table.Rows[0]["lvl"]);
+                Assert.Equal(3000000000L, table.Rows[0]["hits"]);
             }
         }
 
@@ -156,6 +162,21 @@ namespace Program.Tests {
                     adapter.Update(data);
                     table.Rows[0]["data"] = new MySqlBlob(new byte[] { 0, 39, 92, 129 });
                     Assert.Equal(1, adapter.Update(data));
+
+                    // A RowUpdating handler's ErrorsOccurred stops the update with its error, and
+                    // SkipAllRemainingRows on the changed row leaves the added row unsent too.
+                    table.Rows[0]["qty"] = 11;
+                    table.Rows.Add(null, "e", 5);
+                    MySqlRowUpdatingEventHandler errores = (o, e) => { e.Status = UpdateStatus.ErrorsOccurred; e.Errors = new DataException("rechazada"); };
+                    adapter.RowUpdating += errores;
+                    Assert.Equal("rechazada", Assert.Throws<DataException>(() => adapter.Update(data)).Message);
+                    adapter.RowUpdating -= errores;
+                    adapter.RowUpdating += (o, e) => { if (e.StatementType == StatementType.Update) e.Status = UpdateStatus.SkipAllRemainingRows; };
+                    Assert.Equal(0, adapter.Update(data));
+                    using (var reader = new MySqlCommand("SELECT COUNT(*), SUM(qty) FROM t_update", conn).ExecuteReader()) {
+                        Assert.True(reader.Read());
+                        Assert.Equal("3 17", reader.GetValue(0) + " " + reader.GetValue(1));
+                    }
                 }
             } finally {
                 CultureInfo.CurrentCulture = culture;
@@ -173,8 +194,8 @@ namespace Program.Tests {
                 Assert.Contains("t_util", Names(MySqlUtilities.ListTables(conn, conn.Database, "t_u%") as MySqlDataReader));
                 Assert.Equal(new[] { "id", "nm", "price" }, Names(MySqlUtilities.ListFields(conn, conn.Database, "t_util")));
                 DataTable schema = MySqlUtilities.ListFieldsEx(conn, conn.Database, "t_util", "%i%");
-                Assert.Equal(new[] { "id:Int32", "price:Decimal" },
-                    schema.Rows.Cast<DataRow>().Select(r => r["ColumnName"] + ":" + ((Type)r["DataType"]).Name));
+                Assert.Equal(new[] { "id:0:Int32", "price:1:Decimal" },
+                    schema.Rows.Cast<DataRow>().Select(r => r["ColumnName"] + ":" + r["ColumnOrdinal"] + ":" + ((Type)r["DataType"]).Name));
 
                 Assert.True(MySqlUtilities.CreateTableCopy(conn, conn.Database, "t_util", "t_util_copy", true));
                 using (var reader = new MySqlCommand("SELECT nm, price FROM t_util_copy", conn).ExecuteReader()) {
