@@ -80,20 +80,25 @@ namespace Program.Tests
             using (var db = new TelmelixSession())
             {
                 CrearFactura(db);
-                Bitmap pagina = null;
                 var menu = (ToolStripMenuItem)db.Padre.menuStrip1.Items["Mnu_Facturacion"];
-                using (var dialogos = new Dialogs(DialogResult.OK, f =>
+                Func<string, Bitmap> vistaPrevia = numero =>
                 {
-                    if (f is PrintPreviewDialog vista)
+                    Bitmap hoja = null;
+                    using (var dialogos = new Dialogs(DialogResult.OK, f =>
                     {
-                        pagina = Pagina(vista.Document);
-                        vista.Close();
-                        return;
-                    }
-                    Ui.Find<TextBox>(f, "_Txt_Valor").Text = "5001";
-                    ((Button)f.AcceptButton).PerformClick();
-                }))
-                    menu.DropDownItems["Mnu_Print_Factura"].PerformClick();
+                        if (f is PrintPreviewDialog vista)
+                        {
+                            hoja = Pagina(vista.Document);
+                            vista.Close();
+                            return;
+                        }
+                        Ui.Find<TextBox>(f, "_Txt_Valor").Text = numero;
+                        ((Button)f.AcceptButton).PerformClick();
+                    }))
+                        menu.DropDownItems["Mnu_Print_Factura"].PerformClick();
+                    return hoja;
+                };
+                Bitmap pagina = vistaPrevia("5001");
                 using (var otra = new Dialogs(DialogResult.OK, f => f.Close()).Responder("99999"))
                 {
                     otra.Run(() => menu.DropDownItems["Mnu_Print_Factura"].PerformClick());
@@ -112,6 +117,20 @@ namespace Program.Tests
                 Assert.True(Muestra(pagina, "1.500,00", new RectangleF(168, 146, 36, h), StringAlignment.Far), "subtotal");
                 Assert.True(Muestra(pagina, "240,00", new RectangleF(168, 151, 36, h), StringAlignment.Far), "IVA");
                 Assert.True(Muestra(pagina, "1.740,00", new RectangleF(168, 156, 36, h), StringAlignment.Far), "total");
+
+                // Invoice 5002 has no pre-invoice, a cash discount of 5 % and an exempt last line:
+                // the order date stays empty, and the rate and the discount's tax follow the taxed line.
+                db.Ejecutar("INSERT INTO TFPAGO (cfpago, cname, cdias, cporcdes) VALUES ('CO', 'CONTADO', 0, 5)");
+                db.Ejecutar("INSERT INTO TFACTURAM (cgroupcomp, ccompany, cfactura, ccliente, cfpago, cvendedor, c_fecha_factura, c_montotot_si_bs, c_impuesto_bs, cdelete) VALUES (1, 'S01', 5002, '100', 'CO', 'V01', @p0, 1500, 160, 0)", new DateTime(2024, 3, 6));
+                string linea = "INSERT INTO VST_FACTURAD (cgroupcomp, ccompany, cfactura, cproducto, produc_descrip, cempaques, cunidades, ccostoneto_u1_bs, c_monto_si_bs, ctasa) VALUES (1, 'S01', 5002, @p0, 'X', 1, 0, @p1, @p1, @p2)";
+                db.Ejecutar(linea, "P001", 1000m, 16);
+                db.Ejecutar(linea, "P003", 500m, 0);
+                pagina = vistaPrevia("5002");
+                Assert.NotNull(pagina);
+                Assert.True(Muestra(pagina, "FECHA PEDIDO \n", new RectangleF(33, 30, 25, 8), StringAlignment.Near), "no order date");
+                Assert.True(Muestra(pagina, "I.V.A. 16,00%", new RectangleF(148, 151, 45, h), StringAlignment.Near), "rate");
+                Assert.True(Muestra(pagina, "8,00", new RectangleF(90, 162, 36, h), StringAlignment.Far), "discount's tax");
+                Assert.True(Muestra(pagina, "1.577,00", new RectangleF(25, 167, 36, h), StringAlignment.Far), "net");
             }
         }
 

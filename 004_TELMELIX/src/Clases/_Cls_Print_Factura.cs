@@ -285,6 +285,7 @@ namespace TELMELIX.Clases
             double _Lo_Dbl_var1 = 0;
             double _Lo_Dbl_var2 = 0;
             double _Lo_Dbl_var3 = 0;
+            double _Lo_Dbl_TasaIva = 0;
             float _Lo_float_altoy = 0;
             string _Lo_Sql = "";
             string _Lo_Str_var = "";
@@ -332,10 +333,9 @@ namespace TELMELIX.Clases
             _Lo_float_altoy = 30;
             _Lo_Gfx.DrawString("CLIENTE \n" + _Str_Gccliente, _Lo_Fuente, Brushes.Black, new RectangleF(2, _Lo_float_altoy, 16, 8), _Lo_Sf_Multilinea);
             _Lo_Gfx.DrawString("PEDIDO \n" + _Str_Gpedido, _Lo_Fuente, Brushes.Black, new RectangleF(18, _Lo_float_altoy, 15, 8), _Lo_Sf_Multilinea);
-            // Convert.ToDateTime needs a date here. If the TPREFACTURAM lookup found no row,
-            // _Str_GFechaPedido is still "" and this call throws, so the page depends on
-            // _Mtd_CargarCabecera having found the pre-invoice.
-            _Lo_Gfx.DrawString("FECHA PEDIDO \n" + Convert.ToDateTime(_Str_GFechaPedido).ToShortDateString(), _Lo_Fuente, Brushes.Black, new RectangleF(33, _Lo_float_altoy, 25, 8), _Lo_Sf_Multilinea);
+            // If the TPREFACTURAM lookup found no row or no order date, _Str_GFechaPedido is ""
+            // and the box shows no date.
+            _Lo_Gfx.DrawString("FECHA PEDIDO \n" + (_Str_GFechaPedido == "" ? "" : Convert.ToDateTime(_Str_GFechaPedido).ToShortDateString()), _Lo_Fuente, Brushes.Black, new RectangleF(33, _Lo_float_altoy, 25, 8), _Lo_Sf_Multilinea);
             _Lo_Gfx.DrawString("CONDICIÓN \n" + _Str_Gfpago, _Lo_Fuente, Brushes.Black, new RectangleF(58, _Lo_float_altoy, 15, 8), _Lo_Sf_Multilinea);
             _Lo_Gfx.DrawString("VENDEDOR \n" + _Str_Gvendedor, _Lo_Fuente, Brushes.Black, new RectangleF(73, _Lo_float_altoy, 16, 8), _Lo_Sf_Multilinea);
             _Lo_Gfx.DrawString("ALMACEN \n" + _Str_Galmacen, _Lo_Fuente, Brushes.Black, new RectangleF(89, _Lo_float_altoy, 17, 8), _Lo_Sf_Multilinea);
@@ -439,6 +439,7 @@ namespace TELMELIX.Clases
                 {
                     _Lo_Dbl_var2 = 0;
                 }
+                _Lo_Dbl_TasaIva = Math.Max(_Lo_Dbl_TasaIva, _Lo_Dbl_var2);
                 _Lo_Sf_Multilinea.Alignment = StringAlignment.Far;
                 _Lo_Gfx.DrawString(_Lo_Dbl_var2.ToString("#,##0.00"), _Lo_Fuente, Brushes.Black, new RectangleF(194, _Lo_float_altoy, 10, _Lo_Sf_TamLetra.Height), _Lo_Sf_Multilinea);
                 if (Convert.ToString(_Lo_Dr["ccostodescuento"]) != "")
@@ -514,9 +515,10 @@ namespace TELMELIX.Clases
             _Lo_Sf_Multilinea.Alignment = StringAlignment.Far;
             _Lo_Gfx.DrawString(_Lo_Dbl_MontoSubTotal.ToString("#,##0.00"), _Lo_Fuente, Brushes.Black, new RectangleF(168, 146, 36, _Lo_Sf_TamLetra.Height), _Lo_Sf_Multilinea);
             _Lo_Sf_Multilinea.Alignment = StringAlignment.Near;
-            // _Lo_Dbl_var2 holds the ctasa of the last detail row drawn, not a rate for the whole
-            // invoice. With no detail rows it stays 0 and the label reads "I.V.A. 0.00%".
-            _Lo_Gfx.DrawString("I.V.A. " + _Lo_Dbl_var2.ToString("#,##0.00") + "%", _Lo_Fuente, Brushes.Black, new RectangleF(148, 151, 45, _Lo_Sf_TamLetra.Height), _Lo_Sf_Multilinea);
+            // _Lo_Dbl_TasaIva is the highest ctasa of the detail rows, so exempt rows don't hide
+            // the rate of the taxed ones. With no detail rows it stays 0 and the label reads
+            // "I.V.A. 0.00%".
+            _Lo_Gfx.DrawString("I.V.A. " + _Lo_Dbl_TasaIva.ToString("#,##0.00") + "%", _Lo_Fuente, Brushes.Black, new RectangleF(148, 151, 45, _Lo_Sf_TamLetra.Height), _Lo_Sf_Multilinea);
             _Lo_Sf_Multilinea.Alignment = StringAlignment.Far;
             _Lo_Gfx.DrawString(_Lo_Dbl_MontoIVa.ToString("#,##0.00"), _Lo_Fuente, Brushes.Black, new RectangleF(168, 151, 36, _Lo_Sf_TamLetra.Height), _Lo_Sf_Multilinea);
             _Lo_Sf_Multilinea.Alignment = StringAlignment.Near;
@@ -554,11 +556,12 @@ namespace TELMELIX.Clases
                     _Lo_Dbl_var = (_Lo_Dbl_MontoSubTotal) * (_Lo_Dbl_var3 / 100);
                     _Lo_Gfx.DrawString(_Lo_Dbl_var.ToString("#,##0.00"), _Lo_Fuente, Brushes.Black, new RectangleF(90, 157, 36, _Lo_Sf_TamLetra.Height), _Lo_Sf_Multilinea);
                     _Lo_Sf_Multilinea.Alignment = StringAlignment.Near;
-                    _Lo_Gfx.DrawString("IVA:" + _Lo_Dbl_var2.ToString("#,##0.00") + "%", _Lo_Fuente, Brushes.Black, new RectangleF(73, 162, 36, _Lo_Sf_TamLetra.Height), _Lo_Sf_Multilinea);
+                    _Lo_Gfx.DrawString("IVA:" + _Lo_Dbl_TasaIva.ToString("#,##0.00") + "%", _Lo_Fuente, Brushes.Black, new RectangleF(73, 162, 36, _Lo_Sf_TamLetra.Height), _Lo_Sf_Multilinea);
                     _Lo_Sf_Multilinea.Alignment = StringAlignment.Far;
-                    // This is the tax share of the discount at the last row's rate. Continuing the
-                    // example, 50.00 × 16 / 100 = 8.00.
-                    _Lo_Dbl_Totaldesc = (_Lo_Dbl_var) * (_Lo_Dbl_var2 / 100);
+                    // This is the tax share of the discount: the same percentage of the invoice's
+                    // tax, whatever the rates of its rows. Continuing the example, a tax of
+                    // 160.00 gives 160.00 × 5 / 100 = 8.00.
+                    _Lo_Dbl_Totaldesc = (_Lo_Dbl_MontoIVa) * (_Lo_Dbl_var3 / 100);
                     _Lo_Gfx.DrawString(_Lo_Dbl_Totaldesc.ToString("#,##0.00"), _Lo_Fuente, Brushes.Black, new RectangleF(90, 162, 36, _Lo_Sf_TamLetra.Height), _Lo_Sf_Multilinea);
                     _Lo_Sf_Multilinea.Alignment = StringAlignment.Near;
                     // The total discount is the discount plus its tax: 50.00 + 8.00 = 58.00.
