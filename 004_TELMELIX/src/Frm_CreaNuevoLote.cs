@@ -173,11 +173,11 @@ namespace TELMELIX
         /// </returns>
         public Boolean _Mtd_Guardar()
         {
-            // Only net and gross cost are checked for zero, though the message names PMV too. A
-            // PMV of 0,00 still goes on to the save. A box whose text isn't a number holds 0,00.
+            // PMV, net and gross cost are each checked for zero. A box whose text isn't a number
+            // holds 0,00.
             foreach (TextBox _Txt_Monto in new[] { _txtPmv, _txtCostoNeto, _txtCostoBruto })
                 _Cls_Varios_Metodos._Mtd_FormatoMonedaAlSalir(_Txt_Monto, EventArgs.Empty);
-            if (Convert.ToDecimal(_txtCostoNeto.Text.Trim()) == 0 || Convert.ToDecimal(_txtCostoBruto.Text.Trim()) == 0)
+            if (Convert.ToDecimal(_txtPmv.Text.Trim()) == 0 || Convert.ToDecimal(_txtCostoNeto.Text.Trim()) == 0 || Convert.ToDecimal(_txtCostoBruto.Text.Trim()) == 0)
             {
                 MessageBox.Show("El valor del campo PMV, Costo Neto ó Costo Bruto" + Environment.NewLine +
                                 "no pueden ser cero (0,00)", "Información", MessageBoxButtons.OK,

@@ -209,7 +209,9 @@ namespace Program.Tests
                     s.Padre._Ctrl_Buscar1._Bt_guardar2.PerformClick();
                     Amounts(f, "25,50", "18,75", "");
                     s.Padre._Ctrl_Buscar1._Bt_guardar2.PerformClick();
-                    Assert.Equal(new[] { "Información", "Información" }, dialogs.Seen.ToArray());
+                    Amounts(f, "0,00", "18,75", "20,10");
+                    s.Padre._Ctrl_Buscar1._Bt_guardar2.PerformClick();
+                    Assert.Equal(new[] { "Información", "Información", "Información" }, dialogs.Seen.ToArray());
                 }
                 Assert.Equal(1, Ui.Find<TabControl>(f, "_tabCreaNuevoLoteProd").SelectedIndex);
                 Assert.Equal(0, Convert.ToInt32(s.Scalar("SELECT COUNT(*) FROM TPRODUCTOD")));
