@@ -256,7 +256,7 @@ namespace TELMELIX
                 {
                     if (Convert.ToDateTime(_LocalDS.Tables[0].Rows[0]["cdc_fec_rcv"].ToString()) <= _Cls_Varios_Metodos._Mtd_SQLGetDate())
                     {
-                        Mensaje += " el permiso sanitario,";
+                        Mensaje += " la responsabilidad civil,";
                     }
                 }
 

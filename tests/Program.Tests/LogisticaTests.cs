@@ -229,7 +229,11 @@ UPDATE TPREFACTURAM SET cprecarga = 7 WHERE cpfactura IN (100, 101);";
         [Fact]
         public void Una_prefactura_que_pasa_la_capacidad_del_transporte_se_rechaza()
         {
-            using (var s = Sesion())
+            // Another vehicle's driver, not its owner, whose civil liability (RCV) has expired:
+            // choosing that vehicle warns of it.
+            using (var s = Sesion(@"
+INSERT INTO TTRANSPORTE (cplaca, cmodelo, ctttransporte, calto, cancho, cprofundidad, ccapcarg, cintext, cesperando, cocupado, cdelete) VALUES ('XY987ZW', 'NPR 350', 'C350', 2, 2, 5, 1000, 'I', 1, 0, 0);
+INSERT INTO TTRANSPORTISTA (ccedula, cnombre, cplaca, cpropietario, cdc_fec_liccondu, cdc_fec_certsalud, cdc_fec_permsanit, cdc_fec_rcv, cdelete) VALUES ('V87654321', 'PEDRO DIAZ', 'XY987ZW', 0, '01/01/2099', '01/01/2099', '01/01/2099', '01/01/2020', 0);"))
             {
                 var f = Abrir(s);
                 var d = new Dialogs();
@@ -239,12 +243,15 @@ UPDATE TPREFACTURAM SET cprecarga = 7 WHERE cpfactura IN (100, 101);";
                     // 100 and 102 weigh 1491.3 kg, over 1000 kg plus 10%: the user does not confirm them.
                     Armar(d, f, new[] { "1" }, new[] { "100", "102" }, m => { aviso = Dialogs.Texto(m); m.DialogResult = DialogResult.No; });
                     Ui.Pump(100);
+                    Elegir(d, "XY987ZW");
+                    Pantalla.Clic(f, "_Bt_Transporte");
                     d.Mensaje(DialogResult.OK); // No existen registros en las pre-factura
                     Pantalla.Clic(f, "_Bt_Imprimir");
                     Ui.Pump(100);
                 });
 
                 Assert.Contains("Se ha excedido: La Capacidad de carga Kg.", aviso);
+                Assert.Contains("Se ha vencido:  la responsabilidad civil del Transportista", d.Mensajes);
                 Assert.Equal(0, Ui.Find<DataGridView>(f, "_Dg_GridPreFacturasAgre").Rows.Count);
                 Assert.Equal(0, Convert.ToInt32(s.Scalar("SELECT COUNT(*) FROM TPRECARGAM")));
                 Assert.Equal(0, Convert.ToInt32(s.Scalar("SELECT COUNT(*) FROM TPREFACTURAM WHERE cprecarga <> 0")));
