@@ -118,7 +118,8 @@ namespace TELMELIX
                 if (r.Cells[0].Value != null && (bool)r.Cells[0].Value && _Bol_ContribuyenteEspecial)
                 {
                     // Cell 2 is the invoice number, placed unquoted, so it must be numeric. The
-                    // "(" opened here is closed by the "))" added when the query is assembled.
+                    // "(" opened here is closed by the ")" added before the company term when the
+                    // query is assembled, so the company applies to every invoice.
                     _Str_Facturas += (_Str_Facturas == "" ? " where (" : " or ") + "((TFACTURAM.cfactura=" + r.Cells[2].Value.ToString() + ")) ";
                 }
             }
@@ -145,7 +146,7 @@ namespace TELMELIX
             if (_Str_Facturas != "")
             {
                 // Company is trimmed and its quotes doubled for the SQL literal.
-                String _Str_Consulta = _Str_SQL + _Str_Facturas + " and (TFACTURAM.ccompany='" + _P_Str_Compañia.Trim().Replace("'", "''") + "'));";
+                String _Str_Consulta = _Str_SQL + _Str_Facturas + ") and (TFACTURAM.ccompany='" + _P_Str_Compañia.Trim().Replace("'", "''") + "');";
                 DataSet _Ds_Datos = Program._MyClsCnn._mtd_conexion._Mtd_RetornarDataset(_Str_Consulta);
                 _P_Obj_Combo.DataSource = _Ds_Datos.Tables[0];
                 _P_Obj_Combo.DisplayMember = "cdescripcion";
@@ -336,6 +337,13 @@ namespace TELMELIX
                 else
                 {
                     this._Mtd_CargarComboFacturas(this._Cmb_Factura, this._G_Str_Compañia);
+                    // With no checked invoice of a special contributor the combo stays unbound and
+                    // there is nothing to withhold, so the dialog closes as when it isn't shown.
+                    if (this._Cmb_Factura.SelectedValue == null)
+                    {
+                        this.Close();
+                        return;
+                    }
                     this._Mtd_CargarNumeroControl(this._G_Str_Compañia, this._Cmb_Factura.SelectedValue.ToString());
                     this._Mtd_CargarMontoRetencion(this._G_Str_Compañia, this._Cmb_Factura.SelectedValue.ToString());
                 }
