@@ -165,7 +165,8 @@ VALUES (1, 'S01', 1, 1, 'P001', 'FACT', 'F-009', GETDATE(), 'HOTEL', '6.1.01', 1
             using (var s = new TelmelixSession())
             {
                 var d = new Dialogs();
-                s.Execute(Datos + PorAprobar);
+                // A reimbursement whose real beneficiary's id is empty (NULL) opens all the same.
+                s.Execute(Datos + PorAprobar.Replace("'V-12345678', 'V-12345678', 7);", "'V-12345678', 'V-12345678', NULL);"));
                 d.Run(() =>
                 {
                     var f = Pantalla.Abrir<Frm_ReposicionCxP>(s, "Mnu_Frm_ReposicionCxP_PorAprobar");

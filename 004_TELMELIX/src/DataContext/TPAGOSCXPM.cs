@@ -76,7 +76,7 @@ namespace TELMELIX.DataContext
 		
 		private string _crif;
 		
-		private int _cidbeneficiario;
+		private System.Nullable<int> _cidbeneficiario;
     
 		public TPAGOSCXPM()
 		{
@@ -594,11 +594,8 @@ namespace TELMELIX.DataContext
 			}
 		}
 		
-		/// <summary>
-		/// Mapped as a non-nullable int, so an unset value is 0 rather than null.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cidbeneficiario", DbType="Int")]
-		public int cidbeneficiario
+		public System.Nullable<int> cidbeneficiario
 		{
 			get
 			{

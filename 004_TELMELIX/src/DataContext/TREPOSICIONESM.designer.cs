@@ -81,7 +81,7 @@ namespace TELMELIX.DataContext
 		
 		private System.Nullable<int> _cidcomprob;
 		
-		private int _cidbeneficiario;
+		private System.Nullable<int> _cidbeneficiario;
 		
     #region Extensibility Method Definitions
     partial void OnLoaded();
@@ -153,7 +153,7 @@ namespace TELMELIX.DataContext
     partial void OncrifChanged();
     partial void OncidcomprobChanging(System.Nullable<int> value);
     partial void OncidcomprobChanged();
-    partial void OncidbeneficiarioChanging(int value);
+    partial void OncidbeneficiarioChanging(System.Nullable<int> value);
     partial void OncidbeneficiarioChanged();
     #endregion
 		
@@ -823,7 +823,7 @@ namespace TELMELIX.DataContext
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cidbeneficiario", DbType="Int")]
-		public int cidbeneficiario
+		public System.Nullable<int> cidbeneficiario
 		{
 			get
 			{
