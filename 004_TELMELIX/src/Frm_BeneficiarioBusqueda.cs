@@ -277,9 +277,13 @@ namespace TELMELIX
             else {
 
                 // In this branch the Tag keeps Código as a string, whereas the other branches
-                // store it as an int.
+                // store it as an int. The all-payees and exclusion lists hold only Rif and
+                // Descripción, as in mode 3: there the Tag gets the Rif and the box the description.
                 _Txt_Textbox2.Tag = _Ctrl_Busqueda1._Mtd_RetornarStringCelda(0, e.RowIndex);
-                _Txt_Textbox2.Text = _Ctrl_Busqueda1._Mtd_RetornarStringCelda(2, e.RowIndex) + " " + _Ctrl_Busqueda1._Mtd_RetornarStringCelda(3, e.RowIndex);
+                if (_Bol_TodosBeneficiarios || _Str_NOMostrar.Length > 0)
+                    _Txt_Textbox2.Text = _Ctrl_Busqueda1._Mtd_RetornarStringCelda(1, e.RowIndex);
+                else
+                    _Txt_Textbox2.Text = _Ctrl_Busqueda1._Mtd_RetornarStringCelda(2, e.RowIndex) + " " + _Ctrl_Busqueda1._Mtd_RetornarStringCelda(3, e.RowIndex);
                 this.Close();
             }
         }
