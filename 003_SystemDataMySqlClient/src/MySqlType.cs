@@ -27,7 +27,7 @@ namespace System.Data.MySqlClient
 		{
 			get
 			{
-				return GetTypeFromMySqlType(sqlType);
+				return typeImpl;
 			}
 		}
 		public _ComFieldType MySqlDataType
